@@ -1,0 +1,7 @@
+using System.Collections.Generic;
+namespace Ralnetor.Service.Contract
+{
+    public class Appeals : List<Appeal>
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using Ralnetor.Service.Core;
+
+namespace Ralnetor.Service.Contract
+{
+    /// <summary>
+    /// Amount has no Documentation attribute, unlike the other Apply requests.
+    /// </summary>
+    public class ApplyOnAccountPaymentRequest
+    {
+        public decimal Amount { get; set; }
+
+        [Documentation(Required = true, FKTable = "TR_PAYMENT_METHOD", FKColumn = "id", FKResourceName = "PaymentMethods")]
+        public int PaymentMethodId { get; set; }
+
+        [Documentation(Required = false, MaxLength = 1024)]
+        public string Notes { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+using System.Collections.Generic;
+namespace Ralnetor.Service.Contract
+{
+    public class Batches : List<Batch>
+    {
+    }
+}

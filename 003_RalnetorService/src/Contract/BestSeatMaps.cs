@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Ralnetor.Service.Contract
+{
+    /// <summary>
+    /// Collection of BestSeatMap objects.
+    /// </summary>
+    public partial class BestSeatMaps : List<BestSeatMap>
+    {
+    }
+}

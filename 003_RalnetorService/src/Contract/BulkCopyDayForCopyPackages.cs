@@ -1,0 +1,8 @@
+using System.Collections.Generic;
+
+namespace Ralnetor.Service.Contract
+{
+    public partial class BulkCopyDayForCopyPackages : List<BulkCopyDayForCopyPackage>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Ralnetor.Service.Contract
+{
+    /// <summary>
+    /// Collection of BulkCopySet objects.
+    /// </summary>
+    public partial class BulkCopySets : List<BulkCopySet>
+    {
+    }
+}

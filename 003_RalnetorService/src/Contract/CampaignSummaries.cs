@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+namespace Ralnetor.Service.Contract
+{
+    /// <summary>
+    /// List form of CampaignSummary.
+    /// </summary>
+    public class CampaignSummaries : List<CampaignSummary>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Ralnetor.Service.Contract
+{
+    /// <summary>
+    /// List of cart payments.
+    /// </summary>
+    public class CartPayments : List<CartPayment>
+    {
+    }
+}

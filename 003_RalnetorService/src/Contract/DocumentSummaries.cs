@@ -1,0 +1,12 @@
+namespace Ralnetor.Service.Contract
+{
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// A named list type, so the shape serializes as a JSON array.
+    /// </summary>
+    public class DocumentSummaries : List<DocumentSummary>
+    {
+    }
+
+}

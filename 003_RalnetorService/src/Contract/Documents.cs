@@ -1,0 +1,9 @@
+namespace Ralnetor.Service.Contract
+{
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// A named list type, so the shape serializes as a JSON array.
+    /// </summary>
+    public class Documents : List<Document> { }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Ralnetor.Service.Contract
+{
+    /// <summary>
+    /// List of GiftAidDeclaration records.
+    /// </summary>
+    public class GiftAidDeclarations : List<GiftAidDeclaration>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Ralnetor.Service.Contract
+{
+    /// <summary>
+    /// List of HtmlTicket
+    /// </summary>
+    public class HtmlTickets : List<HtmlTicket>
+    {
+    }
+}

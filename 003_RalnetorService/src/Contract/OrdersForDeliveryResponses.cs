@@ -1,0 +1,8 @@
+namespace Ralnetor.Service.Contract
+{
+    using System.Collections.Generic;
+
+    public partial class OrdersForDeliveryResponses : System.Collections.Generic.List<OrdersForDeliveryResponse>
+    {
+    }
+}

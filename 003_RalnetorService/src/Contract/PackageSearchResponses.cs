@@ -1,0 +1,8 @@
+namespace Ralnetor.Service.Contract
+{
+    using System.Collections.Generic;
+    
+    public partial class PackageSearchResponses : System.Collections.Generic.List<PackageSearchResponse>
+    {
+    }
+}

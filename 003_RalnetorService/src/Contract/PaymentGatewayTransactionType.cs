@@ -1,0 +1,74 @@
+namespace Ralnetor.Service.Contract
+{
+	using System;
+	using System.Collections.Generic;    
+	
+	/// <summary>
+	/// Typed list so a JSON array of gateway transaction types deserializes directly.
+	/// </summary>
+	public class PaymentGatewayTransactionTypes : List<PaymentGatewayTransactionType>
+    {
+    }
+
+    /// <summary>
+    /// Full gateway transaction type record; Description is required and at most 30 characters.
+    /// </summary>
+    public class PaymentGatewayTransactionType
+    {
+		[Documentation(Required = false, NotesForPost = "Auto-assigned", NotesForPut = "Non-updatable")]
+		public DateTime? CreatedDateTime
+		{
+			get;
+			set;
+		}
+		[Documentation(Required = false, NotesForPost = "Auto-assigned", NotesForPut = "Non-updatable")]
+		public string CreateLocation
+		{
+			get;
+			set;
+		}
+		[Documentation(Required = false, NotesForPost = "Auto-assigned", NotesForPut = "Non-updatable")]
+		public string CreatedBy
+		{
+			get;
+			set;
+		}
+		[Documentation(Required = true, MaxLength = 30)]
+		public string Description
+		{
+			get;
+			set;
+		}
+		/// <summary>
+		/// Left empty on POST since the server assigns it; a PUT must carry it and cannot change
+		/// it.
+		/// </summary>
+		[Documentation(RequiredForPost = false, RequiredForPut = true, NotesForPost = "Auto-assigned", NotesForPut = "Non-updatable")]
+		public int? Id
+		{
+			get;
+			set;
+		}
+		[Documentation(Required = true)]
+		public bool Inactive
+		{
+			get;
+			set;
+		}
+		/// <summary>
+		/// Required on PUT even though the server sets it on every write.
+		/// </summary>
+		[Documentation(RequiredForPost = false, RequiredForPut = true, NotesForPost = "Auto-assigned", NotesForPut = "Auto-assigned")]
+		public DateTime? UpdatedDateTime
+		{
+			get;
+			set;
+		}
+		[Documentation(Required = false, NotesForPost = "Auto-assigned", NotesForPut = "Auto-assigned")]
+		public string UpdatedBy
+		{
+			get;
+			set;
+		}
+    }
+}

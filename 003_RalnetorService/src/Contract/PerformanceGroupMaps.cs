@@ -1,0 +1,11 @@
+namespace Ralnetor.Service.Contract
+{
+    using System.Collections.Generic;
+
+    /// <summary>
+    ///     PerformanceGroupMap collection
+    /// </summary>
+    public class PerformanceGroupMaps : List<PerformanceGroupMap>
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Ralnetor.Service.Contract
+{
+	/// <summary>
+	/// A object of program  status summaries.
+	/// </summary>
+	public class PlanStatusSummaries : System.Collections.Generic.List<PlanStatusSummary>
+	{
+	}
+}

@@ -1,0 +1,35 @@
+namespace Ralnetor.Service.Contract
+{
+	using System;
+
+	/// <summary>
+	/// This resource represents the properties and methods of a Plan Status Summary.
+	/// </summary>
+	public class PlanStatusSummary
+	{
+		/// <summary>
+		/// Unique description name of the plan status type.
+		/// </summary>
+		public string Description { get; set; }
+
+		/// <summary>
+		/// Unique internal account number used to identify a record across the system.
+		/// </summary>
+		public int? Id { get; set; }
+
+		/// <summary>
+		/// Indicates whether or not the occupation is to be used.
+		/// A value of 1 indicates the item is no longer to be used and is made inactive.
+		/// A value of 0 indicates it still active.
+		/// When inactive, the item still exists in the the database but it is not available for new entries.
+		/// Items may not be deleted from the database.
+		/// </summary>
+		public Boolean? Inactive { get; set; }
+
+		/// <summary>
+		/// Ranking assigned to the plan status record that determines the order that status records will appear when users look up status types.
+		/// </summary>
+		public int Rank { get; set; }
+
+	}
+}

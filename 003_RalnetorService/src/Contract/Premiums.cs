@@ -1,0 +1,18 @@
+using Ralnetor.ObjectLoading.Metadata;
+using System.Collections.Generic;
+
+#region
+
+using Ralnetor.Schema;
+
+#endregion
+
+namespace Ralnetor.Service.Contract
+{
+    /// <summary>
+    /// Used to support Open API interface
+    /// </summary>
+    public class Premiums : List<global::Ralnetor.Service.Contract.Premium>
+    {
+    }
+}

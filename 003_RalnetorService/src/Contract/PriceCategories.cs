@@ -1,0 +1,9 @@
+namespace Ralnetor.Service.Contract
+{
+	/// <summary>
+	/// A object of price categories.
+	/// </summary>
+	public class PriceCategories : System.Collections.Generic.List<PriceCategory>
+	{
+	}
+}

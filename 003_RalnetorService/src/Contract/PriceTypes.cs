@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace Ralnetor.Service.Contract
+{
+	/// <summary>
+	/// List of price types.
+	/// </summary>
+	public class PriceTypes : List<PriceType>
+	{}
+}

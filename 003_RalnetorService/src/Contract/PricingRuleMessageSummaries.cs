@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace Ralnetor.Service.Contract
+{
+	/// <summary>
+	/// List of message summaries.
+	/// </summary>
+	public class PricingRuleMessageSummaries : List<PricingRuleMessageSummary>
+	{}
+}

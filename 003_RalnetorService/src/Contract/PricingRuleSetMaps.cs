@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace Ralnetor.Service.Contract
+{
+	/// <summary>
+	/// List of set maps.
+	/// </summary>
+	public class PricingRuleSetMaps : List<PricingRuleSetMap>
+	{}
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace Ralnetor.Service.Contract
+{
+	/// <summary>
+	/// List of rule set summaries.
+	/// </summary>
+	public class PricingRuleSetSummaries : List<PricingRuleSetSummary>
+	{}
+}

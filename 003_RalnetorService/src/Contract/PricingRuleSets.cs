@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace Ralnetor.Service.Contract
+{
+	/// <summary>
+	/// List of rule sets.
+	/// </summary>
+	public class PricingRuleSets : List<PricingRuleSet>
+	{}
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace Ralnetor.Service.Contract
+{
+	/// <summary>
+	/// List of product descriptions.
+	/// </summary>
+	public class ProductDescribeResponses : List<ProductDescribeResponse>
+	{}
+}

@@ -1,0 +1,10 @@
+namespace Ralnetor.Service.Contract {
+	/// <summary>
+	/// Body holds the rendered output text.
+	/// </summary>
+	public class RenderResponse
+	{
+		[Documentation(Required = true)]
+		public string Body { get; set; }
+	}
+}

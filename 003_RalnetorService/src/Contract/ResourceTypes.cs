@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+namespace Ralnetor.Service.Contract
+{
+    /// <summary>
+    /// List form of ResourceType.
+    /// </summary>
+    [System.Serializable]
+    public class ResourceTypes : List<ResourceType>
+    {
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+
+namespace Ralnetor.Service.Contract
+{
+	/// <summary>
+	/// A payment method placed on a sales screen at Xpos and Ypos, with its own colours.
+	/// </summary>
+	public class SalesLayoutPaymentMethod
+	{
+		[Documentation(RequiredForPost = false, RequiredForPut = false, NotesForPost = "Auto-assigned", NotesForPut = "Non-updatable")]
+		public DateTime? CreatedDateTime { get; set; }
+		[Documentation(RequiredForPost = false, RequiredForPut = false, NotesForPost = "Auto-assigned", NotesForPut = "Non-updatable")]
+		public string CreateLocation { get; set; }
+		[Documentation(RequiredForPost = false, RequiredForPut = false, NotesForPost = "Auto-assigned", NotesForPut = "Non-updatable")]
+		public string CreatedBy { get; set; }
+		[Documentation(RequiredForPost = false, RequiredForPut = true, NotesForPost = "Auto-assigned", NotesForPut = "Non-updatable")]
+		public int? Id { get; set; }
+		[Documentation(RequiredForPost = false, RequiredForPut = true, NotesForPost = "Auto-assigned", NotesForPut = "Auto-assigned")]
+		public DateTime? UpdatedDateTime { get; set; }
+		[Documentation(RequiredForPost = false, RequiredForPut = false, NotesForPost = "Auto-assigned", NotesForPut = "Auto-assigned")]
+		public string UpdatedBy { get; set; }
+		[Documentation(Required = true)]
+		public int Xpos { get; set; }
+		[Documentation(Required = true)]
+		public int Ypos { get; set; }
+		[Documentation(Required = true, FKTable = "TR_PAYMENT_METHOD", FKColumn = "id", FKResourceName = "PaymentMethods")]
+		public PaymentMethodSummary PaymentMethod { get; set; }
+		[Documentation(Required = true)]
+		public int BackgroundColor { get; set; }
+		[Documentation(Required = true)]
+		public int ForegroundColor { get; set; }
+	}
+}

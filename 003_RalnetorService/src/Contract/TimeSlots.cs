@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Ralnetor.Service.Contract
+{
+    /// <summary>
+    /// Typed list of time slots.
+    /// </summary>
+    public class TimeSlots : List<TimeSlot>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Ralnetor.Service.Contract
+{
+    /// <summary>
+    /// Typed list of terminal configurations.
+    /// </summary>
+    public class TriPOSCloudConfigurations : List<TriPOSCloudConfiguration>
+    {
+    }
+}

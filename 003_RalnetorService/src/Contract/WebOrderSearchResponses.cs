@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace Ralnetor.Service.Contract {
+    /// <summary>
+    /// Entity reference
+    /// </summary>
+    public class WebOrderSearchResponses : List<WebOrderSearchResponse> {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Ralnetor.Service.Contract
+{
+    /// <summary>
+    /// List of seats.
+    /// </summary>
+    public class Seats : List<Seat>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Ralnetor.Service.Contract
+{
+    /// <summary>
+    /// List of sub package details.
+    /// </summary>
+    public class SubPackageDetails : List<SubPackageDetail>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Ralnetor.Service.Contract
+{
+    /// <summary>
+    /// List of transactions.
+    /// </summary>
+    public class Transactions:List<Transaction>
+    {
+    }
+}

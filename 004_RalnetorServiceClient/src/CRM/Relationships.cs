@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+// ReSharper disable once CheckNamespace
+namespace Ralnetor.Service.Client.CRM
+{
+    /// <summary>
+    /// Serialized as a bare list under the Relationships element, with no XML namespace.
+    /// </summary>
+    [CollectionDataContract(Name = "Relationships", Namespace = "")]
+    public class Relationships : List<Relationship>
+    {
+    }
+}

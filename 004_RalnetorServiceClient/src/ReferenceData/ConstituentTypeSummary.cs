@@ -1,0 +1,49 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Ralnetor.Service.Client.ReferenceData
+{
+    /// <summary>
+    /// A subset of constituent type attributes
+    /// </summary>
+    [Serializable]
+    [DataContract(Name = "ConstituentTypeSummary", Namespace = "")]
+    public class ConstituentTypeSummary
+    {
+        /// <summary>
+        /// Gets or sets the description.
+        /// </summary>
+        /// <value>
+        /// The description.
+        /// </value>
+        [DataMember]
+        public string Description { get; set; }
+
+        /// <summary>
+        /// Gets or sets the unique identifier.
+        /// </summary>
+        /// <value>
+        /// The unique identifier.
+        /// </value>
+        [DataMember]
+        public int? Id { get; set; }
+
+        /// <summary>
+        /// Gets or sets the inactive indicator.
+        /// </summary>
+        /// <value>
+        /// The inactive.
+        /// </value>
+        [DataMember]
+        public bool? Inactive { get; set; }
+
+        /// <summary>
+        /// Gets or sets the constituent group.
+        /// </summary>
+        /// <value>
+        /// The constituent group.
+        /// </value>
+        [DataMember]
+        public ConstituentGroupSummary ConstituentGroup { get; set; }
+    }
+}

@@ -1,0 +1,33 @@
+using System.Runtime.Serialization;
+
+namespace Ralnetor.Service.Client.ReferenceData
+{
+    /// <summary>
+    /// A subset of contact point category attributes
+    /// </summary>
+    [DataContract(Name = "ContactPointCategorySummary", Namespace = "")]
+    public class ContactPointCategorySummary
+    {
+        #region Data
+
+        /// <summary>
+        /// Gets or sets the unique identifier.
+        /// </summary>
+        /// <value>
+        /// The unique identifier.
+        /// </value>
+        [DataMember]
+        public int? Id { get; set; }
+
+        /// <summary>
+        /// Gets or sets the description.
+        /// </summary>
+        /// <value>
+        /// The description.
+        /// </value>
+        [DataMember]
+        public string Description { get; set; }
+
+        #endregion
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Runtime.Serialization;
+using Ralnetor.Service.Client.Attributes;
+
+namespace Ralnetor.Service.Client.Txn
+{
+	/// <summary>
+	/// Has no DataContract attribute, so the DataMember attributes below are ignored and the class
+	/// is serialized with the serializer's default rules instead.
+	/// </summary>
+	public class ApplySingleHoldResponse
+	{
+		[DataMember]
+		public int PerformanceId { get; set; }
+
+		[DataMember]
+		public int SeatId { get; set; }
+
+		[DataMember]
+		public int HoldCodeId { get; set; }
+
+		[DataMember]
+		public DateTime? HoldUntilDate { get; set; }
+
+		/// <summary>
+		/// Refers to TR_SEAT_STATUS.id.
+		/// </summary>
+		[DataMember]
+		[Documentation(FKColumn = "id", FKTable = "TR_SEAT_STATUS",
+			FKResourceName = "SeatsStatuses")]
+		public int SeatStatus { get; set; }
+	}
+}

@@ -1,0 +1,12 @@
+namespace Ralnetor.Service.Client.Txn
+{
+    using System.Collections.Generic;
+    using System.Runtime.Serialization;
+
+    /// <summary>
+    /// The contract name fixes the root element name on the wire.
+    /// </summary>
+    [CollectionDataContract(Name = "SalesLayoutPaymentMethods", Namespace = "")]
+    public class SalesLayoutPaymentMethods : List<SalesLayoutPaymentMethod> { }
+
+}
