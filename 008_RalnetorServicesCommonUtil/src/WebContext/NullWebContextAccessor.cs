@@ -43,7 +43,7 @@ namespace Ralnetor.Services.Common.Util.WebContext
         {
             
         }
-        public Uri RequestUri => new Uri("");
+        public Uri RequestUri => new Uri("", UriKind.Relative);
         public string RequestQueryString => string.Empty;
         public NameValueCollection QueryParameters => new NameValueCollection();
         /// <summary>
