@@ -4,7 +4,7 @@ using System.Globalization;
 using System.Text;
 using System.Web;
 
-namespace Ralnetor.Service
+namespace Ralnetor.Service.Facades
 {
     internal class QueryStringHelper
     {
@@ -53,5 +53,13 @@ namespace Ralnetor.Service
                 return name + "=" + HttpUtility.UrlEncode(value.ToString());
             }
         }
+    }
+
+    /// <summary>
+    /// Lets facades write parameters.BuildQueryStrings(); the same as QueryStringHelper.BuildQueryStrings.
+    /// </summary>
+    internal static class QueryStringExtensions
+    {
+        public static string BuildQueryStrings(this Dictionary<string, object> parameters) => QueryStringHelper.BuildQueryStrings(parameters);
     }
 }

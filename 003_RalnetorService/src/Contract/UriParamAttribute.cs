@@ -7,7 +7,7 @@ namespace Ralnetor.Service.Contract
     /// so the base alone leaves Type null.
     /// </summary>
     [AttributeUsage(AttributeTargets.Parameter)]
-    public class UriParamAttribute : Attribute
+    public class UriParamAttribute : System.Attribute
     {
         public Type Type { get; protected set; }
     }

@@ -9,6 +9,19 @@ namespace Ralnetor.Service.Facades
         /// </summary>
         protected IRestClient client;
 
+        /// <summary>
+        /// The other names the derived facades read the shared client under; each is the same client.
+        /// </summary>
+        protected IRestClient RestClient => client;
+        protected IRestClient restClient => client;
+        protected IRestClient _restClient => client;
+        protected IRestClient _client => client;
+        protected IRestClient _Http => client;
+        protected IRestClient Client => client;
+        protected IRestClient BaseRestClient => client;
+        protected IRestClient UrlBuilder => client;
+        protected IRestClient bvw => client;
+
         public BaseFacade (IRestClient restClient)
         {
             client = restClient;

@@ -5,7 +5,6 @@ using Ralnetor.Service.Contract;
 
 namespace Ralnetor.Service.Facades.ReferenceData
 {
-    using RestClient;
 
     /// <summary>
     /// Facade over the action type endpoints. Every call goes through the shared client from the

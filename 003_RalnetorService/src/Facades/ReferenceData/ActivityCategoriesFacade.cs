@@ -5,7 +5,6 @@ using Ralnetor.Service.Contract;
 
 namespace Ralnetor.Service.Facades.ReferenceData
 {
-    using RestClient;
 
     /// <summary>
     /// Facade over the activity category endpoints. It follows the same route-pair and

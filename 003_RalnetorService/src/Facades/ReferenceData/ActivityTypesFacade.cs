@@ -5,7 +5,6 @@ using Ralnetor.Service.Contract;
 
 namespace Ralnetor.Service.Facades.ReferenceData
 {
-    using RestClient;
 
     /// <summary>
     /// Facade over the activity type endpoints. Unlike the action type facade, its reads also send

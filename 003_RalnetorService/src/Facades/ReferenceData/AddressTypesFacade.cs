@@ -5,7 +5,6 @@ using Ralnetor.Service.Contract;
 
 namespace Ralnetor.Service.Facades.ReferenceData
 {
-    using RestClient;
 
     /// <summary>
     /// Facade over the address type endpoints. Its reads carry both the filter and maintenanceMode

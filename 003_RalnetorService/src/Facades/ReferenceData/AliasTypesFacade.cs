@@ -5,7 +5,6 @@ using Ralnetor.Service.Contract;
 
 namespace Ralnetor.Service.Facades.ReferenceData
 {
-    using RestClient;
 
     /// <summary>
     /// Facade over the alias type endpoints. It has the same shape as the address type facade,

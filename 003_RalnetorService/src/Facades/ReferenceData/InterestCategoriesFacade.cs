@@ -6,7 +6,7 @@ using System.Net.Http;
 using Newtonsoft.Json.Linq;
 using System.Threading.Tasks;
 using Ralnetor.Helpers;
-using static Ralnetor.Helpers.QueryStringHelper;
+using static Ralnetor.Service.Facades.QueryStringHelper;
 using Ralnetor.Service.Contract;
 
 namespace Ralnetor.Service.Facades.ReferenceData

@@ -26,7 +26,7 @@ namespace Ralnetor.Service.Facades.Security
 
             // QueryStringHelper is referred to through the Configuration namespace, because no
             // using directive for it is present here.
-            var uri = "Security/Users/" + Configuration.QueryStringHelper.BuildQueryStrings(parameters);
+            var uri = "Security/Users/" + QueryStringHelper.BuildQueryStrings(parameters);
 
 
             return await UrlBuilder.AtUrl(uri, "Security/Users/").Get<Contract.User>();
@@ -44,7 +44,7 @@ namespace Ralnetor.Service.Facades.Security
                { nameof(userGroupId), userGroupId},
            };
 
-            var uri = "Security/Users/ForGroup" + Configuration.QueryStringHelper.BuildQueryStrings(parameters);
+            var uri = "Security/Users/ForGroup" + QueryStringHelper.BuildQueryStrings(parameters);
 
             return await UrlBuilder.AtUrl(uri, "Security/Users/ForGroup").Get<Contract.Users>();
 
@@ -57,7 +57,7 @@ namespace Ralnetor.Service.Facades.Security
                { nameof(activeDirectoryUsername), activeDirectoryUsername },
            };
 
-            var uri = "Security/Users/Info" + Configuration.QueryStringHelper.BuildQueryStrings(parameters);
+            var uri = "Security/Users/Info" + QueryStringHelper.BuildQueryStrings(parameters);
 
             return await UrlBuilder.AtUrl(uri, "Security/Users/Info").Get<Contract.UserInformation>();
         }

@@ -27,12 +27,12 @@ namespace Ralnetor.Service.Facades.Web
         public async Task<IRestResponse<NoResponse>> ClearCart(string sessionKey)
         {
             var uri = $"Web/Cart/{sessionKey}";
-            return await uri.AtUrl("Web/Cart/{sessionKey}").Delete();
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}").Delete();
         }
         public async Task<IRestResponse<NoResponse>> RemoveTickets(string sessionKey, int performanceId, int lineItemId)
         {
             var uri = $"Web/Cart/{sessionKey}/Tickets/{performanceId}/{lineItemId}";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Tickets/{performanceId}/{lineItemId}").Delete();
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Tickets/{performanceId}/{lineItemId}").Delete();
         }
         /// <summary>
         /// This is a POST to a fixed Return segment, while RemoveTickets uses DELETE on an id path.
@@ -41,7 +41,7 @@ namespace Ralnetor.Service.Facades.Web
         public async Task<IRestResponse<NoResponse>> ReturnTicket(string sessionKey, ReturnTicketWithNumberRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/Tickets/Return";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Tickets/Return").Post<ReturnTicketWithNumberRequest, NoResponse>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Tickets/Return").Post<ReturnTicketWithNumberRequest, NoResponse>(request);
         }
         /// <summary>
         /// AddBooking and RemoveBooking share one path and differ only by verb. RemoveBooking takes
@@ -50,12 +50,12 @@ namespace Ralnetor.Service.Facades.Web
         public async Task<IRestResponse<NoResponse>> AddBooking(string sessionKey, AddBookingRequest bookingRequest)
         {
             var uri = $"Web/Cart/{sessionKey}/Bookings";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Bookings").Post<AddBookingRequest, NoResponse>(bookingRequest);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Bookings").Post<AddBookingRequest, NoResponse>(bookingRequest);
         }
         public async Task<IRestResponse<NoResponse>> RemoveBooking(string sessionKey)
         {
             var uri = $"Web/Cart/{sessionKey}/Bookings";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Bookings").Delete();
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Bookings").Delete();
         }
         /// <summary>
         /// This shares the Tickets/ prefix with ReserveTickets. ReturnWithSeat must remain a
@@ -64,12 +64,12 @@ namespace Ralnetor.Service.Facades.Web
         public async Task<IRestResponse<NoResponse>> ReturnTicketWithSeat(string sessionKey, ReturnTicketWithSeatRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/Tickets/ReturnWithSeat";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Tickets/ReturnWithSeat").Post<ReturnTicketWithSeatRequest, NoResponse>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Tickets/ReturnWithSeat").Post<ReturnTicketWithSeatRequest, NoResponse>(request);
         }
         public async Task<IRestResponse<ReserveTicketsResponse>> ReserveTickets(string sessionKey, ReserveTicketsRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/Tickets";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Tickets").Post<ReserveTicketsRequest, ReserveTicketsResponse>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Tickets").Post<ReserveTicketsRequest, ReserveTicketsResponse>(request);
         }
         /// <summary>
         /// This is the same request type as ReserveTickets, but it is scoped to an existing line
@@ -78,12 +78,12 @@ namespace Ralnetor.Service.Facades.Web
         public async Task<IRestResponse<ReserveTicketsResponse>> ReserveTicketsForLineItem(string sessionKey, int lineItemId, ReserveTicketsRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/LineItems/{lineItemId}/Tickets";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/LineItems/{lineItemId}/Tickets").Post<ReserveTicketsRequest, ReserveTicketsResponse>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/LineItems/{lineItemId}/Tickets").Post<ReserveTicketsRequest, ReserveTicketsResponse>(request);
         }
         public async Task<IRestResponse<AddContributionResponse>> AddContribution(string sessionKey, AddContributionRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/Contributions";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Contributions").Post<AddContributionRequest, AddContributionResponse>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Contributions").Post<AddContributionRequest, AddContributionResponse>(request);
         }
         /// <summary>
         /// The update and remove methods for contribution custom data address the same path. PUT
@@ -92,17 +92,17 @@ namespace Ralnetor.Service.Facades.Web
         public async Task<IRestResponse<NoResponse>> UpdateContributionCustomData(string sessionKey, int lineItemId, int customId, CustomDataItem customDataItem)
         {
             var uri = $"Web/Cart/{sessionKey}/Contributions/{lineItemId}/CustomData/{customId}";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Contributions/{lineItemId}/CustomData/{customId}").Put<CustomDataItem, NoResponse>(customDataItem);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Contributions/{lineItemId}/CustomData/{customId}").Put<CustomDataItem, NoResponse>(customDataItem);
         }
         public async Task<IRestResponse<NoResponse>> RemoveContributionCustomData(string sessionKey, int lineItemId, int customId)
         {
             var uri = $"Web/Cart/{sessionKey}/Contributions/{lineItemId}/CustomData/{customId}";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Contributions/{lineItemId}/CustomData/{customId}").Delete();
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Contributions/{lineItemId}/CustomData/{customId}").Delete();
         }
         public async Task<IRestResponse<NoResponse>> RemoveContribution(string sessionKey, int lineItemId)
         {
             var uri = $"Web/Cart/{sessionKey}/Contributions/{lineItemId}";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Contributions/{lineItemId}").Delete();
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Contributions/{lineItemId}").Delete();
         }
         /// <summary>
         /// The Super and Fixed package routes share path roots with their removal routes below. The
@@ -111,22 +111,22 @@ namespace Ralnetor.Service.Facades.Web
         public async Task<IRestResponse<AddSubPackageItemResponse>> AddSubPackageItem(string sessionKey, AddSubPackageItemRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/Packages/Super";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Packages/Super").Post<AddSubPackageItemRequest, AddSubPackageItemResponse>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Packages/Super").Post<AddSubPackageItemRequest, AddSubPackageItemResponse>(request);
         }
         public async Task<IRestResponse<AddNFSPackagePerformanceItemResponse>> AddNFSPackagePerformanceItem(string sessionKey, AddNFSPackagePerformanceItemRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/Packages/Nfs";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Packages/Nfs").Post<AddNFSPackagePerformanceItemRequest, AddNFSPackagePerformanceItemResponse>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Packages/Nfs").Post<AddNFSPackagePerformanceItemRequest, AddNFSPackagePerformanceItemResponse>(request);
         }
         public async Task<IRestResponse<AddPackageItemResponse>> AddPackageItem(string sessionKey, AddPackageItemRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/Packages/Fixed";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Packages/Fixed").Post<AddPackageItemRequest, AddPackageItemResponse>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Packages/Fixed").Post<AddPackageItemRequest, AddPackageItemResponse>(request);
         }
         public async Task<IRestResponse<NoResponse>> RemovePackageItem(string sessionKey, int packageId, int lineItemId)
         {
             var uri = $"Web/Cart/{sessionKey}/Packages/Fixed/{packageId}/{lineItemId}";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Packages/Fixed/{packageId}/{lineItemId}").Delete();
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Packages/Fixed/{packageId}/{lineItemId}").Delete();
         }
         /// <summary>
         /// Path segment order is fixed package line item, then performance line item, then
@@ -136,12 +136,12 @@ namespace Ralnetor.Service.Facades.Web
         public async Task<IRestResponse<NoResponse>> RemovePackagePerformanceItem(string sessionKey, int fixedPackageLineItemId, int performanceLineItemId, int performanceId)
         {
             var uri = $"Web/Cart/{sessionKey}/Packages/Fixed/{fixedPackageLineItemId}/{performanceLineItemId}/{performanceId}";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Packages/Fixed/{fixedPackageLineItemId}/{performanceLineItemId}/{performanceId}").Delete();
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Packages/Fixed/{fixedPackageLineItemId}/{performanceLineItemId}/{performanceId}").Delete();
         }
         public async Task<IRestResponse<NoResponse>> RemoveSuperPackageItem(string sessionKey, int superPackageId, int superPackageLineItemId)
         {
             var uri = $"Web/Cart/{sessionKey}/Packages/Super/{superPackageId}/{superPackageLineItemId}";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Packages/Super/{superPackageId}/{superPackageLineItemId}").Delete();
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Packages/Super/{superPackageId}/{superPackageLineItemId}").Delete();
         }
         /// <summary>
         /// Four ids are placed in the path in the order super package line item, sub package,
@@ -151,12 +151,12 @@ namespace Ralnetor.Service.Facades.Web
         public async Task<IRestResponse<NoResponse>> RemoveSuperPackagePerformanceItem(string sessionKey, int superPackageLineItemId, int subPackageId, int performanceLineItemId, int performanceId)
         {
             var uri = $"Web/Cart/{sessionKey}/Packages/Super/{superPackageLineItemId}/{subPackageId}/{performanceLineItemId}/{performanceId}";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Packages/Super/{superPackageLineItemId}/{subPackageId}/{performanceLineItemId}/{performanceId}").Delete();
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Packages/Super/{superPackageLineItemId}/{subPackageId}/{performanceLineItemId}/{performanceId}").Delete();
         }
         public async Task<IRestResponse<NoResponse>> RemoveNFSPackagePerformanceItem(string sessionKey, int nfsPackageLineItemId, int performanceLineItemId, int performanceId)
         {
             var uri = $"Web/Cart/{sessionKey}/Packages/Nfs/{nfsPackageLineItemId}/{performanceLineItemId}/{performanceId}";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Packages/Nfs/{nfsPackageLineItemId}/{performanceLineItemId}/{performanceId}").Delete();
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Packages/Nfs/{nfsPackageLineItemId}/{performanceLineItemId}/{performanceId}").Delete();
         }
         /// <summary>
         /// The path ends in a slash, and the template carries the same slash so the pair still
@@ -165,7 +165,7 @@ namespace Ralnetor.Service.Facades.Web
         public async Task<IRestResponse<NoResponse>> RemoveNFSPackage(string sessionKey, int nfsPackageLineItemId)
         {
             var uri = $"Web/Cart/{sessionKey}/Packages/Nfs/{nfsPackageLineItemId}/";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Packages/Nfs/{nfsPackageLineItemId}/").Delete();
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Packages/Nfs/{nfsPackageLineItemId}/").Delete();
         }
         /// <summary>
         /// Adding and updating a fee use the same POST. The response type reports the outcome, and
@@ -174,12 +174,12 @@ namespace Ralnetor.Service.Facades.Web
         public async Task<IRestResponse<AddUpdateFeeResponse>> AddUpdateFee(string sessionKey, AddUpdateFeeRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/Fees";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Fees").Post<AddUpdateFeeRequest, AddUpdateFeeResponse>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Fees").Post<AddUpdateFeeRequest, AddUpdateFeeResponse>(request);
         }
         public async Task<IRestResponse<NoResponse>> RemoveFee(string sessionKey, int itemFeeId)
         {
             var uri = $"Web/Cart/{sessionKey}/Fees/{itemFeeId}";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Fees/{itemFeeId}").Delete();
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Fees/{itemFeeId}").Delete();
         }
         /// <summary>
         /// Both query values are always passed to the query-string builder, including the defaults
@@ -190,7 +190,7 @@ namespace Ralnetor.Service.Facades.Web
         {
             var parameters = new Dictionary<string, object>() { { "messageTypes", messageTypes }, { "savedCart", savedCart } };
             var uri = $"Web/Cart/{sessionKey}" + QueryStringHelper.BuildQueryStrings(parameters);
-            return await uri.AtUrl("Web/Cart/{sessionKey}").Get<Cart>();
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}").Get<Cart>();
         }
         /// <summary>
         /// This uses the same query parameters as Get, with Summary appended to the path.
@@ -199,7 +199,7 @@ namespace Ralnetor.Service.Facades.Web
         {
             var parameters = new Dictionary<string, object>() { { "messageTypes", messageTypes }, { "savedCart", savedCart } };
             var uri = $"Web/Cart/{sessionKey}/Summary" + QueryStringHelper.BuildQueryStrings(parameters);
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Summary").Get<CartSummary>();
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Summary").Get<CartSummary>();
         }
         /// <summary>
         /// This uses the same query parameters as Get, with Messages appended to the path.
@@ -208,7 +208,7 @@ namespace Ralnetor.Service.Facades.Web
         {
             var parameters = new Dictionary<string, object>() { { "messageTypes", messageTypes }, { "savedCart", savedCart } };
             var uri = $"Web/Cart/{sessionKey}/Messages" + QueryStringHelper.BuildQueryStrings(parameters);
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Messages").Get<CartPricingRuleMessages>();
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Messages").Get<CartPricingRuleMessages>();
         }
         /// <summary>
         /// GetCartProperties and UpdateCartProperties share this path. GET reads the properties,
@@ -217,7 +217,7 @@ namespace Ralnetor.Service.Facades.Web
         public async Task<IRestResponse<CartProperties>> GetCartProperties(string sessionKey)
         {
             var uri = $"Web/Cart/{sessionKey}/Properties";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Properties").Get<CartProperties>();
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Properties").Get<CartProperties>();
         }
         /// <summary>
         /// CheckoutWithCard and Checkout post to sibling paths and return the same CheckoutResponse
@@ -226,12 +226,12 @@ namespace Ralnetor.Service.Facades.Web
         public async Task<IRestResponse<CheckoutResponse>> CheckoutWithCard(string sessionKey, CheckoutWithCardRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/CheckoutWithCard";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/CheckoutWithCard").Post<CheckoutWithCardRequest, CheckoutResponse>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/CheckoutWithCard").Post<CheckoutWithCardRequest, CheckoutResponse>(request);
         }
         public async Task<IRestResponse<CheckoutResponse>> Checkout(string sessionKey, CheckoutRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/Checkout";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Checkout").Post<CheckoutRequest, CheckoutResponse>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Checkout").Post<CheckoutRequest, CheckoutResponse>(request);
         }
         /// <summary>
         /// No separate request object exists here. The session key itself is serialized as the POST
@@ -240,7 +240,7 @@ namespace Ralnetor.Service.Facades.Web
         public async Task<IRestResponse<NoResponse>> Price(string sessionKey)
         {
             var uri = $"Web/Cart/{sessionKey}/Price";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Price").Post<string, NoResponse>(sessionKey);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Price").Post<string, NoResponse>(sessionKey);
         }
         /// <summary>
         /// PrintTicketElements and PrintPrintStrings accept the same PrintOrderRequest and differ
@@ -249,12 +249,12 @@ namespace Ralnetor.Service.Facades.Web
         public async Task<IRestResponse<TicketElements>> PrintTicketElements(string sessionKey, PrintOrderRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/Print/TicketElements";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Print/TicketElements").Post<PrintOrderRequest, TicketElements>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Print/TicketElements").Post<PrintOrderRequest, TicketElements>(request);
         }
         public async Task<IRestResponse<PrintOrderResponse>> PrintPrintStrings(string sessionKey, PrintOrderRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/Print/PrintStrings";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Print/PrintStrings").Post<PrintOrderRequest, PrintOrderResponse>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Print/PrintStrings").Post<PrintOrderRequest, PrintOrderResponse>(request);
         }
         /// <summary>
         /// The parameter dictionary holds both receiptSettingsId and the request object for the
@@ -264,7 +264,7 @@ namespace Ralnetor.Service.Facades.Web
         {
             var parameters = new Dictionary<string, object>() { { "receiptSettingsId", receiptSettingsId }, { "request", request } };
             var uri = $"Web/Cart/{sessionKey}/Print/Email" + QueryStringHelper.BuildQueryStrings(parameters);
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Print/Email").Post<PrintOrderRequest, EmailTicketsResponse>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Print/Email").Post<PrintOrderRequest, EmailTicketsResponse>(request);
         }
         /// <summary>
         /// receiptSettingsId defaults to null and targetFormat defaults to 1. Both are nullable and
@@ -274,7 +274,7 @@ namespace Ralnetor.Service.Facades.Web
         {
             var parameters = new Dictionary<string, object>() { { "receiptSettingsId", receiptSettingsId }, { "targetFormat", targetFormat } };
             var uri = $"Web/Cart/{sessionKey}/ReceiptString" + QueryStringHelper.BuildQueryStrings(parameters);
-            return await uri.AtUrl("Web/Cart/{sessionKey}/ReceiptString").Get<ReceiptStringResponse>();
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/ReceiptString").Get<ReceiptStringResponse>();
         }
         /// <summary>
         /// Validate returns a CartValidationResponse, while ValidateLimits below returns no body.
@@ -283,12 +283,12 @@ namespace Ralnetor.Service.Facades.Web
         public async Task<IRestResponse<CartValidationResponse>> Validate(string sessionKey, CartValidationRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/Validate";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Validate").Post<CartValidationRequest, CartValidationResponse>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Validate").Post<CartValidationRequest, CartValidationResponse>(request);
         }
         public async Task<IRestResponse<CartProperties>> UpdateCartProperties(string sessionKey, CartProperties cartProperties)
         {
             var uri = $"Web/Cart/{sessionKey}/Properties";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Properties").Put<CartProperties, CartProperties>(cartProperties);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Properties").Put<CartProperties, CartProperties>(cartProperties);
         }
         /// <summary>
         /// This uses cart-level custom data keyed by customId. UpdateCartPropertiesCustomData and
@@ -297,12 +297,12 @@ namespace Ralnetor.Service.Facades.Web
         public async Task<IRestResponse<NoResponse>> UpdateCartPropertiesCustomData(string sessionKey, int customId, CustomDataItem customDataItem)
         {
             var uri = $"Web/Cart/{sessionKey}/CustomData/{customId}";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/CustomData/{customId}").Put<CustomDataItem, NoResponse>(customDataItem);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/CustomData/{customId}").Put<CustomDataItem, NoResponse>(customDataItem);
         }
         public async Task<IRestResponse<NoResponse>> RemoveCartPropertiesCustomData(string sessionKey, int customId)
         {
             var uri = $"Web/Cart/{sessionKey}/CustomData/{customId}";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/CustomData/{customId}").Delete();
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/CustomData/{customId}").Delete();
         }
         /// <summary>
         /// The flags object is both the PUT body and the response type, so the caller receives the
@@ -311,7 +311,7 @@ namespace Ralnetor.Service.Facades.Web
         public async Task<IRestResponse<CartFlags>> UpdateCartFlags(string sessionKey, CartFlags request)
         {
             var uri = $"Web/Cart/{sessionKey}/CartFlags";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/CartFlags").Put<CartFlags, CartFlags>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/CartFlags").Put<CartFlags, CartFlags>(request);
         }
         /// <summary>
         /// The plan routes share the Payments/Plan prefix. NumberOfPayments, Schedule and
@@ -321,7 +321,7 @@ namespace Ralnetor.Service.Facades.Web
         public async Task<IRestResponse<PaymentPlans>> AddPaymentPlan(string sessionKey, PaymentPlanRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/Payments/Plan/NumberOfPayments";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Payments/Plan/NumberOfPayments").Post<PaymentPlanRequest, PaymentPlans>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Payments/Plan/NumberOfPayments").Post<PaymentPlanRequest, PaymentPlans>(request);
         }
         /// <summary>
         /// The Preview route returns PaymentPlansPreview rather than PaymentPlans. It is posted
@@ -330,17 +330,17 @@ namespace Ralnetor.Service.Facades.Web
         public async Task<IRestResponse<PaymentPlansPreview>> PreviewPaymentPlanBasedOnBillingSchedule(string sessionKey, PaymentPlanSchedulePreviewRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/Payments/Plan/Schedule/Preview";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Payments/Plan/Schedule/Preview").Post<PaymentPlanSchedulePreviewRequest, PaymentPlansPreview>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Payments/Plan/Schedule/Preview").Post<PaymentPlanSchedulePreviewRequest, PaymentPlansPreview>(request);
         }
         public async Task<IRestResponse<PaymentPlans>> AddPaymentPlanBasedOnBillingSchedule(string sessionKey, PaymentPlanScheduleRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/Payments/Plan/Schedule";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Payments/Plan/Schedule").Post<PaymentPlanScheduleRequest, PaymentPlans>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Payments/Plan/Schedule").Post<PaymentPlanScheduleRequest, PaymentPlans>(request);
         }
         public async Task<IRestResponse<PaymentPlans>> AddPaymentPlanInstallments(string sessionKey, PaymentPlanInstallmentRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/Payments/Plan/Installments";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Payments/Plan/Installments").Post<PaymentPlanInstallmentRequest, PaymentPlans>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Payments/Plan/Installments").Post<PaymentPlanInstallmentRequest, PaymentPlans>(request);
         }
         /// <summary>
         /// UpdatePaymentPlan (PUT) and RemovePaymentPlans (DELETE) target the same path. Removal
@@ -349,32 +349,32 @@ namespace Ralnetor.Service.Facades.Web
         public async Task<IRestResponse<PaymentPlans>> UpdatePaymentPlan(string sessionKey, UpdatePaymentPlanRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/Payments/Plan";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Payments/Plan").Put<UpdatePaymentPlanRequest, PaymentPlans>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Payments/Plan").Put<UpdatePaymentPlanRequest, PaymentPlans>(request);
         }
         public async Task<IRestResponse<ApplyPaymentResponse>> ApplyOtherPayment(string sessionKey, ApplyOtherPaymentRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/Payments/Other";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Payments/Other").Post<ApplyOtherPaymentRequest, ApplyPaymentResponse>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Payments/Other").Post<ApplyOtherPaymentRequest, ApplyPaymentResponse>(request);
         }
         public async Task<IRestResponse<ApplyPaymentResponse>> ApplyInvoicePayment(string sessionKey, ApplyInvoicePaymentRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/Payments/Invoice";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Payments/Invoice").Post<ApplyInvoicePaymentRequest, ApplyPaymentResponse>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Payments/Invoice").Post<ApplyInvoicePaymentRequest, ApplyPaymentResponse>(request);
         }
         public async Task<IRestResponse<ApplyPaymentResponse>> ApplyCashPayment(string sessionKey, ApplyCashPaymentRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/Payments/Cash";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Payments/Cash").Post<ApplyCashPaymentRequest, ApplyPaymentResponse>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Payments/Cash").Post<ApplyCashPaymentRequest, ApplyPaymentResponse>(request);
         }
         public async Task<IRestResponse<ApplyPaymentResponse>> ApplyCheckPayment(string sessionKey, ApplyCheckPaymentRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/Payments/Check";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Payments/Check").Post<ApplyCheckPaymentRequest, ApplyPaymentResponse>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Payments/Check").Post<ApplyCheckPaymentRequest, ApplyPaymentResponse>(request);
         }
         public async Task<IRestResponse<ApplyPaymentResponse>> ApplyOnAccountPayment(string sessionKey, ApplyOnAccountPaymentRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/Payments/OnAccount";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Payments/OnAccount").Post<ApplyOnAccountPaymentRequest, ApplyPaymentResponse>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Payments/OnAccount").Post<ApplyOnAccountPaymentRequest, ApplyPaymentResponse>(request);
         }
         /// <summary>
         /// AddOnAccount posts to OnAccount, while ApplyOnAccountPayment posts to
@@ -383,12 +383,12 @@ namespace Ralnetor.Service.Facades.Web
         public async Task<IRestResponse<AddOnAccountResponse>> AddOnAccount(string sessionKey, AddOnAccountRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/OnAccount";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/OnAccount").Post<AddOnAccountRequest, AddOnAccountResponse>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/OnAccount").Post<AddOnAccountRequest, AddOnAccountResponse>(request);
         }
         public async Task<IRestResponse<WebEmvAuthorizationResponse>> Authorize(string sessionKey, WebEmvAuthorizationRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/Payments/EMV/Authorize";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Payments/EMV/Authorize").Post<WebEmvAuthorizationRequest, WebEmvAuthorizationResponse>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Payments/EMV/Authorize").Post<WebEmvAuthorizationRequest, WebEmvAuthorizationResponse>(request);
         }
         /// <summary>
         /// Payments/{paymentId} sits beside literal segments such as Cash and Plan. The int
@@ -397,17 +397,17 @@ namespace Ralnetor.Service.Facades.Web
         public async Task<IRestResponse<NoResponse>> RemovePayment(string sessionKey, int paymentId)
         {
             var uri = $"Web/Cart/{sessionKey}/Payments/{paymentId}";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Payments/{paymentId}").Delete();
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Payments/{paymentId}").Delete();
         }
         public async Task<IRestResponse<NoResponse>> RemovePaymentPlans(string sessionKey)
         {
             var uri = $"Web/Cart/{sessionKey}/Payments/Plan";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Payments/Plan").Delete();
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Payments/Plan").Delete();
         }
         public async Task<IRestResponse<CartProductResponse>> AddGiftCertificate(string sessionKey, AddGiftCertificateRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/GiftCertificates";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/GiftCertificates").Post<AddGiftCertificateRequest, CartProductResponse>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/GiftCertificates").Post<AddGiftCertificateRequest, CartProductResponse>(request);
         }
         /// <summary>
         /// The gift certificate number is a string placed in the path without escaping, so it must
@@ -416,7 +416,7 @@ namespace Ralnetor.Service.Facades.Web
         public async Task<IRestResponse<NoResponse>> RemoveGiftCertificate(string sessionKey, string giftCertificateNumber)
         {
             var uri = $"Web/Cart/{sessionKey}/GiftCertificates/{giftCertificateNumber}";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/GiftCertificates/{giftCertificateNumber}").Delete();
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/GiftCertificates/{giftCertificateNumber}").Delete();
         }
         /// <summary>
         /// This removes an on-account item by paymentId under OnAccount, not under Payments. It is
@@ -425,12 +425,12 @@ namespace Ralnetor.Service.Facades.Web
         public async Task<IRestResponse<NoResponse>> RemoveOnAccount(string sessionKey, int paymentId)
         {
             var uri = $"Web/Cart/{sessionKey}/OnAccount/{paymentId}";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/OnAccount/{paymentId}").Delete();
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/OnAccount/{paymentId}").Delete();
         }
         public async Task<IRestResponse<ApplyPaymentResponse>> ApplyGiftCertificate(string sessionKey, ApplyGiftCertificatePaymentRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/Payments/GiftCertificate";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Payments/GiftCertificate").Post<ApplyGiftCertificatePaymentRequest, ApplyPaymentResponse>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Payments/GiftCertificate").Post<ApplyGiftCertificatePaymentRequest, ApplyPaymentResponse>(request);
         }
         /// <summary>
         /// The unapply route uses the certificate number, a string, in the path.
@@ -439,12 +439,12 @@ namespace Ralnetor.Service.Facades.Web
         public async Task<IRestResponse<NoResponse>> UnapplyGiftCertificate(string sessionKey, string giftCertificateNumber)
         {
             var uri = $"Web/Cart/{sessionKey}/Payments/GiftCertificate/{giftCertificateNumber}";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/Payments/GiftCertificate/{giftCertificateNumber}").Delete();
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/Payments/GiftCertificate/{giftCertificateNumber}").Delete();
         }
         public async Task<IRestResponse<SourceResponse>> UpdateLineItemSource(string sessionKey, int lineItemId, SourceRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/LineItems/{lineItemId}/Source";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/LineItems/{lineItemId}/Source").Put<SourceRequest, SourceResponse>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/LineItems/{lineItemId}/Source").Put<SourceRequest, SourceResponse>(request);
         }
         /// <summary>
         /// Line item routes take lineItemId, and SubLineItems routes take subLineItemId. The same
@@ -453,12 +453,12 @@ namespace Ralnetor.Service.Facades.Web
         public async Task<IRestResponse<NoResponse>> UpdateLineItemPriceType(string sessionKey, int lineItemId, UpdatePriceTypeRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/LineItems/{lineItemId}/PriceTypeId";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/LineItems/{lineItemId}/PriceTypeId").Put<UpdatePriceTypeRequest, NoResponse>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/LineItems/{lineItemId}/PriceTypeId").Put<UpdatePriceTypeRequest, NoResponse>(request);
         }
         public async Task<IRestResponse<NoResponse>> UpdateSubLineItemPriceType(string sessionKey, int subLineItemId, UpdatePriceTypeRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/SubLineItems/{subLineItemId}/PriceTypeId";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/SubLineItems/{subLineItemId}/PriceTypeId").Put<UpdatePriceTypeRequest, NoResponse>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/SubLineItems/{subLineItemId}/PriceTypeId").Put<UpdatePriceTypeRequest, NoResponse>(request);
         }
         /// <summary>
         /// Updating a line item's price returns UpdatePriceResponses, while the sub line item
@@ -468,7 +468,7 @@ namespace Ralnetor.Service.Facades.Web
         public async Task<IRestResponse<UpdatePriceResponses>> UpdateLineItemPrice(string sessionKey, int lineItemId, UpdatePriceRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/LineItems/{lineItemId}/Price";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/LineItems/{lineItemId}/Price").Put<UpdatePriceRequest, UpdatePriceResponses>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/LineItems/{lineItemId}/Price").Put<UpdatePriceRequest, UpdatePriceResponses>(request);
         }
         /// <summary>
         /// subLineItemId is a string here but an int in every other sub line item route. Its value
@@ -477,37 +477,37 @@ namespace Ralnetor.Service.Facades.Web
         public async Task<IRestResponse<NoResponse>> RemoveSubLineItem(string sessionKey, int lineItemId, string subLineItemId)
         {
             var uri = $"Web/Cart/{sessionKey}/LineItems/{lineItemId}/SubLineItems/{subLineItemId}";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/LineItems/{lineItemId}/SubLineItems/{subLineItemId}").Delete();
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/LineItems/{lineItemId}/SubLineItems/{subLineItemId}").Delete();
         }
         public async Task<IRestResponse<UpdatePriceResponse>> UpdateSubLineItemPrice(string sessionKey, int subLineItemId, UpdatePriceRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/SubLineItems/{subLineItemId}/Price";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/SubLineItems/{subLineItemId}/Price").Put<UpdatePriceRequest, UpdatePriceResponse>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/SubLineItems/{subLineItemId}/Price").Put<UpdatePriceRequest, UpdatePriceResponse>(request);
         }
         public async Task<IRestResponse<UpdatePriceResponses>> ApplyLineItemDiscount(string sessionKey, int lineItemId, ApplyDiscountRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/LineItems/{lineItemId}/Discount";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/LineItems/{lineItemId}/Discount").Put<ApplyDiscountRequest, UpdatePriceResponses>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/LineItems/{lineItemId}/Discount").Put<ApplyDiscountRequest, UpdatePriceResponses>(request);
         }
         public async Task<IRestResponse<UpdatePriceResponse>> ApplySubLineItemDiscount(string sessionKey, int subLineItemId, ApplyDiscountRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/SubLineItems/{subLineItemId}/Discount";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/SubLineItems/{subLineItemId}/Discount").Put<ApplyDiscountRequest, UpdatePriceResponse>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/SubLineItems/{subLineItemId}/Discount").Put<ApplyDiscountRequest, UpdatePriceResponse>(request);
         }
         public async Task<IRestResponse<NoResponse>> UpdateSubLineItemRecipient(string sessionKey, int subLineItemId, UpdateRecipientRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/SubLineItems/{subLineItemId}/Recipient";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/SubLineItems/{subLineItemId}/Recipient").Put<UpdateRecipientRequest, NoResponse>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/SubLineItems/{subLineItemId}/Recipient").Put<UpdateRecipientRequest, NoResponse>(request);
         }
         public async Task<IRestResponse<NoResponse>> UpdateLineItemSpecialRequest(string sessionKey, int lineItemId, SpecialRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/LineItems/{lineItemId}/SpecialRequest";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/LineItems/{lineItemId}/SpecialRequest").Put<SpecialRequest, NoResponse>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/LineItems/{lineItemId}/SpecialRequest").Put<SpecialRequest, NoResponse>(request);
         }
         public async Task<IRestResponse<NoResponse>> ValidateLimits(string sessionKey, ValidateLimitsRequest request)
         {
             var uri = $"Web/Cart/{sessionKey}/ValidateLimits";
-            return await uri.AtUrl("Web/Cart/{sessionKey}/ValidateLimits").Post<ValidateLimitsRequest, NoResponse>(request);
+            return await client.AtUrl(uri, "Web/Cart/{sessionKey}/ValidateLimits").Post<ValidateLimitsRequest, NoResponse>(request);
         }
     }
 }
