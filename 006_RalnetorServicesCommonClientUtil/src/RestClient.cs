@@ -8,7 +8,6 @@ using System.Net.Cache;
 using System.Text;
 using System.Xml.Linq;
 using Ralnetor.Security.Helpers;
-using Ralnetor.Security.Models;
 using Ralnetor.Utils;
 
 namespace Ralnetor.Services.Common.Client.Utils
@@ -51,7 +50,7 @@ namespace Ralnetor.Services.Common.Client.Utils
             get { return baseUri; }
             set
             {
-                baseUri = value != null ? value.EndsWith("/") ? value : value + "/" : string.Empty;
+                baseUri = !string.IsNullOrEmpty(value) ? value.EndsWith("/") ? value : value + "/" : string.Empty;
             }
         }
 
@@ -395,7 +394,7 @@ namespace Ralnetor.Services.Common.Client.Utils
             if (responseStream == null)
             {
                 var errMsgs = new ErrorMessages {{new ErrorMessage {Details = "Invalid response from server. Response stream was null."}}};
-                return new RestResponse(HttpStatusCode.BadRequest, null, errMsgs, "", "BadRequest");
+                return new RestResponse(HttpStatusCode.BadRequest, errMsgs.ToString(), null, "", "BadRequest");
             }
 
             string responseBody;

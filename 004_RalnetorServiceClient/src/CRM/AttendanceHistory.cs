@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using Ralnetor.Service.Client.Attributes;
 using Ralnetor.Service.Client.Common;
-using Ralnetor.Service.Client.Interfaces;
 
 namespace Ralnetor.Service.Client.CRM
 {

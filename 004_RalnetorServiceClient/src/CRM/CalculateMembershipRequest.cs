@@ -1,4 +1,5 @@
 using Ralnetor.Service.Client.Attributes;
+using Ralnetor.Service.Client.Common;
 using System;
 using System.Linq;
 using System.Runtime.Serialization;

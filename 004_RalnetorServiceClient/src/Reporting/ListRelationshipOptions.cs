@@ -1,5 +1,4 @@
 using Ralnetor.Service.Client.Attributes;
-using Ralnetor.Service.Client.Constituent;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

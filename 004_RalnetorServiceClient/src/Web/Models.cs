@@ -2,18 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Ralnetor.Service.Client.Attributes;
-using Ralnetor.Service.Client.CartLineItem;
 using Ralnetor.Service.Client.Common;
-using Ralnetor.Service.Client.Person;
-using Ralnetor.Service.Client.Account;
-using Ralnetor.Service.Client.Cart;
-using Ralnetor.Service.Client.Discount;
-using Ralnetor.Service.Client.Enum;
-using Ralnetor.Service.Client.ProductionSeason;
 using Ralnetor.Service.Client.ReferenceData;
-using Ralnetor.Service.Client.Sales;
-using Ralnetor.Service.Client.Fee;
-using Ralnetor.Service.Client.Constituent;
 
 namespace Ralnetor.Service.Client.Web
 {
