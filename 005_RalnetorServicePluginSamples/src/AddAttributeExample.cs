@@ -6,7 +6,6 @@ using System.Xml.Linq;
 using Ralnetor.Service.Client.CRM;
 using Ralnetor.Service.Client.ReferenceData;
 using Ralnetor.Service.Plugin.Samples.Helpers;
-using Ralnetor.Services.Common.Client.Utils.Services;
 using Ralnetor.Services.Common.Interceptor.Client;
 using Attribute = Ralnetor.Service.Client.CRM.Attribute;
 

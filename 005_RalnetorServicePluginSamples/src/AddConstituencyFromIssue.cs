@@ -1,7 +1,6 @@
 using Ralnetor.Service.Client.Common;
 using Ralnetor.Service.Client.ReferenceData;
 using Ralnetor.Service.Plugin.Samples.Helpers;
-using Ralnetor.Services.Common.Client.Utils.Services;
 using Ralnetor.Services.Common.Interceptor.Client;
 using System;
 using System.Collections.Generic;

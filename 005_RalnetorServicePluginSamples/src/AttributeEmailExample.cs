@@ -7,7 +7,6 @@ using Ralnetor.Service.Client.CRM;
 using Ralnetor.Service.Client.ReferenceData;
 using Ralnetor.Service.Plugin.Samples.Helpers;
 using Ralnetor.Services.Common.Client.Utils;
-using Ralnetor.Services.Common.Client.Utils.Services;
 using Ralnetor.Services.Common.Interceptor.Client;
 
 namespace Ralnetor.Service.Plugin.Samples

@@ -1,5 +1,4 @@
 using Ralnetor.Service.Client.CRM;
-using Ralnetor.Services.Common.Client.Utils.Services;
 using Ralnetor.Services.Common.Interceptor.Client;
 using System.Linq;
 using Ralnetor.Services.Common.Util.Helpers;

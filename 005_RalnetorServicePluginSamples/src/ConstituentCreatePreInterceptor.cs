@@ -1,7 +1,6 @@
 using System.Linq;
 using Ralnetor.Service.Client.CRM;
 using Ralnetor.Service.Plugin.Samples.Helpers;
-using Ralnetor.Services.Common.Client.Utils.Services;
 using Ralnetor.Services.Common.Interceptor.Client;
 using Ralnetor.Services.Common.Util.Helpers;
 

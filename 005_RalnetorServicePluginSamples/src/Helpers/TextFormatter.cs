@@ -14,6 +14,7 @@ namespace Ralnetor.Service.Plugin.Samples.Helpers
     {
         Name,
         Street,
+        PhysicalAddress = Street,
         Street2,
         City,
     }
