@@ -27,89 +27,89 @@ namespace Ralnetor.Logger
 
         public void Trace(string message)
         {
-            dispatcher.BeginInvoke(new Action(() => logger.Trace(message)), dispatcherPriority);
+            dispatcher.BeginInvoke(dispatcherPriority, new Action(() => logger.Trace(message)));
         }
 
         public void Trace(string message, params object[] args)
         {
             // The args array is captured by reference and read only when the queued action runs,
             // so changes made to it before then show up in the entry.
-            dispatcher.BeginInvoke(new Action(() => logger.Trace(message, args)), dispatcherPriority);
+            dispatcher.BeginInvoke(dispatcherPriority, new Action(() => logger.Trace(message, args)));
         }
 
         public void Debug(string message)
         {
-            dispatcher.BeginInvoke(new Action(() => logger.Debug(message)), dispatcherPriority);
+            dispatcher.BeginInvoke(dispatcherPriority, new Action(() => logger.Debug(message)));
         }
 
         public void Debug(string message, params object[] args)
         {
-            dispatcher.BeginInvoke(new Action(() => logger.Debug(message, args)), dispatcherPriority);
+            dispatcher.BeginInvoke(dispatcherPriority, new Action(() => logger.Debug(message, args)));
         }
 
         public void Info(string message)
         {
-            dispatcher.BeginInvoke(new Action(() => logger.Info(message)), dispatcherPriority);
+            dispatcher.BeginInvoke(dispatcherPriority, new Action(() => logger.Info(message)));
         }
 
         public void Info(string message, params object[] args)
         {
-            dispatcher.BeginInvoke(new Action(() => logger.Info(message, args)), dispatcherPriority);
+            dispatcher.BeginInvoke(dispatcherPriority, new Action(() => logger.Info(message, args)));
         }
 
         public void Info(Exception exception)
         {
-            dispatcher.BeginInvoke(new Action(() => logger.Info(exception)), dispatcherPriority);
+            dispatcher.BeginInvoke(dispatcherPriority, new Action(() => logger.Info(exception)));
         }
 
         public void Warn(string message)
         {
-            dispatcher.BeginInvoke(new Action(() => logger.Warn(message)), dispatcherPriority);
+            dispatcher.BeginInvoke(dispatcherPriority, new Action(() => logger.Warn(message)));
         }
 
         public void Warn(string message, params object[] args)
         {
-            dispatcher.BeginInvoke(new Action(() => logger.Warn(message, args)), dispatcherPriority);
+            dispatcher.BeginInvoke(dispatcherPriority, new Action(() => logger.Warn(message, args)));
         }
 
         public void Warn(Exception exception)
         {
-            dispatcher.BeginInvoke(new Action(() => logger.Warn(exception)), dispatcherPriority);
+            dispatcher.BeginInvoke(dispatcherPriority, new Action(() => logger.Warn(exception)));
         }
 
         public void Error(string message)
         {
-            dispatcher.BeginInvoke(new Action(() => logger.Error(message)), dispatcherPriority);
+            dispatcher.BeginInvoke(dispatcherPriority, new Action(() => logger.Error(message)));
         }
 
         public void Error(string message, params object[] args)
         {
-            dispatcher.BeginInvoke(new Action(() => logger.Error(message, args)), dispatcherPriority);
+            dispatcher.BeginInvoke(dispatcherPriority, new Action(() => logger.Error(message, args)));
         }
 
         public void Error(Exception exception)
         {
-            dispatcher.BeginInvoke(new Action(() => logger.Error(exception)), dispatcherPriority);
+            dispatcher.BeginInvoke(dispatcherPriority, new Action(() => logger.Error(exception)));
         }
 
         public void Fatal(string message)
         {
-            dispatcher.BeginInvoke(new Action(() => logger.Fatal(message)), dispatcherPriority);
+            dispatcher.BeginInvoke(dispatcherPriority, new Action(() => logger.Fatal(message)));
         }
 
         public void Fatal(Exception exception)
         {
-            dispatcher.BeginInvoke(new Action(() => logger.Fatal(exception)), dispatcherPriority);
+            dispatcher.BeginInvoke(dispatcherPriority, new Action(() => logger.Fatal(exception)));
         }
 
         public void Log(LogLevel logLevel, string message, params object[] args)
         {
-            dispatcher.BeginInvoke(new Action(() => logger.Log(logLevel, message, args)), dispatcherPriority);
+            dispatcher.BeginInvoke(dispatcherPriority, new Action(() => logger.Log(logLevel, message, args)));
         }
 
         public void Log(LogLevel logLevel, Exception exception)
         {
-            dispatcher.BeginInvoke(new Action(() => logger.Log(logLevel, exception)), dispatcherPriority);
+            dispatcher.BeginInvoke(dispatcherPriority, new Action(() => logger.Log(logLevel, exception)));
         }
 
         /// <summary>

@@ -21,12 +21,12 @@ namespace Ralnetor.Logger
         public RalnetorLogger()
         {
             // "*" is used as the logger name when none is given.
-            logger = LogManager.GetLogger("*");
+            logger = NLog.LogManager.GetLogger("*");
         }
 
         public RalnetorLogger(string name)
         {
-            logger = LogManager.GetLogger(name);
+            logger = NLog.LogManager.GetLogger(name);
         }
 
         public string Name => logger.Name;

@@ -31,10 +31,10 @@ namespace Ralnetor.Logger
             regexJsonStoredPaymentMethodId;
 
         /// <summary>
-        /// Matches 13 to 19 digits or whitespace, optionally after letters, between word
+        /// Matches 13 to 19 digits or whitespace, first and last a digit, optionally after letters, between word
         /// boundaries. Any run of that length matches, not only card numbers.
         /// </summary>
-        public static Regex Sanitizer => regex ??= new Regex(@"\b[a-z]*[A-Z]*[\d\s]{13,19}\b", RegexOptions.Compiled);
+        public static Regex Sanitizer => regex ??= new Regex(@"\b[a-z]*[A-Z]*\d[\d\s]{11,17}\d\b", RegexOptions.Compiled);
 
         public static Regex SanitizeCvv2 => regexCvv ??= new Regex(@"<Cvv2>\d*</Cvv2>", RegexOptions.Compiled);
         public static Regex SanitizeJsonCvv2 => regexJsonCvv ??= new Regex(@"""Cvv2"":""\d*""", RegexOptions.Compiled);
