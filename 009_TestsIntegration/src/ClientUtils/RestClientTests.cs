@@ -10,6 +10,7 @@ using Ralnetor.Service.Client.Common;
 using Ralnetor.Service.Client.ReferenceData;
 using Ralnetor.Services.Common.Client.Utils;
 using Ralnetor.Services.Common.Interceptor.Client;
+using Tests.Integration.Sdk;
 using Attribute = Ralnetor.Service.Client.CRM.Attribute;
 
 namespace Tests.Integration.ClientUtils
@@ -77,7 +78,7 @@ namespace Tests.Integration.ClientUtils
         [TestCase("password", null, "abc", "Token abc", null)]
         public void AuthorizationAndProxyHeadersAreSent(string password, string proxyUser, string token, string authorization, string xUserName)
         {
-            using (var server = new CapturingServer())
+            using (var server = new OneRequestListener(200, "<string>ok</string>"))
             {
                 var client = RestClient.At(server.BaseUri, "Items").For(new UserCredentials("u", "g", "m", password, proxyUser));
                 if (token != null)
@@ -86,8 +87,8 @@ namespace Tests.Integration.ClientUtils
                 }
 
                 Assert.That(client.Get<string>().ResponseObject, Is.EqualTo("ok"));
-                Assert.That(server.Headers["Authorization"], Is.EqualTo(authorization));
-                Assert.That(server.Headers["X-UserName"], Is.EqualTo(xUserName));
+                Assert.That(server.Request.Result.Headers["Authorization"], Is.EqualTo(authorization));
+                Assert.That(server.Request.Result.Headers["X-UserName"], Is.EqualTo(xUserName));
             }
         }
 
