@@ -106,7 +106,7 @@ namespace Ralnetor.Stubs.RestApi
     /// </summary>
     internal sealed class Item
     {
-        private static readonly XNamespace Xsi = "http://www.w3.org/2001/XMLSchema-instance";
+        public static readonly XNamespace Xsi = "http://www.w3.org/2001/XMLSchema-instance";
 
         public XElement Xml;
         public JsonNode Json;
@@ -244,8 +244,6 @@ namespace Ralnetor.Stubs.RestApi
     /// </summary>
     internal sealed class ResourceStore
     {
-        private static readonly XNamespace Xsi = "http://www.w3.org/2001/XMLSchema-instance";
-
         private readonly Dictionary<string, Collection> collections = new Dictionary<string, Collection>(StringComparer.OrdinalIgnoreCase);
 
         public Reply Answer(string method, string path, NameValueCollection query, string body, bool bodyJson, bool answerJson, string authorization)
@@ -297,7 +295,7 @@ namespace Ralnetor.Stubs.RestApi
                     {
                         return new Reply(200, new JsonArray(items.Select(i => i.ToJson()).ToArray()).ToJsonString(), true);
                     }
-                    var root = new XElement(XmlConvert.EncodeLocalName(name), new XAttribute(XNamespace.Xmlns + "i", Xsi),
+                    var root = new XElement(XmlConvert.EncodeLocalName(name), new XAttribute(XNamespace.Xmlns + "i", Item.Xsi),
                         items.Select(i => i.ToXml(Singular(name))));
                     return new Reply(200, root.ToString(SaveOptions.DisableFormatting));
             }
@@ -331,7 +329,7 @@ namespace Ralnetor.Stubs.RestApi
                 var message = new JsonObject { ["Code"] = code, ["Description"] = description, ["Details"] = description, ["ErrorPath"] = path };
                 return new Reply(status, new JsonArray(message).ToJsonString(), true);
             }
-            var messages = new XElement("ErrorMessages", new XAttribute(XNamespace.Xmlns + "i", Xsi),
+            var messages = new XElement("ErrorMessages", new XAttribute(XNamespace.Xmlns + "i", Item.Xsi),
                 new XElement("ErrorMessage",
                     new XElement("Code", code),
                     new XElement("Description", description),

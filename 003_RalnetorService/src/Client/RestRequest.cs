@@ -153,7 +153,7 @@ namespace Ralnetor.Service
                 }
                 catch (JsonException)
                 {
-                    errorMessages = null;
+                    // Not in ErrorMessages form: one message is built below.
                 }
                 if (errorMessages == null || errorMessages.Count == 0)
                 {
