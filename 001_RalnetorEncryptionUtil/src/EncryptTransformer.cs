@@ -19,8 +19,6 @@ namespace Ralnetor.Encryption.Util
             Aes aesProvider = new AesManaged
             {
                 Mode = CipherMode.CBC,
-                Key = bytesKey,
-                IV = initVec
             };
             if (bytesKey == null)
             {

@@ -394,7 +394,7 @@ namespace Ralnetor.Services.Common.Client.Utils
             if (responseStream == null)
             {
                 var errMsgs = new ErrorMessages {{new ErrorMessage {Details = "Invalid response from server. Response stream was null."}}};
-                return new RestResponse(HttpStatusCode.BadRequest, errMsgs.ToString(), null, "", "BadRequest");
+                return new RestResponse(HttpStatusCode.BadRequest, null, errMsgs, "", "BadRequest");
             }
 
             string responseBody;

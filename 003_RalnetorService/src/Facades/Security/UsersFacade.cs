@@ -24,8 +24,6 @@ namespace Ralnetor.Service.Facades.Security
                { nameof(activeDirectoryUsername), activeDirectoryUsername },
            };
 
-            // QueryStringHelper is referred to through the Configuration namespace, because no
-            // using directive for it is present here.
             var uri = "Security/Users/" + QueryStringHelper.BuildQueryStrings(parameters);
 
 
