@@ -40,7 +40,8 @@ namespace Ralnetor.Stubs.RestApi
                 }
                 bool bodyJson = (request.ContentType ?? string.Empty).Contains("json", StringComparison.OrdinalIgnoreCase);
                 string accept = request.Headers["Accept"];
-                // Answer in the accepted format when Accept names one (json or xml), else in the request body's format.
+                // Collections and errors are answered in the accepted format when Accept names one (json or xml), else in
+                // the request body's format; an item is answered in the format it was stored in.
                 bool answerJson = accept != null && accept.Contains("json", StringComparison.OrdinalIgnoreCase)
                     || bodyJson && (accept == null || !accept.Contains("xml", StringComparison.OrdinalIgnoreCase));
 
@@ -96,7 +97,6 @@ namespace Ralnetor.Stubs.RestApi
     /// </summary>
     internal sealed class Collection
     {
-        public string Name;
         public int NextId = 1;
         public readonly SortedDictionary<int, Item> Items = new SortedDictionary<int, Item>();
     }
@@ -168,14 +168,14 @@ namespace Ralnetor.Stubs.RestApi
             return value == nested?.Trim() || value == flat?.Trim();
         }
 
-        public XElement ToXml(string rootName)
+        public XElement ToXml()
         {
-            return Xml != null ? new XElement(Xml) : JsonToXml(rootName, Json);
+            return new XElement(Xml);
         }
 
         public JsonNode ToJson()
         {
-            return Json != null ? Json.DeepClone() : XmlToJson(Xml);
+            return Json?.DeepClone();
         }
 
         private static XElement XmlChild(XElement parent, string name)
@@ -191,51 +191,6 @@ namespace Ralnetor.Stubs.RestApi
         private static string Text(JsonValue value)
         {
             return value.GetValueKind() == JsonValueKind.String ? value.GetValue<string>() : value.ToJsonString();
-        }
-
-        /// <summary>
-        /// Simple conversion: nil to null, leaves to strings, repeated child names to arrays.
-        /// </summary>
-        private static JsonNode XmlToJson(XElement element)
-        {
-            if ((string)element.Attribute(Xsi + "nil") == "true")
-            {
-                return null;
-            }
-            if (!element.HasElements)
-            {
-                return JsonValue.Create(element.Value);
-            }
-            var obj = new JsonObject();
-            foreach (IGrouping<string, XElement> group in element.Elements().GroupBy(e => e.Name.LocalName))
-            {
-                obj[group.Key] = group.Count() > 1 ? new JsonArray(group.Select(XmlToJson).ToArray()) : XmlToJson(group.First());
-            }
-            return obj;
-        }
-
-        /// <summary>
-        /// Simple conversion: null to nil, objects to child elements, array entries named after the singular of the array.
-        /// </summary>
-        private static XElement JsonToXml(string name, JsonNode node)
-        {
-            var element = new XElement(XmlConvert.EncodeLocalName(name));
-            switch (node)
-            {
-                case null:
-                    element.Add(new XAttribute(XNamespace.Xmlns + "i", Xsi), new XAttribute(Xsi + "nil", "true"));
-                    break;
-                case JsonObject obj:
-                    element.Add(obj.Select(p => JsonToXml(p.Key, p.Value)));
-                    break;
-                case JsonArray array:
-                    element.Add(array.Select(i => JsonToXml(ResourceStore.Singular(name), i)));
-                    break;
-                case JsonValue value:
-                    element.Value = Text(value);
-                    break;
-            }
-            return element;
         }
     }
 
@@ -274,14 +229,14 @@ namespace Ralnetor.Stubs.RestApi
                     string fullPath = string.Join("/", segments);
                     if (!collections.TryGetValue(fullPath, out collection))
                     {
-                        collection = collections[fullPath] = new Collection { Name = segments[^1] };
+                        collection = collections[fullPath] = new Collection();
                     }
                     item = Item.Parse(body, bodyJson);
                     int newId = item.GetId() ?? collection.NextId;
                     item.SetId(newId);
                     collection.NextId = Math.Max(collection.NextId, newId + 1);
                     collection.Items[newId] = item;
-                    return ItemReply(item, collection, answerJson);
+                    return ItemReply(item);
 
                 case "GET" when !hasId && segments.Length > 0:
                     List<KeyValuePair<string, string>> filters = query.AllKeys
@@ -289,14 +244,14 @@ namespace Ralnetor.Stubs.RestApi
                         .Select(k => new KeyValuePair<string, string>(k[..^2], query[k]?.Trim()))
                         .ToList();
                     IEnumerable<Item> items = (collection?.Items.Values ?? Enumerable.Empty<Item>())
-                        .Where(i => filters.All(f => i.Matches(f.Key, f.Value)));
+                        .Where(i => (i.Xml == null) == answerJson && filters.All(f => i.Matches(f.Key, f.Value)));
                     string name = segments[^1];
                     if (answerJson)
                     {
                         return new Reply(200, new JsonArray(items.Select(i => i.ToJson()).ToArray()).ToJsonString(), true);
                     }
                     var root = new XElement(XmlConvert.EncodeLocalName(name), new XAttribute(XNamespace.Xmlns + "i", Item.Xsi),
-                        items.Select(i => i.ToXml(Singular(name))));
+                        items.Select(i => i.ToXml()));
                     return new Reply(200, root.ToString(SaveOptions.DisableFormatting));
             }
 
@@ -309,12 +264,12 @@ namespace Ralnetor.Stubs.RestApi
             switch (method)
             {
                 case "GET":
-                    return ItemReply(item, collection, answerJson);
+                    return ItemReply(item);
                 case "PUT":
                     item = Item.Parse(body, bodyJson);
                     item.SetId(id);
                     collection.Items[id] = item;
-                    return ItemReply(item, collection, answerJson);
+                    return ItemReply(item);
                 case "DELETE":
                     collection.Items.Remove(id);
                     return new Reply(200);
@@ -338,27 +293,11 @@ namespace Ralnetor.Stubs.RestApi
             return new Reply(status, messages.ToString(SaveOptions.DisableFormatting));
         }
 
-        /// <summary>
-        /// Root name for an item that has none of its own (posted as JSON, read as XML): Attributes gives Attribute.
-        /// </summary>
-        public static string Singular(string name)
+        private static Reply ItemReply(Item item)
         {
-            if (name.EndsWith("ies", StringComparison.OrdinalIgnoreCase))
-            {
-                return name[..^3] + "y";
-            }
-            if (name.EndsWith("sses", StringComparison.OrdinalIgnoreCase))
-            {
-                return name[..^2];
-            }
-            return name.EndsWith("s", StringComparison.OrdinalIgnoreCase) ? name[..^1] : name;
-        }
-
-        private static Reply ItemReply(Item item, Collection collection, bool json)
-        {
-            return json
+            return item.Xml == null
                 ? new Reply(200, item.ToJson()?.ToJsonString() ?? "null", true)
-                : new Reply(200, item.ToXml(Singular(collection.Name)).ToString(SaveOptions.DisableFormatting));
+                : new Reply(200, item.ToXml().ToString(SaveOptions.DisableFormatting));
         }
     }
 }

@@ -149,152 +149,43 @@ namespace SqlServerStandIn
             return value;
         }
 
-        public int Int32()
-        {
-            int value = BitConverter.ToInt32(data, pos);
-            pos += 4;
-            return value;
-        }
-
         public string Unicode(int chars)
         {
             return Encoding.Unicode.GetString(Bytes(chars * 2));
         }
 
-        /// <summary>A parameter's TYPE_INFO and value, as a long, double, string, byte[] or null.</summary>
-        public object TypedValue()
+        /// <summary>
+        /// A parameter's TYPE_INFO and value, null for NULL. Only NVARCHAR up to 4000 characters
+        /// arrives: the callers pass each value as a string, and sp_executesql's own arguments are
+        /// NVARCHAR.
+        /// </summary>
+        public string TypedValue()
         {
             byte type = Byte();
-            switch (type)
+            if (type != 0xE7)
             {
-                case 0x30: return (long)Byte();                                   // INT1
-                case 0x32: return (long)Byte();                                   // BIT
-                case 0x34: return (long)BitConverter.ToInt16(Bytes(2), 0);        // INT2
-                case 0x38: return (long)Int32();                                  // INT4
-                case 0x7F: return BitConverter.ToInt64(Bytes(8), 0);              // INT8
-                case 0x3B: return (double)BitConverter.ToSingle(Bytes(4), 0);     // FLT4
-                case 0x3E: return BitConverter.ToDouble(Bytes(8), 0);             // FLT8
-                case 0x26:                                                        // INTN
-                case 0x68:                                                        // BITN
-                    {
-                        Byte();
-                        byte length = Byte();
-                        byte[] v = Bytes(length);
-                        switch (length)
-                        {
-                            case 0: return null;
-                            case 1: return (long)v[0];
-                            case 2: return (long)BitConverter.ToInt16(v, 0);
-                            case 4: return (long)BitConverter.ToInt32(v, 0);
-                            default: return BitConverter.ToInt64(v, 0);
-                        }
-                    }
-                case 0x6D:                                                        // FLTN
-                    {
-                        Byte();
-                        byte length = Byte();
-                        byte[] v = Bytes(length);
-                        return length == 0 ? (object)null : length == 4 ? BitConverter.ToSingle(v, 0) : BitConverter.ToDouble(v, 0);
-                    }
-                case 0xE7:                                                        // NVARCHAR
-                case 0xEF:                                                        // NCHAR
-                case 0xA7:                                                        // BIGVARCHAR
-                case 0xAF:                                                        // BIGCHAR
-                case 0xA5:                                                        // BIGVARBINARY
-                case 0xAD:                                                        // BIGBINARY
-                    {
-                        ushort maxLength = UInt16();
-                        bool isText = type != 0xA5 && type != 0xAD;
-                        if (isText)
-                        {
-                            Bytes(5); // collation
-                        }
-
-                        byte[] v;
-                        if (maxLength == 0xFFFF)
-                        {
-                            v = PartiallyLengthPrefixed();
-                        }
-                        else
-                        {
-                            ushort length = UInt16();
-                            v = length == 0xFFFF ? null : Bytes(length);
-                        }
-                        return Decode(type, v);
-                    }
-                case 0x63:                                                        // NTEXT
-                case 0x23:                                                        // TEXT
-                case 0x22:                                                        // IMAGE
-                    {
-                        Int32(); // max length
-                        if (type != 0x22)
-                        {
-                            Bytes(5); // collation
-                        }
-
-                        int length = Int32();
-                        return Decode(type, length < 0 ? null : Bytes(length));
-                    }
-                default:
-                    throw new NotSupportedException($"Parameter type 0x{type:X2} is not supported.");
-            }
-        }
-
-        private byte[] PartiallyLengthPrefixed()
-        {
-            ulong total = BitConverter.ToUInt64(Bytes(8), 0);
-            if (total == ulong.MaxValue)
-            {
-                return null;
+                throw new NotSupportedException($"Parameter type 0x{type:X2} is not supported.");
             }
 
-            var value = new MemoryStream();
-            int chunk;
-            while ((chunk = Int32()) != 0)
-            {
-                value.Write(Bytes(chunk), 0, chunk);
-            }
-            return value.ToArray();
-        }
-
-        private static object Decode(byte type, byte[] value)
-        {
-            if (value == null)
-            {
-                return null;
-            }
-
-            switch (type)
-            {
-                case 0xE7:
-                case 0xEF:
-                case 0x63:
-                    return Encoding.Unicode.GetString(value);
-                case 0xA7:
-                case 0xAF:
-                case 0x23:
-                    return Encoding.Latin1.GetString(value);
-                default:
-                    return value;
-            }
+            UInt16(); // max length
+            Bytes(5); // collation
+            ushort length = UInt16();
+            return length == 0xFFFF ? null : Encoding.Unicode.GetString(Bytes(length));
         }
     }
 
     /// <summary>
-    /// The TDS type a result column goes out as: int when its integers fit (the callers cast scalars
-    /// straight to int), bigint when not, float, nvarchar or varbinary (max when a value is longer
-    /// than 8000 bytes). Taken from the values; a column with no values takes SQLite's type name.
+    /// The TDS type a result column goes out as: int for integers (the callers cast scalars straight
+    /// to int) or nvarchar, the kinds the callers' columns have. Taken from the values; a column with
+    /// no values takes SQLite's type name.
     /// </summary>
     public class ColumnType
     {
-        private enum Kind { Int, BigInt, Float, NVarChar, VarBinary }
-
-        private Kind kind;
-        private bool isMax;
+        private bool isText;
 
         public static ColumnType For(string typeName, List<object[]> rows, int ordinal)
         {
-            bool any = false, hasBig = false, hasFloat = false, hasText = false, hasBlob = false, isMax = false;
+            bool any = false, isText = false;
             foreach (object[] row in rows)
             {
                 object v = row[ordinal];
@@ -304,141 +195,58 @@ namespace SqlServerStandIn
                 }
 
                 any = true;
-                if (v is long l)
-                {
-                    hasBig |= l < int.MinValue || l > int.MaxValue;
-                }
-                else if (v is double)
-                {
-                    hasFloat = true;
-                }
-                else if (v is byte[] b)
-                {
-                    hasBlob = true;
-                    isMax |= b.Length > 8000;
-                }
-                else
-                {
-                    hasText = true;
-                    isMax |= ((string)v).Length > 4000;
-                }
+                isText |= v is string;
             }
 
-            Kind kind;
             if (!any)
             {
                 string t = (typeName ?? "").ToUpperInvariant();
-                kind = t.Contains("CHAR") || t.Contains("TEXT") || t.Contains("DATE") || t.Contains("TIME") ? Kind.NVarChar
-                    : t.Contains("REAL") || t.Contains("FLOA") || t.Contains("DOUB") || t.Contains("DEC") || t.Contains("NUM") || t.Contains("MONEY") ? Kind.Float
-                    : t.Contains("BIGINT") ? Kind.BigInt
-                    : Kind.Int;
-            }
-            else if (hasText || (hasBlob && (hasFloat || hasBig)))
-            {
-                kind = Kind.NVarChar;
-            }
-            else if (hasBlob)
-            {
-                kind = Kind.VarBinary;
-            }
-            else if (hasFloat)
-            {
-                kind = Kind.Float;
-            }
-            else
-            {
-                kind = hasBig ? Kind.BigInt : Kind.Int;
+                isText = t.Contains("CHAR") || t.Contains("TEXT");
             }
 
-            return new ColumnType { kind = kind, isMax = isMax };
+            return new ColumnType { isText = isText };
         }
 
         public void WriteTypeInfo(TdsWriter w, byte[] collation)
         {
-            switch (kind)
+            if (isText)
             {
-                case Kind.Int:
-                    w.Byte(0x26);
-                    w.Byte(4);
-                    break;
-                case Kind.BigInt:
-                    w.Byte(0x26);
-                    w.Byte(8);
-                    break;
-                case Kind.Float:
-                    w.Byte(0x6D);
-                    w.Byte(8);
-                    break;
-                case Kind.NVarChar:
-                    w.Byte(0xE7);
-                    w.UInt16(isMax ? (ushort)0xFFFF : (ushort)8000);
-                    w.Bytes(collation);
-                    break;
-                case Kind.VarBinary:
-                    w.Byte(0xA5);
-                    w.UInt16(isMax ? (ushort)0xFFFF : (ushort)8000);
-                    break;
+                w.Byte(0xE7);
+                w.UInt16(8000);
+                w.Bytes(collation);
+            }
+            else
+            {
+                w.Byte(0x26);
+                w.Byte(4);
             }
         }
 
         public void WriteValue(TdsWriter w, object value)
         {
-            switch (kind)
+            if (!isText)
             {
-                case Kind.Int:
-                case Kind.BigInt:
-                case Kind.Float:
-                    if (value == null)
-                    {
-                        w.Byte(0);
-                    }
-                    else if (kind == Kind.Int)
-                    {
-                        w.Byte(4);
-                        w.Int32((int)(long)value);
-                    }
-                    else if (kind == Kind.BigInt)
-                    {
-                        w.Byte(8);
-                        w.Int64((long)value);
-                    }
-                    else
-                    {
-                        w.Byte(8);
-                        w.Bytes(BitConverter.GetBytes(Convert.ToDouble(value, CultureInfo.InvariantCulture)));
-                    }
-                    break;
-                case Kind.NVarChar:
-                case Kind.VarBinary:
-                    byte[] bytes = value == null ? null
-                        : kind == Kind.VarBinary ? (byte[])value
-                        : Encoding.Unicode.GetBytes(value is byte[] b ? Convert.ToBase64String(b) : Convert.ToString(value, CultureInfo.InvariantCulture));
-                    if (isMax)
-                    {
-                        if (bytes == null)
-                        {
-                            w.Int64(-1);
-                            break;
-                        }
-                        w.Int64(bytes.Length);
-                        if (bytes.Length > 0)
-                        {
-                            w.Int32(bytes.Length);
-                            w.Bytes(bytes);
-                        }
-                        w.Int32(0);
-                    }
-                    else if (bytes == null)
-                    {
-                        w.UInt16(0xFFFF);
-                    }
-                    else
-                    {
-                        w.UInt16((ushort)bytes.Length);
-                        w.Bytes(bytes);
-                    }
-                    break;
+                if (value == null)
+                {
+                    w.Byte(0);
+                }
+                else
+                {
+                    w.Byte(4);
+                    w.Int32((int)(long)value);
+                }
+                return;
             }
+
+            if (value == null)
+            {
+                w.UInt16(0xFFFF);
+                return;
+            }
+
+            byte[] bytes = Encoding.Unicode.GetBytes(Convert.ToString(value, CultureInfo.InvariantCulture));
+            w.UInt16((ushort)bytes.Length);
+            w.Bytes(bytes);
         }
     }
 }

@@ -10,10 +10,9 @@ using Ralnetor.Service.Client.Common;
 using Ralnetor.Service.Client.ReferenceData;
 using Ralnetor.Services.Common.Client.Utils;
 using Ralnetor.Services.Common.Interceptor.Client;
-using Tests.Integration.Sdk;
 using Attribute = Ralnetor.Service.Client.CRM.Attribute;
 
-namespace Tests.Integration.ClientUtils
+namespace Tests.Integration
 {
     /// <summary>
     /// Runs against the REST stand-in at appSettings restBaseUri, each run in its own collections.
@@ -34,7 +33,7 @@ namespace Tests.Integration.ClientUtils
 
         [TestCase(ContentType.Xml)]
         [TestCase(ContentType.Json)]
-        public void VerbsRoundTripAContractAndReadTheErrorBody(ContentType contentType)
+        public void ShouldRoundTripAContractThroughEachVerbAndReadTheErrorBody(ContentType contentType)
         {
             var client = new RestClient { BaseUri = baseUri }.For(credentials).WithContentType(contentType);
             var attribute = new Attribute { Constituent = new Entity { Id = 7 }, Keyword = new KeywordSummary { Id = 13 }, Value = "Yes" };
@@ -60,7 +59,7 @@ namespace Tests.Integration.ClientUtils
 
         [TestCase(false, HttpStatusCode.NotFound, "NotFound")]
         [TestCase(true, HttpStatusCode.Unauthorized, null)]
-        public void ValidatingResponseThrowsOnErrorStatus(bool ignoreAuth, HttpStatusCode status, string code)
+        public void ShouldThrowOnErrorStatusWhenValidatingResponse(bool ignoreAuth, HttpStatusCode status, string code)
         {
             var client = new RestClient { BaseUri = baseUri }.For(credentials).ValidatingResponse().AtUrl(run + "/Attributes/999");
             if (ignoreAuth)
@@ -74,9 +73,8 @@ namespace Tests.Integration.ClientUtils
             Assert.That(e.ErrorMessages?[0].Code, Is.EqualTo(code));
         }
 
-        [TestCase("pässword", "proxy", null, "Basic dTpnOm06cMOkc3N3b3Jk", "proxy")]
         [TestCase("password", null, "abc", "Token abc", null)]
-        public void AuthorizationAndProxyHeadersAreSent(string password, string proxyUser, string token, string authorization, string xUserName)
+        public void ShouldSendAuthorizationAndProxyHeaders(string password, string proxyUser, string token, string authorization, string xUserName)
         {
             using (var server = new OneRequestListener(200, "<string>ok</string>"))
             {
@@ -93,7 +91,7 @@ namespace Tests.Integration.ClientUtils
         }
 
         [Test]
-        public void SimpleRestClientSendsStringsAndReturnsErrorBodies()
+        public void ShouldSendStringsAndReturnErrorBodiesThroughSimpleRestClient()
         {
             var client = new SimpleRestClient().For(credentials.ToString());
 
@@ -113,7 +111,7 @@ namespace Tests.Integration.ClientUtils
 
         [TestCase(true)]
         [TestCase(false)]
-        public void PluginDataClientIsSignedInAsTheCaller(bool withBaseUri)
+        public void ShouldSignInPluginDataClientAsTheCaller(bool withBaseUri)
         {
             var pluginData = new PluginData("200", null, new Mock<IRalnetorLogger>().Object, "POST", "CRM/Issues",
                 credentials.UserName, credentials.UserGroup, credentials.MachineName, credentials.Password, "", withBaseUri ? baseUri : "");

@@ -3,15 +3,14 @@ using NUnit.Framework;
 using Ralnetor.Encryption.Util;
 using Ralnetor.Service.Client.Templates;
 using Ralnetor.Services.Common.Client.Utils;
-using Tests.Integration.Sdk;
 
-namespace Tests.Integration.Contracts
+namespace Tests.Integration
 {
     [TestFixture]
     public class TemplateRestClientTests
     {
         [Test]
-        public void SendsTheCallerAndAFreshResourceSecurityToken()
+        public void ShouldSendTheCallerAndAFreshResourceSecurityToken()
         {
             using (var server = new OneRequestListener(200, "<string>ok</string>"))
             {

@@ -14,7 +14,7 @@ using Ralnetor.Service.Plugin.Samples.Helpers;
 using Ralnetor.Services.Common.Interceptor.Client;
 using Attribute = Ralnetor.Service.Client.CRM.Attribute;
 
-namespace Tests.Integration.Plugins
+namespace Tests.Integration
 {
     /// <summary>
     /// The plug-ins' jobs through their Operation, with a PluginData built as the REST API server (examples/PluginHost)
@@ -32,7 +32,7 @@ namespace Tests.Integration.Plugins
         }
 
         [Test]
-        public void AddAttributeExampleAddsKeywordToListedConstituentType()
+        public void ShouldAddKeywordToListedConstituentTypeThroughAddAttributeExample()
         {
             int constituentId = CreateConstituent(1);
             string keywordNo = Options("AddAttributeExample")["KeywordNo"];
@@ -43,11 +43,12 @@ namespace Tests.Integration.Plugins
         }
 
         [Test]
-        public void AddAttributeForApiOrderAddsAttribute13ToOrderCustomer()
+        public void ShouldAddAttribute13ToOrderCustomerThroughAddAttributeForApiOrder()
         {
             var sql = new SqlCommandHelper();
             int orderNo = sql.ExecuteSqlStatementReturnInt("select min(order_no) from t_order");
-            int customerNo = sql.ExecuteSqlStatementReturnInt($"select customer_no from t_order where order_no = {orderNo}");
+            int customerNo = sql.ExecuteSqlStatementReturnInt("select customer_no from t_order where order_no = @orderNo",
+                new Dictionary<string, string> { { "@orderNo", orderNo.ToString() } });
             int before = AttributesOf(customerNo).Count(a => a.Keyword.Id == 13);
 
             AddAttributeForApiOrder.Operation(Input("POST", "TXN/Orders", XElement.Parse($"<Order><Id>{orderNo}</Id></Order>")));
@@ -56,7 +57,7 @@ namespace Tests.Integration.Plugins
         }
 
         [Test]
-        public void AddConstituencyFromIssueAddsConfiguredConstituency()
+        public void ShouldAddConfiguredConstituencyThroughAddConstituencyFromIssue()
         {
             var options = Options("AddConstituencyFromIssue");
             int constituentId = CreateConstituent(int.Parse(options["ConstituentTypes"].Split(',')[0]));
@@ -71,22 +72,23 @@ namespace Tests.Integration.Plugins
         [TestCase("Address", -1)]
         [TestCase("ElectronicAddress", -2)]
         [TestCase("Phone", -3)]
-        public void AddPurposeExampleAddsSubscriptionPurpose(string contactPoint, int category)
+        public void ShouldAddSubscriptionPurposeThroughAddPurposeExample(string contactPoint, int category)
         {
             int itemId = 900000 + new Random().Next(99999);
             var sql = new SqlCommandHelper();
-            string where = $"where purpose_id = 1 and contact_point_id = {itemId} and contact_point_category = {category}";
+            string where = "where purpose_id = 1 and contact_point_id = @itemId and contact_point_category = @category";
+            var parameters = new Dictionary<string, string> { { "@itemId", itemId.ToString() }, { "@category", category.ToString() } };
 
             AddPurposeExample.Operation(Input("POST", "CRM/" + contactPoint, XElement.Parse($"<{contactPoint}><Id>{itemId}</Id></{contactPoint}>")));
 
-            int rows = sql.ExecuteSqlStatementReturnInt("select count(*) from TX_CONTACT_POINT_PURPOSE " + where);
-            sql.ExecuteSqlStatementNoReturnValue("delete TX_CONTACT_POINT_PURPOSE " + where);
+            int rows = sql.ExecuteSqlStatementReturnInt("select count(*) from TX_CONTACT_POINT_PURPOSE " + where, parameters);
+            sql.ExecuteSqlStatementNoReturnValue("delete TX_CONTACT_POINT_PURPOSE " + where, parameters);
             Assert.That(rows, Is.EqualTo(1));
         }
 
         [TestCase(1008, 1)]
         [TestCase(10, 0)]
-        public void AttributeEmailExampleMailsFilledTemplateToPrimaryEmail(int constituentId, int mails)
+        public void ShouldMailFilledTemplateToPrimaryEmailThroughAttributeEmailExample(int constituentId, int mails)
         {
             var messageHelper = new Mock<MessageHelper> { CallBase = true };
             messageHelper.Setup(x => x.SendAsync(It.IsAny<string>(), It.IsAny<string>(), It.IsAny<string>()));
@@ -102,19 +104,20 @@ namespace Tests.Integration.Plugins
 
         [TestCase(false, "Jack", "Smith", "800 NW 49St")]
         [TestCase(true, "jack", "SMiTH", "800 nw 49st")]
-        public void ContactInformationFormatterFormatsUnlessOptedOut(bool optedOut, string firstName, string lastName, string street)
+        public void ShouldFormatUnlessOptedOutThroughContactInformationFormatter(bool optedOut, string firstName, string lastName, string street)
         {
             int constituentId = 900000 + new Random().Next(99999);
             string keywordNo = Options("ContactInformationFormatter")["AutoAddressCorrectionAttribute"];
             var sql = new SqlCommandHelper();
+            var parameters = new Dictionary<string, string> { { "@keywordNo", keywordNo }, { "@customerNo", constituentId.ToString() } };
             if (optedOut)
             {
-                sql.ExecuteSqlStatementNoReturnValue($"insert TX_CUST_KEYWORD (keyword_no, customer_no, key_value) values ({keywordNo}, {constituentId}, 'No')");
+                sql.ExecuteSqlStatementNoReturnValue("insert TX_CUST_KEYWORD (keyword_no, customer_no, key_value) values (@keywordNo, @customerNo, 'No')", parameters);
             }
 
             var output = ContactInformationFormatter.Operation(Input("POST", "CRM/Constituents/Snapshot", Snapshot(constituentId, 1, "jack", "SMiTH")));
 
-            sql.ExecuteSqlStatementNoReturnValue($"delete TX_CUST_KEYWORD where keyword_no = {keywordNo} and customer_no = {constituentId}");
+            sql.ExecuteSqlStatementNoReturnValue("delete TX_CUST_KEYWORD where keyword_no = @keywordNo and customer_no = @customerNo", parameters);
             Assert.That(output.Data.Element("FirstName").Value, Is.EqualTo(firstName));
             Assert.That(output.Data.Element("LastName").Value, Is.EqualTo(lastName));
             Assert.That(output.Data.Element("Address").Element("Street1").Value, Is.EqualTo(street));
@@ -124,7 +127,7 @@ namespace Tests.Integration.Plugins
 
         [TestCase("Yes", true)]
         [TestCase("No", false)]
-        public void PreventAddressDeletesRefusesFlaggedConstituent(string flag, bool refused)
+        public void ShouldRefuseFlaggedConstituentThroughPreventAddressDeletes(string flag, bool refused)
         {
             int constituentId = CreateConstituent(1);
             int keywordNo = int.Parse(Options("PreventAddressDeletesForFlaggedConstituents")["PreventDeletionAttribute"]);

@@ -5,7 +5,7 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
 
-namespace Tests.Integration.Sdk
+namespace Tests.Integration
 {
     /// <summary>
     /// Takes one request on a free local port and answers it with the given status and body, or

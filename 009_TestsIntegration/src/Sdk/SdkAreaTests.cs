@@ -5,7 +5,7 @@ using Ralnetor.Service;
 using Ralnetor.Service.Contract;
 using Ralnetor.Service.Facades;
 
-namespace Tests.Integration.Sdk
+namespace Tests.Integration
 {
     /// <summary>
     /// One call per area facade of RalnetorServiceFacade (jobs S1-S16), against the REST stand-in
@@ -25,27 +25,27 @@ namespace Tests.Integration.Sdk
         }
 
         [Test]
-        public void S01_AccessControl_RecordTicket()
+        public void ShouldRecordTicketThroughAccessControl()
         {
             var response = service.AccesscontrolFacade.RecordAttendance.RecordTicket(new RecordAttendanceTicketRequest { ProfileId = 1, TicketNo = 42 }).Result;
             Assert.That(response.IsSuccessful && response.ResponseObject != null, response.ResponseBody);
         }
 
         [Test]
-        public void S02_Admin_UpgradeLogsGetAll()
+        public void ShouldGetAllUpgradeLogsThroughAdmin()
         {
             var response = service.AdminFacade.UpgradeLogs.GetAll().Result;
             Assert.That(response.ResponseObject, Is.Not.Null, response.ResponseBody);
         }
 
         [Test]
-        public void S03_Cache_Init()
+        public void ShouldInitThroughCache()
         {
             Assert.That(service.CacheFacade.Init().Result.StatusCode, Is.EqualTo(HttpStatusCode.OK));
         }
 
         [Test]
-        public void S04_Crm_CreateConstituentThenAttributeRoundTrip()
+        public void ShouldCreateConstituentThenRoundTripAttributeThroughCrm()
         {
             var constituent = service.CrmFacade.Constituents.CreateConstituent(new ConstituentDetail { FirstName = "Ada", LastName = "Lovelace" }).Result.ResponseObject;
             Assert.That(constituent.Id, Is.Not.Null);
@@ -58,73 +58,73 @@ namespace Tests.Integration.Sdk
         }
 
         [Test]
-        public void S05_Custom_GetAllIsRawString()
+        public void ShouldGetAllAsRawStringThroughCustom()
         {
             var response = service.CustomFacade.GetAll("SdkWidgets").Result;
             Assert.That(response.ResponseObject, Is.EqualTo(response.ResponseBody).And.StartsWith("["));
         }
 
         [Test]
-        public void S06_Diagnostics_Ping()
+        public void ShouldPingThroughDiagnostics()
         {
             var response = service.DiagnosticsFacade.Ping().Result;
             Assert.That(response.IsSuccessful && response.StatusCode == HttpStatusCode.OK);
         }
 
         [Test]
-        public void S07_Emails_Send()
+        public void ShouldSendThroughEmails()
         {
             var response = service.EmailsFacade.Send(new EmailSendRequest { RecipientAddress = "a@example.org", Subject = "Hi", PlainTextBody = "Hello" }).Result;
             Assert.That(response.IsSuccessful && response.ResponseObject == null, response.ResponseBody);
         }
 
         [Test]
-        public void S08_EventsManagement_ResourceTypeRoundTrip()
+        public void ShouldRoundTripResourceTypeThroughEventsManagement()
         {
             var created = service.EventsmanagementFacade.ResourceTypes.Create(new ResourceType { Description = "Room" }).Result.ResponseObject;
             Assert.That(service.EventsmanagementFacade.ResourceTypes.Get(created.Id.Value).Result.ResponseObject.Description, Is.EqualTo("Room"));
         }
 
         [Test]
-        public void S09_Finance_FundSummaries()
+        public void ShouldGetFundSummariesThroughFinance()
         {
             Assert.That(service.FinanceFacade.Funds.GetSummaries().Result.ResponseObject, Is.Not.Null);
         }
 
         [Test]
-        public void S10_PaymentGateway_Merchants()
+        public void ShouldGetMerchantsThroughPaymentGateway()
         {
             Assert.That(service.PaymentgatewayFacade.Merchants.GetMerchants().Result.ResponseObject, Is.Not.Null);
         }
 
         [Test]
-        public void S11_ReferenceData_TemplateTypesGetAll()
+        public void ShouldGetAllTemplateTypesThroughReferenceData()
         {
             Assert.That(service.ReferencedataFacade.TemplateTypes.GetAll().Result.ResponseObject, Is.Not.Null);
         }
 
         [Test]
-        public void S12_Reporting_ReportRequestsGetAll()
+        public void ShouldGetAllReportRequestsThroughReporting()
         {
             Assert.That(service.ReportingFacade.ReportRequests.GetAll().Result.ResponseObject, Is.Not.Null);
         }
 
         [Test]
-        public void S13_Security_GenerateToken()
+        public void ShouldGenerateTokenThroughSecurity()
         {
             var response = service.SecurityFacade.Authenticate.GenerateToken(new AuthenticationRequest { UserName = "u", UserGroup = "g", MachineLocation = "m", Password = "p" }).Result;
             Assert.That(response.IsSuccessful && response.ResponseObject != null, response.ResponseBody);
         }
 
         [Test]
-        public void S14_Templates_RoundTrip()
+        public void ShouldRoundTripThroughTemplates()
         {
             var created = service.TemplatesFacade.Create(new Template { Description = "Receipt" }).Result.ResponseObject;
             Assert.That(service.TemplatesFacade.Get(created.Id.Value).Result.ResponseObject.Description, Is.EqualTo("Receipt"));
         }
 
         [Test]
-        public void S15_Txn_OrderCreateThenUpdate()
+        public void ShouldCreateThenUpdateOrderThroughTxn()
         {
             var created = service.TxnFacade.Orders.Create(new Order { AppealId = 5 }).Result.ResponseObject;
             var updated = service.TxnFacade.Orders.Update(created.Id.Value, new Order { Id = created.Id, AppealId = 6 }).Result.ResponseObject;
@@ -133,7 +133,7 @@ namespace Tests.Integration.Sdk
         }
 
         [Test]
-        public void S16_Web_CartAddContribution()
+        public void ShouldAddContributionToCartThroughWeb()
         {
             var response = service.WebFacade.Cart.AddContribution("sdk-session", new AddContributionRequest { Amount = 10m, FundId = 1 }).Result;
             Assert.That(response.IsSuccessful && response.ResponseObject != null, response.ResponseBody);

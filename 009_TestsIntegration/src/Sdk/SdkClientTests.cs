@@ -1,15 +1,17 @@
 using System.Configuration;
 using System.Net;
+using System.Net.Http;
+using Moq;
 using NUnit.Framework;
 using Ralnetor.Service;
 using Ralnetor.Service.Facades;
 
-namespace Tests.Integration.Sdk
+namespace Tests.Integration
 {
     /// <summary>
     /// The rules of the SDK's RestClient, through RalnetorServiceFacade: failed responses and
-    /// validation against the REST stand-in, and what goes on the wire against a one-request
-    /// listener.
+    /// validation against the REST stand-in, and what goes on the wire and to its ILogger and
+    /// ITelemetry against a one-request listener.
     /// </summary>
     [TestFixture]
     public class SdkClientTests
@@ -23,7 +25,7 @@ namespace Tests.Integration.Sdk
         }
 
         [Test]
-        public void UnknownId_WithoutValidation_GivesFailedResponseWithErrorMessages()
+        public void ShouldGiveFailedResponseWithErrorMessagesForUnknownIdWithoutValidation()
         {
             var service = new RalnetorServiceFacade(BaseUri, 10000, shouldValidateResponse: false);
             service.SetCredentials(Credentials());
@@ -36,7 +38,7 @@ namespace Tests.Integration.Sdk
         }
 
         [Test]
-        public void UnknownId_WhenValidating_ThrowsRestResponseException()
+        public void ShouldThrowRestResponseExceptionForUnknownIdWhenValidating()
         {
             var service = new RalnetorServiceFacade(BaseUri, 10000);
             service.SetCredentials(Credentials());
@@ -48,7 +50,7 @@ namespace Tests.Integration.Sdk
         }
 
         [Test]
-        public void SetBaseUrlAndSetCredentials_ReachFacadesMadeBeforeAndAfter()
+        public void ShouldReachFacadesMadeBeforeAndAfterSetBaseUrlAndSetCredentials()
         {
             var service = new RalnetorServiceFacade("http://127.0.0.1:1/", 10000, shouldValidateResponse: false);
             var before = service.TemplatesFacade;
@@ -64,7 +66,7 @@ namespace Tests.Integration.Sdk
         }
 
         [Test]
-        public void Request_CarriesJsonBodyAuthorizationAndProxyUser()
+        public void ShouldCarryJsonBodyAuthorizationAndProxyUserInRequest()
         {
             using (var listener = new OneRequestListener(200, "\"created\""))
             {
@@ -85,12 +87,16 @@ namespace Tests.Integration.Sdk
         }
 
         [Test]
-        public void ErrorBodyNotInErrorMessagesForm_GivesOneMessageFromStatusAndBody()
+        public void ShouldGiveOneMessageFromStatusAndBodyWhenErrorBodyNotInErrorMessagesForm()
         {
             using (var listener = new OneRequestListener(500, "boom"))
             {
-                var service = new RalnetorServiceFacade(listener.BaseUri, 10000, shouldValidateResponse: false);
-                service.SetCredentials(Credentials());
+                var logger = new Mock<ILogger>();
+                var telemetry = new Mock<ITelemetry>();
+                telemetry.SetupGet(t => t.ShouldCollect).Returns(true);
+                var service = new RalnetorServiceFacade(listener.BaseUri, 10000, logger.Object, telemetry.Object, false);
+                var credentials = Credentials();
+                service.SetCredentials(credentials);
 
                 var response = service.TemplatesFacade.Get(7).Result;
 
@@ -98,6 +104,8 @@ namespace Tests.Integration.Sdk
                 Assert.That(response.ErrorMessages, Has.Count.EqualTo(1));
                 Assert.That(response.ErrorMessages[0].Code, Is.EqualTo("500"));
                 Assert.That(response.ErrorMessages[0].Details, Is.EqualTo("boom"));
+                logger.Verify(l => l.Trace(It.IsAny<string>(), "boom", credentials.UserName, credentials.UserGroup, "Templates/{templateId}", HttpMethod.Get));
+                telemetry.Verify(t => t.Collect(listener.BaseUri + "Templates/7", "Templates/{templateId}", HttpMethod.Get, It.IsAny<long>(), HttpStatusCode.InternalServerError, false));
             }
         }
     }

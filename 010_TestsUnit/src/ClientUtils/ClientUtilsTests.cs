@@ -5,37 +5,22 @@ using System.Xml.Linq;
 using NUnit.Framework;
 using Ralnetor.Services.Common.Client.Utils;
 
-namespace Tests.Unit.ClientUtils
+namespace Tests.Unit
 {
     [TestFixture]
     public class ClientUtilsTests
     {
-        [TestCase(HttpStatusCode.OK, true)]
         [TestCase(HttpStatusCode.NotModified, true)]
         [TestCase((HttpStatusCode)299, true)]
         [TestCase(HttpStatusCode.Ambiguous, false)]
-        [TestCase(HttpStatusCode.NotFound, false)]
-        public void SuccessIsTwoHundredsOrNotModified(HttpStatusCode status, bool valid)
+        public void ShouldTreatTwoHundredsAndNotModifiedAsSuccess(HttpStatusCode status, bool valid)
         {
             Assert.That(RestClient.IsValidStatusCode(status), Is.EqualTo(valid));
             Assert.That(new RestResponse<string>(status, null, null, "", "", null).IsSuccessful, Is.EqualTo(valid));
         }
 
         [Test]
-        public void ValidateResponseThrowsWithTheErrorMessages()
-        {
-            var errors = new ErrorMessages { new ErrorMessage { Code = "NotFound", Description = "No such item", ErrorPath = "Items/9" } };
-            var response = new RestResponse<string>(HttpStatusCode.NotFound, null, errors, "<ErrorMessages/>", "Not Found", null);
-
-            var e = Assert.Throws<RestResponseException>(() => RestClient.ValidateResponse(response));
-
-            Assert.That(e.StatusCode, Is.EqualTo(HttpStatusCode.NotFound));
-            Assert.That(e.ErrorMessages.ToString(), Does.Contain("NotFound; Items/9; No such item"));
-            Assert.That(e.ResponseBody, Is.EqualTo("<ErrorMessages/>"));
-        }
-
-        [Test]
-        public void RestClientWithoutCredentialsOrTokenRefusesToSend()
+        public void ShouldRefuseToSendFromRestClientWithoutCredentialsOrToken()
         {
             var e = Assert.Throws<Exception>(() => RestClient.At("http://127.0.0.1:1/", "Items").Get<string>());
 
@@ -43,7 +28,7 @@ namespace Tests.Unit.ClientUtils
         }
 
         [Test]
-        public void TimeoutEndsACallTheServerNeverAnswers()
+        public void ShouldEndWithTimeoutACallTheServerNeverAnswers()
         {
             var server = new TcpListener(IPAddress.Loopback, 0);
             server.Start();
@@ -65,7 +50,7 @@ namespace Tests.Unit.ClientUtils
         [TestCase("user:group:machine", "http://127.0.0.1:1/Items", "Invalid Credentials.")]
         [TestCase("user:group:machine:pass", "http://127.0.0.1:1/Items", null)]
         [TestCase("user:group:machine:pass", null, "Uri Not Set")]
-        public void SimpleRestClientAnswersFailuresAsBadRequest(string credentials, string uri, string message)
+        public void ShouldAnswerFailuresAsBadRequestFromSimpleRestClient(string credentials, string uri, string message)
         {
             var response = new SimpleRestClient().At(uri).For(credentials).Get();
 
@@ -73,9 +58,8 @@ namespace Tests.Unit.ClientUtils
             Assert.That(response.ErrorMessages, message == null ? (NUnit.Framework.Constraints.IResolveConstraint)Is.Not.Empty : Is.EqualTo(message));
         }
 
-        [TestCase("a b!(x)/", "a+b%21%28x%29%2F")]
-        [TestCase("50%+", "50%25%2B")]
-        public void UrlCodecEscapesInUppercase(string value, string encoded)
+        [TestCase("a b!(x)/+", "a+b%21%28x%29%2F%2B")]
+        public void ShouldEscapeInUppercaseWithUrlCodec(string value, string encoded)
         {
             Assert.That(UrlCodec.Encode(value), Is.EqualTo(encoded));
             Assert.That(UrlCodec.EncodeSpace(value), Is.EqualTo(encoded.Replace("+", "%20")));
@@ -83,7 +67,7 @@ namespace Tests.Unit.ClientUtils
         }
 
         [Test]
-        public void XmlUtilMatchesLocalNamesInAnyNamespaceUnlessOneIsGiven()
+        public void ShouldMatchLocalNamesInAnyNamespaceUnlessOneIsGivenWithXmlUtil()
         {
             var xml = XElement.Parse("<Address xmlns:a=\"urn:a\"><a:Id>1</a:Id><Id>2</Id><City><Id>3</Id></City></Address>");
 

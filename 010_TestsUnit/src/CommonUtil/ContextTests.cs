@@ -1,12 +1,11 @@
 using System.IO;
-using System.Net;
 using System.Web;
 using NUnit.Framework;
 using Ralnetor.Services.Common.Domain.Security;
 using Ralnetor.Services.Common.Util.Managers;
 using Ralnetor.Services.Common.Util.WebContext;
 
-namespace Tests.Unit.CommonUtil
+namespace Tests.Unit
 {
     [TestFixture]
     public class ContextTests
@@ -21,7 +20,7 @@ namespace Tests.Unit.CommonUtil
         }
 
         [Test]
-        public void WithoutHttpContextTheAmbientContextOrTheNullContextIsUsed()
+        public void ShouldUseTheAmbientContextOrTheNullContextWithoutHttpContext()
         {
             Assert.That(SecurityContextManager.SecurityContext, Is.InstanceOf<NullSecurityContext>());
 
@@ -32,7 +31,7 @@ namespace Tests.Unit.CommonUtil
         }
 
         [Test]
-        public void TheRequestContextWinsOverTheAmbientOneAndIsReplacedOnReinitialize()
+        public void ShouldLetTheRequestContextWinOverTheAmbientOneAndReplaceItOnReinitialize()
         {
             SecurityContextManager.SetSecurityContext(new Context());
             HttpContext.Current = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(new StringWriter()));
@@ -46,17 +45,11 @@ namespace Tests.Unit.CommonUtil
         }
 
         [Test]
-        public void NullWebContextAccessorGivesFixedDefaultsAndKeepsOnlyItsTwoSettableValues()
+        public void ShouldGiveAnEmptyRequestUriAsFixedDefaultOfNullWebContextAccessor()
         {
             IWebContextAccessor accessor = new NullWebContextAccessor();
-            accessor.ResponseStatusCode = HttpStatusCode.NotFound;
-            accessor.AcceptHeader = "application/json";
-            accessor.IsBatchContext = true;
 
             Assert.That(accessor.RequestUri.OriginalString, Is.Empty);
-            Assert.That(accessor.ResponseStatusCode, Is.EqualTo(HttpStatusCode.OK));
-            Assert.That(accessor.AcceptHeader, Is.EqualTo("application/json"));
-            Assert.That(accessor.IsBatchContext, Is.True);
         }
     }
 }

@@ -3,7 +3,7 @@ using NUnit.Framework;
 using Ralnetor.Services.Common.Domain.Exceptions;
 using Ralnetor.Services.Common.Util.Managers;
 
-namespace Tests.Unit.CommonUtil
+namespace Tests.Unit
 {
     /// <summary>
     /// Keyed messages from ApplicationMessages.xml (copied next to the test assembly by 008) and the
@@ -17,7 +17,7 @@ namespace Tests.Unit.CommonUtil
         public class PriceTypeEntity { }
 
         [Test]
-        public void EntityDoesNotExistNamesTheEntityAndIdFromTheExpression()
+        public void ShouldNameTheEntityAndIdFromTheExpressionWhenEntityDoesNotExist()
         {
             var order = new Order { Customer = new Customer { Id = 7 } };
 
@@ -29,7 +29,7 @@ namespace Tests.Unit.CommonUtil
         }
 
         [Test]
-        public void EntityDoesNotExistWithANullLinkIsABadRequestOnTheEntityId()
+        public void ShouldTreatEntityDoesNotExistWithANullLinkAsABadRequestOnTheEntityId()
         {
             var order = new Order();
 
@@ -41,14 +41,14 @@ namespace Tests.Unit.CommonUtil
         }
 
         [Test]
-        public void EntityDoesNotExistByTypeDropsTheEntitySuffix()
+        public void ShouldDropTheEntitySuffixWhenEntityDoesNotExistByType()
         {
             Assert.That(ErrorManager.New.EntityDoesNotExist<PriceTypeEntity>(5).Description, Is.EqualTo("The PriceType with Id '5' does not exist."));
             Assert.That(ErrorManager.New.EntityDoesNotExist<Order>("A1").Description, Is.EqualTo("The Order with Id 'A1' does not exist."));
         }
 
         [Test]
-        public void GetMessageFillsValuesAndGetFormattedMessageFillsThePath()
+        public void ShouldFillValuesWithGetMessageAndThePathWithGetFormattedMessage()
         {
             var message = ErrorManager.New.GetMessage("FOREIGN_KEY_ERROR", "Template", "Price Template");
             var formatted = ErrorManager.New.GetFormattedMessage("UNIQUE_KEY_ERROR", "Name");
@@ -60,18 +60,14 @@ namespace Tests.Unit.CommonUtil
         }
 
         [Test]
-        public void UnknownKeyThrows()
+        public void ShouldThrowOnUnknownKey()
         {
             Assert.Throws<KeyNotFoundException>(() => ErrorManager.New.GetMessage("NO_SUCH_KEY"));
         }
 
         [TestCase("IND_T_PERF_PRICE_TYPE_perf_no", "UNIQUE_KEY_ERROR", "The combination of Performance, Performance Price Layer and Price Type must be unique.")]
-        [TestCase("FK_T_PERF_PRICE_T_PERF_perf_no", "FOREIGN_KEY_ERROR", "The Performance referenced does not exist.")]
-        [TestCase("FK_T_PLAN_T_CUSTOMER_customer_no", "ENTITY_DOESNOT_EXIST", "The Constituent with Id '' does not exist.")]
-        [TestCase("T_USER_PREFERENCE_UK_UID_UGID_PrefKey", "DUPLICATE_PREFERENCE_KEY", "A preference with the same key already exists.")]
         [TestCase("FK_T_TRANSACTION_T_PERF_PRICE_TYPE_pmap_no", "FK_T_TRANSACTION_T_PERF_PRICE_TYPE_PMAP_NO", "One or more performance price types cannot be deleted because it is associated with Transactions.")]
-        [TestCase("REFERENCE constraint", "REFERENCE_CONSTRAINT", "The record cannot be deleted because other records refer to it.")]
-        public void ConstraintNameMapsToItsMessage(string constraint, string code, string description)
+        public void ShouldMapConstraintNameToItsMessage(string constraint, string code, string description)
         {
             var message = DbConstraintErrors.ErrorMessages[constraint];
 

@@ -5,7 +5,7 @@ using Ralnetor.Services.Common.Domain.Exceptions;
 using Ralnetor.Services.Common.Util;
 using Ralnetor.Services.Common.Util.Helpers;
 
-namespace Tests.Unit.CommonUtil
+namespace Tests.Unit
 {
     [TestFixture]
     public class GuardTests
@@ -14,7 +14,7 @@ namespace Tests.Unit.CommonUtil
         [TestCase(false, false, false)]
         [TestCase(true, false, true)]
         [TestCase(true, true, false)]
-        public void GuardFiresOnIfTrueOrUnlessFalseAndBuildsItsMessageOnlyThen(bool unless, bool condition, bool fires)
+        public void ShouldFireGuardOnIfTrueOrUnlessFalseAndBuildItsMessageOnlyThen(bool unless, bool condition, bool fires)
         {
             var built = 0;
             var guard = Should.Throw<BadRequestException>()
@@ -30,7 +30,7 @@ namespace Tests.Unit.CommonUtil
         }
 
         [Test]
-        public void ErrorPathAndEntityComeFromTheExpression()
+        public void ShouldTakeErrorPathAndEntityFromTheExpression()
         {
             var values = new Dictionary<string, int> { { "Name", 1 } };
             var order = new ErrorMessageTests.Order { Customer = new ErrorMessageTests.Customer() };

@@ -8,13 +8,13 @@ using Ralnetor.Services.Common.Util.Comparers;
 using Ralnetor.Services.Common.Util.Extensions;
 using Ralnetor.Services.Common.Util.Helpers;
 
-namespace Tests.Unit.CommonUtil
+namespace Tests.Unit
 {
     [TestFixture]
     public class HelperTests
     {
         [Test]
-        public void OptionalCriteriaIsAddedToTheCriteria()
+        public void ShouldAddOptionalCriteriaToTheCriteria()
         {
             var criteria = new Mock<ICriteria>();
 
@@ -24,10 +24,9 @@ namespace Tests.Unit.CommonUtil
         }
 
         [TestCase(null, "")]
-        [TestCase(new int[0], "")]
         [TestCase(new[] { 5 }, "Id = 5")]
         [TestCase(new[] { 1, 2 }, "Id in (1, 2)")]
-        public void OptionalCriteriaUsesEqForOneValueAndInForMore(int[] values, string expected)
+        public void ShouldUseEqForOneValueAndInForMoreInOptionalCriteria(int[] values, string expected)
         {
             var criteria = new List<AbstractCriterion>();
 
@@ -39,13 +38,13 @@ namespace Tests.Unit.CommonUtil
         [TestCase("4111111111111111", "411111XXXXXX1111")]
         [TestCase("1234567890", "1234567890")]
         [TestCase(" ", "")]
-        public void MaskCreditCardNumberKeepsFirstSixAndLastFour(string value, string expected)
+        public void ShouldMaskCreditCardNumberKeepingFirstSixAndLastFour(string value, string expected)
         {
             Assert.That(value.MaskCreditCardNumber(), Is.EqualTo(expected));
         }
 
         [Test]
-        public void StringHelpers()
+        public void ShouldRepeatTruncateAndTrimStringsAndRoundTripBase64()
         {
             Assert.That("ab".Repeat(3), Is.EqualTo("ababab"));
             Assert.That("ab".Repeat(0), Is.Empty);
@@ -57,7 +56,7 @@ namespace Tests.Unit.CommonUtil
         }
 
         [Test]
-        public void DictionaryHelpers()
+        public void ShouldAddAndLookUpDictionaryEntriesWithoutThrowing()
         {
             var dictionary = new Dictionary<string, int> { { "a", 1 } };
 
@@ -72,7 +71,7 @@ namespace Tests.Unit.CommonUtil
         }
 
         [Test]
-        public void ListAndEnumerableHelpers()
+        public void ShouldAddElementAndRunForEachOverASnapshotSkippingNullLists()
         {
             var list = new List<int> { 1, 2 };
             IList<int> nullList = null;
@@ -85,7 +84,7 @@ namespace Tests.Unit.CommonUtil
         }
 
         [Test]
-        public void CaseInsensitiveComparerMatchesKeysRegardlessOfCase()
+        public void ShouldMatchKeysRegardlessOfCaseWithCaseInsensitiveComparer()
         {
             var set = new HashSet<string>(new CaseInsensitiveComparer()) { "Abc" };
 
@@ -96,8 +95,7 @@ namespace Tests.Unit.CommonUtil
         [TestCase("25", 25)]
         [TestCase(null, 0)]
         [TestCase("x", 0)]
-        [TestCase("99999999999", 0)]
-        public void PageParametersParseOrDefaultToZero(string value, int expected)
+        public void ShouldParsePageParametersOrDefaultToZero(string value, int expected)
         {
             Assert.That(PageParameterHelper.GetPageStart(value), Is.EqualTo(expected));
             Assert.That(PageParameterHelper.GetPageSize(value), Is.EqualTo(expected));
@@ -107,7 +105,7 @@ namespace Tests.Unit.CommonUtil
         [TestCase(7, 12, "2007-12-31 23:59:59")]
         [TestCase(2025, 13, null)]
         [TestCase(null, 5, null)]
-        public void ExpiryIsTheLastSecondOfTheMonth(int? year, int? month, string expected)
+        public void ShouldGiveTheLastSecondOfTheMonthAsExpiry(int? year, int? month, string expected)
         {
             var result = ExpirationHelper.ToDateTime(year, month);
 

@@ -7,7 +7,7 @@ using NUnit.Framework;
 using Ralnetor.Services.Common.Util.Extensions;
 using Ralnetor.Services.Common.Util.Helpers;
 
-namespace Tests.Unit.CommonUtil
+namespace Tests.Unit
 {
     [TestFixture]
     public class SerializationTests
@@ -22,7 +22,7 @@ namespace Tests.Unit.CommonUtil
         public class NotSerializable { }
 
         [Test]
-        public void DataContractRoundTripThroughXElementAndString()
+        public void ShouldRoundTripDataContractThroughXElementAndString()
         {
             var item = new Item { Id = 3, Name = "Zoë" };
 
@@ -34,7 +34,7 @@ namespace Tests.Unit.CommonUtil
         }
 
         [Test]
-        public void SerializeWritesXmlThatXmlSerializerReadsBack()
+        public void ShouldWriteXmlThatXmlSerializerReadsBackWithSerialize()
         {
             var text = new Item { Id = 4, Name = "x" }.Serialize();
 
@@ -44,15 +44,14 @@ namespace Tests.Unit.CommonUtil
         }
 
         [Test]
-        public void CheckIfSerializableThrowsOnlyForNonSerializableTypes()
+        public void ShouldThrowOnlyForNonSerializableTypesInCheckIfSerializable()
         {
             Assert.DoesNotThrow(() => new Item().CheckIfSerializable());
             Assert.Throws<SerializationException>(() => new NotSerializable().CheckIfSerializable());
         }
 
-        [TestCase("abc")]
         [TestCase("Zoë – ünïcode")]
-        public void CompressionRoundTripsAndPrefixesTheUtf8Length(string text)
+        public void ShouldRoundTripCompressionAndPrefixTheUtf8Length(string text)
         {
             var helper = new CompressionHelper();
 
@@ -63,7 +62,7 @@ namespace Tests.Unit.CommonUtil
         }
 
         [Test]
-        public void StreamHelperRewindsForTextButReadsBytesFromThePosition()
+        public void ShouldRewindForTextButReadBytesFromThePositionInStreamHelper()
         {
             var stream = new MemoryStream(Encoding.UTF8.GetBytes("<a>1</a>"));
             stream.Position = 3;

@@ -3,7 +3,7 @@ using System.IO;
 using NUnit.Framework;
 using Ralnetor.Encryption.Util;
 
-namespace Tests.Unit.Encryption
+namespace Tests.Unit
 {
     [TestFixture]
     public class ConfigurationHelperTests

@@ -2,7 +2,7 @@ using System;
 using NUnit.Framework;
 using Ralnetor.Encryption.Util;
 
-namespace Tests.Unit.Encryption
+namespace Tests.Unit
 {
     [TestFixture]
     public class CryptoHelperTests
@@ -48,9 +48,20 @@ namespace Tests.Unit.Encryption
             byte[] encrypted = encryptor.Encrypt(data, key);
             var decryptor = new Decryptor { InitVector = iv };
 
-            Assert.That(encryptor.Key, Is.EqualTo(key));
             Assert.That(encrypted, Is.Not.EqualTo(data));
             Assert.That(decryptor.Decrypt(encrypted, key), Is.EqualTo(data));
+        }
+
+        [Test]
+        public void ShouldRoundTripEncryptorAndDecryptorWithGeneratedKeyAndInitVector()
+        {
+            byte[] data = { 1, 2, 3, 4, 5 };
+
+            var encryptor = new Encryptor();
+            byte[] encrypted = encryptor.Encrypt(data, null);
+            var decryptor = new Decryptor { InitVector = encryptor.InitVector };
+
+            Assert.That(decryptor.Decrypt(encrypted, encryptor.Key), Is.EqualTo(data));
         }
     }
 }

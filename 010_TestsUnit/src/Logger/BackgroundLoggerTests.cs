@@ -5,7 +5,7 @@ using System.Windows.Threading;
 using NUnit.Framework;
 using Ralnetor.Logger;
 
-namespace Tests.Unit.Logging
+namespace Tests.Unit
 {
     [TestFixture]
     public class BackgroundLoggerTests

@@ -1,7 +1,7 @@
 using NUnit.Framework;
 using Ralnetor.Logger;
 
-namespace Tests.Unit.Logging
+namespace Tests.Unit
 {
     [TestFixture]
     public class LoggerMaskingTests

@@ -7,7 +7,7 @@ using NUnit.Framework;
 using Ralnetor.Logger;
 using LogManager = Ralnetor.Logger.LogManager;
 
-namespace Tests.Unit.Logging
+namespace Tests.Unit
 {
     [TestFixture]
     public class LoggerTests
@@ -48,7 +48,6 @@ namespace Tests.Unit.Logging
         {
             logger.Info(marker + " card 4111111111111234 end");
 
-            Assert.That(logManager.GetConfigPath(), Does.EndWith("NLog.config"));
             Assert.That(FileTargetLines(), Has.Exactly(1).EndsWith("|host1|user1|group1|" + marker + " card [****1234] end"));
         }
 

@@ -3,7 +3,7 @@ using Moq;
 using NUnit.Framework;
 using Ralnetor.Service.Plugin.Samples.Helpers;
 
-namespace Tests.Unit.Plugins
+namespace Tests.Unit
 {
     /// <summary>
     /// Rules of the plug-ins' helpers not covered by OptionsHelperTests, MessageHelperTests and TextFormatterTests.
@@ -12,7 +12,7 @@ namespace Tests.Unit.Plugins
     public class HelperRuleTests
     {
         [Test]
-        public void OptionsHelperReturnsNoValuesForUnknownApplication()
+        public void ShouldReturnNoValuesForUnknownApplicationFromOptionsHelper()
         {
             var values = new OptionsHelper("ServicePluginOptions.xml").GetApplicationValues("NoSuchApplication");
 
@@ -20,7 +20,7 @@ namespace Tests.Unit.Plugins
         }
 
         [Test]
-        public void MessageHelperReturnsNullForMissingTemplate()
+        public void ShouldReturnNullForMissingTemplateFromMessageHelper()
         {
             var body = new MessageHelper().GetTextFromTemplateFile("NoSuchFormat.txt", new Dictionary<string, string>());
 
@@ -28,7 +28,7 @@ namespace Tests.Unit.Plugins
         }
 
         [Test]
-        public void MessageHelperSendsTextMessageToCarrierGateway()
+        public void ShouldSendTextMessageToCarrierGatewayThroughMessageHelper()
         {
             var messageHelper = new Mock<MessageHelper> { CallBase = true };
             messageHelper.Setup(x => x.Send(It.IsAny<string>(), It.IsAny<string>(), It.IsAny<string>()));

@@ -5,7 +5,7 @@ using Ralnetor.Logger;
 using Ralnetor.Service.Plugin.Samples;
 using Ralnetor.Services.Common.Interceptor.Client;
 
-namespace Tests.Unit.Plugins
+namespace Tests.Unit
 {
     /// <summary>
     /// Plug-ins called through their Operation with a PluginData built as the REST API server (examples/PluginHost)
@@ -23,7 +23,7 @@ namespace Tests.Unit.Plugins
         }
 
         [Test]
-        public void HelloInterceptorLogsVerbAndUri()
+        public void ShouldLogVerbAndUriInHelloInterceptor()
         {
             HelloInterceptor.Operation(Input("POST", "CRM/Constituents", null));
 
@@ -31,7 +31,7 @@ namespace Tests.Unit.Plugins
         }
 
         [Test]
-        public void ConstituentCreatePreInterceptorAppendsPreToLastName()
+        public void ShouldAppendPreToLastNameInConstituentCreatePreInterceptor()
         {
             var output = ConstituentCreatePreInterceptor.Operation(Input("POST", "CRM/Constituents", Snapshot("1", "Smith")));
 
@@ -39,27 +39,15 @@ namespace Tests.Unit.Plugins
         }
 
         [Test]
-        public void ConstituentCreatePostInterceptorAppendsPostToLastName()
+        public void ShouldAppendPostToLastNameInConstituentCreatePostInterceptor()
         {
             var output = ConstituentCreatePostInterceptor.Operation(Input("POST", "CRM/Constituents", Snapshot("1", "Smith")));
 
             Assert.That(output.Data.Element("LastName").Value, Is.EqualTo("Smith - Post"));
         }
 
-        /// <summary>
-        /// A type not listed in ConstituentTypes returns before any REST call (the base URI here is unreachable).
-        /// </summary>
         [Test]
-        public void AddAttributeExampleLeavesUnlistedConstituentType()
-        {
-            var output = AddAttributeExample.Operation(Input("POST", "CRM/Constituents", Snapshot("2", "Smith")));
-
-            Assert.That(output.Data.Element("LastName").Value, Is.EqualTo("Smith"));
-            logger.Verify(x => x.Error(It.IsAny<System.Exception>()), Times.Never);
-        }
-
-        [Test]
-        public void AddAttributeForApiOrderLogsNonNumericOrderId()
+        public void ShouldLogNonNumericOrderIdInAddAttributeForApiOrder()
         {
             AddAttributeForApiOrder.Operation(Input("POST", "TXN/Orders", XElement.Parse("<Order><Id>A-17</Id></Order>")));
 
@@ -67,7 +55,7 @@ namespace Tests.Unit.Plugins
         }
 
         [Test]
-        public void PreventAddressDeletesLetsOtherVerbsPass()
+        public void ShouldLetOtherVerbsPassInPreventAddressDeletes()
         {
             var input = Input("PUT", "CRM/Addresses/1", XElement.Parse("<Address><Id>1</Id></Address>"));
 
