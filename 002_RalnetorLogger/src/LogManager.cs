@@ -138,7 +138,7 @@ namespace Ralnetor.Logger
         /// </summary>
         private static string ResolveConfigPath(string configFilePath)
         {
-            if (!string.IsNullOrEmpty(configFilePath))
+            if (!string.IsNullOrEmpty(configFilePath) && File.Exists(ExpandEnvironmentVariables(configFilePath)))
                 return configFilePath;
 
             string assemblyLocation = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
