@@ -144,10 +144,13 @@ namespace Ralnetor.Logger
                 return;
             }
 
-            // Only the message template is masked; values in args are passed to NLog as given and
-            // are not masked.
-            var sanitizedMessage = Sanitize(message);
-            var logEventInfo = new LogEventInfo(logLevel, logger.Name, sanitizedMessage) {Parameters = args};
+            // The message is formatted with args first and the whole text is masked, so no args
+            // are passed to NLog.
+            var formattedMessage = args != null && args.Length > 0
+                ? new LogEventInfo(logLevel, logger.Name, null, message, args).FormattedMessage
+                : message;
+            var sanitizedMessage = Sanitize(formattedMessage);
+            var logEventInfo = new LogEventInfo(logLevel, logger.Name, sanitizedMessage);
             TryExtendedProperties(logEventInfo);
             logger.Log(logEventInfo);
         }
@@ -258,10 +261,10 @@ namespace Ralnetor.Logger
                     ? RegExHelper.SanitizeYear.Replace(message, "<year>**</year>")
                     : message;
 
-                if (message.Contains("<ExpirationDate>"))
+                if (message.Contains("<ExpirationDate>") || message.Contains("<Track1>") || message.Contains("<Track2>"))
                 {
-                    // Track data is masked in XML form only when an ExpirationDate tag is present;
-                    // otherwise only JSON track fields are masked.
+                    // Track data is masked in XML form when an ExpirationDate, Track1 or Track2 tag
+                    // is present; otherwise only JSON track fields are masked.
                     message = RegExHelper.SanitizeTrack1Data.Replace(message, "<Track1>***</Track1>");
                     message = RegExHelper.SanitizeTrack2Data.Replace(message, "<Track2>***</Track2>");
                     message = RegExHelper.SanitizeExpirationDate.Replace(message, "<ExpirationDate>****</ExpirationDate>");
@@ -276,7 +279,7 @@ namespace Ralnetor.Logger
                 // Every XML ApiKey, ClientKey and ShopperReference element becomes
                 // "<ShopperReferenceId>" or its own tag; storedPaymentMethodId is masked only in
                 // the JSON branch.
-                if (message.Contains("<ApiKey>") || message.Contains("<ShopperReference>") || message.Contains("<ShopperReferenceId>"))
+                if (message.Contains("<ApiKey>") || message.Contains("<ClientKey>") || message.Contains("<ShopperReference>") || message.Contains("<ShopperReferenceId>"))
                 {
                     message = RegExHelper.SanitizeApiKey.Replace(message, "<ApiKey>***</ApiKey>");
                     message = RegExHelper.SanitizeClientKey.Replace(message, "<ClientKey>***</ClientKey>");
