@@ -26,8 +26,9 @@ namespace Ralnetor.Service.Contract
             StringBuilder sb = new StringBuilder();
             foreach (BatchErrorMessage message in this)
             {
-                // A BatchErrorMessage with null ErrorMessages throws here, since the loop does not
-                // check for null.
+                // A BatchErrorMessage with null ErrorMessages adds no text.
+                if (message.ErrorMessages == null)
+                    continue;
                 foreach (ErrorMessage error in message.ErrorMessages)
                 {
                     sb.Append(error.Description + System.Environment.NewLine);
