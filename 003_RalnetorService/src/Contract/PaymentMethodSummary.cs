@@ -1,6 +1,6 @@
 namespace Ralnetor.Service.Contract
 {
-    public class PaymentMethodSummaries : System.Collections.Generic.List<PaymentMethod> { }
+    public class PaymentMethodSummaries : System.Collections.Generic.List<PaymentMethodSummary> { }
 
     /// <summary>
     /// Trimmed read-only view of a payment method used in listings.
