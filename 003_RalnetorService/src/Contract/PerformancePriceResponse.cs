@@ -103,14 +103,14 @@ namespace Ralnetor.Service.Contract
 			// FormatException.
 			var performancePrice = new PerformancePriceSummary
 			{
-				Id = Convert.ToInt32(priceData[0]),
+				Id = string.IsNullOrWhiteSpace(priceData[0]) ? (int?)null : Convert.ToInt32(priceData[0]),
 				EditIndicator = Convert.ToBoolean(priceData[2]),
-				PerformanceId = Convert.ToInt32(priceData[4]),
-				PerformancePriceTypeId = Convert.ToInt32(priceData[5]),
+				PerformanceId = string.IsNullOrWhiteSpace(priceData[4]) ? (int?)null : Convert.ToInt32(priceData[4]),
+				PerformancePriceTypeId = string.IsNullOrWhiteSpace(priceData[5]) ? (int?)null : Convert.ToInt32(priceData[5]),
 				Enabled = Convert.ToBoolean(priceData[7]),
 				HasEvents = Convert.ToBoolean(priceData[8]),
 				IsPriceBasedOnCurrentEvent = Convert.ToBoolean(priceData[9]),
-				ZoneId = Convert.ToInt32(priceData[10])
+				ZoneId = string.IsNullOrWhiteSpace(priceData[10]) ? (int?)null : Convert.ToInt32(priceData[10])
 			};
 
 			// An empty date field means no effective date, and EffectiveDateTime stays null.
@@ -118,7 +118,7 @@ namespace Ralnetor.Service.Contract
 			// the null.
 			if (!string.IsNullOrWhiteSpace(priceData[1]))
 			{
-				performancePrice.EffectiveDateTime = DateTime.Parse(priceData[1]);
+				performancePrice.EffectiveDateTime = DateTime.Parse(priceData[1], CultureInfo.InvariantCulture);
 			}
 
 			// A blank MinPrice decodes to 0 rather than failing. Non-blank values are parsed with
