@@ -25,7 +25,7 @@ namespace Ralnetor.Service.Facades.AccessControl
                 { "endDate", endDate }
             };
             string uri = "AccessControl/EventControl/" + QueryStringHelper.BuildQueryStrings(parameters);
-            return await bvw.AtUrl(uri, "AccessControl/EventControl/").Get<Service.Contract.EventControlResponse>();
+            return await client.AtUrl(uri, "AccessControl/EventControl/").Get<Service.Contract.EventControlResponse>();
         }
     }
 }
