@@ -5,6 +5,7 @@ namespace Ralnetor.Service.Client.Finance
     /// <summary>
     /// Page envelope: Items holds at most PageSize entries of TotalCount, for the given Page.
     /// </summary>
+    [DataContract(Namespace = "")]
     public class GiftAidClaimSubmissionResponse
     {
         [DataMember]
