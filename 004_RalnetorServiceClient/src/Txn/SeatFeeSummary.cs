@@ -4,9 +4,9 @@ using System.Runtime.Serialization;
 namespace Ralnetor.Service.Client.Txn
 {
     /// <summary>
-    /// Has no DataContract attribute, so the serializer uses the type name and its default
-    /// namespace for this type.
+    /// Uses the type name and the empty namespace for this type.
     /// </summary>
+    [DataContract(Namespace = "")]
     public class SeatFeeSummary
     {
         [DataMember]
