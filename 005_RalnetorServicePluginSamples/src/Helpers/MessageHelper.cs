@@ -65,7 +65,17 @@ namespace Ralnetor.Service.Plugin.Samples.Helpers
         {
             // The user token passed here is a fixed string, so completion handlers cannot tell
             // messages apart by it.
-            smtp.SendAsync(mailMessage, "Sending Message");
+            var client = new SmtpClient
+            {
+                Host = smtp.Host,
+                Port = smtp.Port,
+                EnableSsl = smtp.EnableSsl,
+                DeliveryMethod = smtp.DeliveryMethod,
+                UseDefaultCredentials = smtp.UseDefaultCredentials,
+                Credentials = smtp.Credentials
+            };
+            client.SendCompleted += (sender, e) => client.Dispose();
+            client.SendAsync(mailMessage, "Sending Message");
         }
 
         /// <summary>
