@@ -34,7 +34,7 @@ namespace Ralnetor.Service.Plugin.Samples.Helpers
             var currentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             // A base directory ending in "debug" reads the file beside the binaries; otherwise it
             // is read from the Plugins subfolder.
-            if (currentDirectory.ToLower().EndsWith("debug"))
+            if (currentDirectory.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar).ToLower().EndsWith("debug"))
             {
                 configFilePath = currentDirectory + @"\" + xmlFileName;
             }
