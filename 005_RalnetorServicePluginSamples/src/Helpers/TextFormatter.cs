@@ -132,7 +132,7 @@ namespace Ralnetor.Service.Plugin.Samples.Helpers
 
             // "Macdonald" becomes "MacDonald". The value.Length > 3 test keeps a bare "Mac" from
             // being read past its end.
-            if ((value.StartsWith("Mac") || (value.StartsWith("Mack") && !string.IsNullOrEmpty(value.Substring(4, 1)))) && value.Length > 3)
+            if (((value.StartsWith("Mac") && !value.StartsWith("Maco")) || (value.StartsWith("Mack") && !string.IsNullOrEmpty(value.Substring(4, 1)))) && value.Length > 3)
             {
 
                 var strbld = new StringBuilder();
@@ -479,7 +479,7 @@ namespace Ralnetor.Service.Plugin.Samples.Helpers
             if (current.Contains(" st") && !current.Contains("street"))
             {
                 var afterFirstSpace = current.Substring(current.IndexOf(" ") + 1);
-                var stIndex = current.IndexOf(" st");
+                var stIndex = current.LastIndexOf(" st");
                 // nextSpace is the position just before the second space. With "12 Main St" the
                 // first space is at 2 and the second at 7, giving nextSpace 6, and " st" at 7
                 // qualifies. When there is no second space, nextSpace is one less than the first
