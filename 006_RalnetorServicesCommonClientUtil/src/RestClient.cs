@@ -334,6 +334,7 @@ namespace Ralnetor.Services.Common.Client.Utils
             // ValidatingResponse.
             if (typeof(T) == typeof(byte[]))
             {
+                using (responseStream)
                 using (var stream = new MemoryStream())
                 {
                     responseStream.CopyTo(stream);
