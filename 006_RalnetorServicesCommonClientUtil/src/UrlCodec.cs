@@ -22,9 +22,9 @@ namespace Ralnetor.Services.Common.Client.Utils
 
         private static string FixEncoding(string urlEncode)
         {
-            // Only matches escapes whose first hex digit is a number, e.g. "%2f" becomes "%2F";
+            // Matches every escape, e.g. "%2f" becomes "%2F" and "%c3" becomes "%C3";
             // the uppercasing makes output match uppercase-escaping encoders.
-            var pctEncode = new Regex("%[0-9][a-zA-Z]", RegexOptions.Compiled);
+            var pctEncode = new Regex("%[0-9a-fA-F]{2}", RegexOptions.Compiled);
             var matches = pctEncode.Matches(urlEncode);
             urlEncode = matches.Cast<object>().Aggregate(urlEncode,
                 (current, match) => current.Replace(match.ToString(), match.ToString().ToUpper()));
