@@ -57,7 +57,7 @@ namespace Ralnetor.Services.Common.Interceptor.Client
         {
             // Data is deep-copied by reparsing, so editing the clone's XML leaves the original
             // intact; the logger is shared.
-            return new PluginData(StatusCode, Data != null ? XElement.Parse(Data.ToString()) : null, Logger, Verb, Uri, UserName, UserGroup, MachineName, Password, ProxyUser, RestClient.BaseUri);
+            return new PluginData(StatusCode, Data != null ? XElement.Parse(Data.ToString()) : null, Logger, Verb, Uri, UserName, UserGroup, MachineName, Password, ProxyUser, RestClient != null ? RestClient.BaseUri : "");
         }
 
         public override string ToString()
