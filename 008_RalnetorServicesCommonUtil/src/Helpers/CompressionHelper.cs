@@ -47,7 +47,10 @@ namespace Ralnetor.Services.Common.Util.Helpers
                 ms.Position = 0;
                 using (var zipStream = new GZipStream(ms, CompressionMode.Decompress))
                 {
-                    zipStream.Read(buffer, 0, buffer.Length);
+                    var offset = 0;
+                    int read;
+                    while (offset < buffer.Length && (read = zipStream.Read(buffer, offset, buffer.Length - offset)) > 0)
+                        offset += read;
                 }
 
                 return Encoding.UTF8.GetString(buffer);
