@@ -23,9 +23,9 @@ namespace Tests.Unit
         {
             logger = new Mock<IRalnetorLogger>();
             // Moq forwards these arguments to a PluginData constructor, so their count and order
-            // must match one of its overloads. The logger mock itself is passed here, not
-            // logger.Object.
-            pluginData = new Mock<PluginData>("", null, logger, "POST", null, null, null, null, null, null);
+            // must match one of its overloads. The logger mock's object is passed here, not the
+            // mock itself.
+            pluginData = new Mock<PluginData>("", null, logger.Object, "POST", null, null, null, null, null, null, "");
             messageHelper = new Mock<MessageHelper>();
         }
         [Test, Explicit]
@@ -40,8 +40,8 @@ namespace Tests.Unit
             var xmlString = AttributeXml(305, 1008, "Education Programs");
             pluginData.Setup(x => x.Data).Returns(XElement.Parse(xmlString));
             messageHelper.Setup(x => x.GetTextFromTemplateFile("EducationFormat.txt", replacementParameters)).Returns(body);
-            messageHelper.Setup(x => x.SendAsync("dana@mail.example", "Thank you for your interest in our Education Programs", body));
-            logger.Setup(x => x.Info("Education Programs email sent to constituent 1008"));
+            messageHelper.Setup(x => x.SendAsync("dana@mail.example", "Thank you for your interest in our Education Programs", body)).Verifiable();
+            logger.Setup(x => x.Info("Education Programs email sent to constituent 1008")).Verifiable();
             // messageHelper is a static field on AttributeEmailExample. Assigning it here replaces
             // the helper for every later call in the same test run.
             AttributeEmailExample.messageHelper = messageHelper.Object;
