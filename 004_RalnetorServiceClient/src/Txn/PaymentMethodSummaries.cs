@@ -10,7 +10,7 @@ namespace Ralnetor.Service.Client.Txn
     /// PaymentMethodSummaries.cs : Ralnetor API Model Object
     /// </summary> 
     [CollectionDataContract(Name = "PaymentMethodSummaries", ItemName = "PaymentMethod", Namespace = "")]
-    public class PaymentMethodSummaries : List<PaymentMethod>
+    public class PaymentMethodSummaries : List<PaymentMethodSummary>
     {
     }
 }
