@@ -7,6 +7,7 @@ using Ralnetor.Service.Client.Attributes;
 
 namespace Ralnetor.Service.Client.Common
 {
+    [DataContract(Namespace = "")]
     public partial class ReportUserGroup
     {
 

@@ -9,6 +9,7 @@ namespace Ralnetor.Service.Client.Common
     /// <summary>
     /// Summary information for ReportUserGroup
     /// </summary>
+    [DataContract(Namespace = "")]
     public partial class ReportUserGroupSummary
     {
 

@@ -2,10 +2,7 @@ using Ralnetor.Service.Client.Attributes;
 
 namespace Ralnetor.Service.Client.PaymentGateway
 {
-    /// <summary>
-    /// This class has no DataContract attribute, unlike its neighbours, so its serialised name and
-    /// namespace follow the serializer's defaults.
-    /// </summary>
+    [System.Runtime.Serialization.DataContract(Namespace = "")]
     public class EMVAuthorizationRequest
     {
         /// <summary>

@@ -2,9 +2,7 @@ using System.Runtime.Serialization;
 
 namespace Ralnetor.Service.Client.PaymentGateway
 {
-    /// <summary>
-    /// Carries no DataContract attribute, so DataMember markings apply only if a contract is added.
-    /// </summary>
+    [DataContract(Namespace = "")]
     public class PaymentGatewayCredentialRequest
     {
         [DataMember, Attributes.Documentation(Required = false)]

@@ -4,10 +4,7 @@ using Ralnetor.Service.Client.Attributes;
 
 namespace Ralnetor.Service.Client.Txn
 {
-	/// <summary>
-	/// Has no DataContract attribute, so the DataMember attributes below are ignored and the class
-	/// is serialized with the serializer's default rules instead.
-	/// </summary>
+	[DataContract(Namespace = "")]
 	public class ApplySingleHoldResponse
 	{
 		[DataMember]
