@@ -184,7 +184,7 @@ namespace Ralnetor.Service.Plugin.Samples.Helpers
             var currentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             // Same debug-versus-Plugins rule as OptionsHelper: templates come from Templates
             // beside the binaries or from Plugins\Templates.
-            if (currentDirectory.ToLower().EndsWith("debug"))
+            if (currentDirectory.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar).ToLower().EndsWith("debug"))
             {
                 templatePath = currentDirectory + @"\Templates\" + fileName;
             }
