@@ -59,6 +59,7 @@ namespace Tests.Unit
         }
 
         [TestCase("a b!(x)/+", "a+b%21%28x%29%2F%2B")]
+        [TestCase("é", "%C3%A9")]
         public void ShouldEscapeInUppercaseWithUrlCodec(string value, string encoded)
         {
             Assert.That(UrlCodec.Encode(value), Is.EqualTo(encoded));

@@ -12,6 +12,7 @@ namespace Tests.Unit
     {
         [TestCase(typeof(Ralnetor.Service.Client.CRM.Attribute), "<Attribute><Constituent><Id>7</Id></Constituent><Id>3</Id><Keyword><Id>13</Id></Keyword><Value>Yes</Value></Attribute>")]
         [TestCase(typeof(Attributes), "<Attributes><Attribute><Id>1</Id><Value>Yes</Value></Attribute><Attribute><Id>2</Id><Value>No</Value></Attribute></Attributes>")]
+        [TestCase(typeof(Ralnetor.Service.Client.Txn.SeatFeeSummary), "<SeatFeeSummary><Category><Description>Booking</Description><Id>2</Id></Category><Description>Fee</Description><Id>4</Id></SeatFeeSummary>")]
         public void ShouldWriteTheSameValuesBackFromContractReadFromServiceXml(Type contract, string serviceXml)
         {
             var input = XElement.Parse(serviceXml);

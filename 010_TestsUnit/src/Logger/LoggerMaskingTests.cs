@@ -16,10 +16,12 @@ namespace Tests.Unit
             "a <Cvv2>***</Cvv2> <dateExpiry>****</dateExpiry> <month>**</month> <year>**</year> b")]
         [TestCase("a <ExpirationDate>1225</ExpirationDate> <Track1>%B4111^X?</Track1> <Track2>;4111=25?</Track2> b",
             "a <ExpirationDate>****</ExpirationDate> <Track1>***</Track1> <Track2>***</Track2> b")]
+        [TestCase("a <Track1>%B4111^X?</Track1> <Track2>;4111=25?</Track2> b", "a <Track1>***</Track1> <Track2>***</Track2> b")]
         [TestCase("{\"ExpirationDate\":\"12/25\",\"Track1\":\"%B4111^X?\",\"Track2\":\";4111=25?\"}",
             "{\"ExpirationDate\":\"****\",\"Track1\":\"***\",\"Track2\":\"***\"}")]
         [TestCase("a <ApiKey>k1</ApiKey> <ClientKey>k2</ClientKey> <ShopperReference>s1</ShopperReference> b",
             "a <ApiKey>***</ApiKey> <ClientKey>***</ClientKey> <ShopperReferenceId>***</ShopperReferenceId> b")]
+        [TestCase("a <ClientKey>k2</ClientKey> b", "a <ClientKey>***</ClientKey> b")]
         [TestCase("{\"ApiKey\":\"k1\",\"ClientKey\":\"k2\",\"shopperReference\":\"s1\",\"storedPaymentMethodId\":\"m1\"}",
             "{\"ApiKey\":\"***\",\"ClientKey\":\"***\",\"ShopperReferenceId\":\"***\",\"storedPaymentMethodId\":\"***\"}")]
         public void ShouldMaskSensitiveValues(string message, string expected)

@@ -47,8 +47,17 @@ namespace Tests.Unit
         public void ShouldWriteMaskedLineWithPropertiesToFileTarget()
         {
             logger.Info(marker + " card 4111111111111234 end");
+            logger.Info(marker + " card {0} end", "4111111111111234");
 
-            Assert.That(FileTargetLines(), Has.Exactly(1).EndsWith("|host1|user1|group1|" + marker + " card [****1234] end"));
+            Assert.That(FileTargetLines(), Has.Exactly(2).EndsWith("|host1|user1|group1|" + marker + " card [****1234] end"));
+        }
+
+        [Test]
+        public void ShouldFallBackToNLogConfigBesideAssemblyForMissingConfigPath()
+        {
+            var manager = new LogManager(Path.Combine(Path.GetTempPath(), marker, "NLog.config"));
+
+            Assert.That(manager.GetConfigPath(), Is.EqualTo(Path.Combine(Path.GetDirectoryName(typeof(LogManager).Assembly.Location), "NLog.config")));
         }
 
         [Test]
