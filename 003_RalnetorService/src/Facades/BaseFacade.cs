@@ -19,8 +19,6 @@ namespace Ralnetor.Service.Facades
         protected IRestClient _Http => client;
         protected IRestClient Client => client;
         protected IRestClient BaseRestClient => client;
-        protected IRestClient UrlBuilder => client;
-        protected IRestClient bvw => client;
 
         public BaseFacade (IRestClient restClient)
         {

@@ -21,7 +21,7 @@ namespace Ralnetor.Service.Facades
 
             // The second argument is the route template with placeholders, kept separate from the
             // filled-in address, so both must change together if the path changes.
-            return await bvw
+            return await client
                 .AtUrl(uri, "Custom/{resourceName}")
                 .Get<string>();
         }
@@ -30,7 +30,7 @@ namespace Ralnetor.Service.Facades
         {
             var uri = $"Custom/{resourceName}/{id}";
 
-            return await bvw.AtUrl(uri, "Custom/{resourceName}/{id}")
+            return await client.AtUrl(uri, "Custom/{resourceName}/{id}")
                 .Get<string>();
         }
 
@@ -38,7 +38,7 @@ namespace Ralnetor.Service.Facades
 		{
 			var uri = $"Custom/Metadata";
 
-			return await bvw.AtUrl(uri, "Custom/Metadata")
+			return await client.AtUrl(uri, "Custom/Metadata")
 				.Get<TablesMetadata>();
 		}
 
@@ -50,7 +50,7 @@ namespace Ralnetor.Service.Facades
         {
             var uri = $"Custom/{resourceName}/{id}";
                 
-            return await bvw.AtUrl(uri, "Custom/{resourceName}/{id}")
+            return await client.AtUrl(uri, "Custom/{resourceName}/{id}")
                 .Put<string, string>(request);
         }
 
@@ -58,7 +58,7 @@ namespace Ralnetor.Service.Facades
         {
             var uri = $"Custom/{resourceName}";
 
-            return await bvw.AtUrl(uri, "Custom/{resourceName}")
+            return await client.AtUrl(uri, "Custom/{resourceName}")
                 .Post<string, string>(request);
         }
 
@@ -69,7 +69,7 @@ namespace Ralnetor.Service.Facades
         {
             var uri = "Custom/Execute";
 
-            return await bvw.AtUrl(uri, "Custom/Execute")
+            return await client.AtUrl(uri, "Custom/Execute")
                 .Post<LocalProcedureRequest, string>(localProcedureRequest);
         }
 
@@ -81,7 +81,7 @@ namespace Ralnetor.Service.Facades
         {
             var uri = "Custom/Execute/MultipleResultSets";
 
-            return await bvw.AtUrl(uri, "Custom/Execute/MultipleResultSets")
+            return await client.AtUrl(uri, "Custom/Execute/MultipleResultSets")
                 .Post<LocalProcedureRequest, string>(localProcedureRequest);
         }
 
@@ -89,7 +89,7 @@ namespace Ralnetor.Service.Facades
         {
             var uri = $"Custom/{resourceName}/{id}";
 
-            return await bvw.AtUrl(uri, "Custom/{resourceName}/{id}")
+            return await client.AtUrl(uri, "Custom/{resourceName}/{id}")
                 .Delete();
         }
     }

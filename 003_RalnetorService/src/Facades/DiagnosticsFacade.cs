@@ -16,7 +16,7 @@ namespace Ralnetor.Service.Facades
         {
             var uri = $"Diagnostics/{diagnosticId}";
 
-            return await bvw.AtUrl(uri, "Diagnostics/{diagnosticId}")
+            return await client.AtUrl(uri, "Diagnostics/{diagnosticId}")
                 .Put<Diagnostic, Diagnostic>(diagnostic);
         }
 
@@ -24,7 +24,7 @@ namespace Ralnetor.Service.Facades
         {
             var uri = "Diagnostics/EncryptionKey";
 
-            return await bvw.AtUrl(uri, "Diagnostics/EncryptionKey")
+            return await client.AtUrl(uri, "Diagnostics/EncryptionKey")
                 .Get<EncryptionKeyCheckResponse>();
         }
 
@@ -33,7 +33,7 @@ namespace Ralnetor.Service.Facades
             var uri = "Diagnostics/Ping";
 
             // Sends HEAD, so only the status code carries meaning and there is no body to read.
-            return await bvw.AtUrl(uri, "Diagnostics/Ping")
+            return await client.AtUrl(uri, "Diagnostics/Ping")
                 .Head<NoResponse>();
         }
 
@@ -44,7 +44,7 @@ namespace Ralnetor.Service.Facades
         {
             var uri = "Diagnostics/Check";
 
-            return await bvw.AtUrl(uri, "Diagnostics/Check")
+            return await client.AtUrl(uri, "Diagnostics/Check")
                 .Post<DatabaseCheckRequest, DatabaseCheckResponse>(request);
         }
 
@@ -52,7 +52,7 @@ namespace Ralnetor.Service.Facades
         {
             var uri = $"Diagnostics/{diagnosticId}";
 
-            return await bvw.AtUrl(uri, "Diagnostics/{diagnosticId}")
+            return await client.AtUrl(uri, "Diagnostics/{diagnosticId}")
                 .Delete();
         }
 
@@ -60,7 +60,7 @@ namespace Ralnetor.Service.Facades
         {
             var uri = "Diagnostics/Status";
 
-            return await bvw.AtUrl(uri, "Diagnostics/Status")
+            return await client.AtUrl(uri, "Diagnostics/Status")
                 .Get<Status>();
         }
 
@@ -68,7 +68,7 @@ namespace Ralnetor.Service.Facades
         {
             var uri = "Diagnostics/SeatServerStatus";
 
-            return await bvw.AtUrl(uri, "Diagnostics/SeatServerStatus")
+            return await client.AtUrl(uri, "Diagnostics/SeatServerStatus")
                 .Get<SeatServerStatus>();
         }
 
@@ -79,7 +79,7 @@ namespace Ralnetor.Service.Facades
         {
             var uri = "Diagnostics/Report";
 
-            return await bvw.AtUrl(uri, "Diagnostics/Report")
+            return await client.AtUrl(uri, "Diagnostics/Report")
                 .Get<string>();
         }
 
@@ -87,7 +87,7 @@ namespace Ralnetor.Service.Facades
         {
             var uri = "Diagnostics/ApiPluginConfiguration";
 
-            return await bvw.AtUrl(uri, "Diagnostics/ApiPluginConfiguration")
+            return await client.AtUrl(uri, "Diagnostics/ApiPluginConfiguration")
                 .Get<ApiPluginConfiguration>();
         }
     }

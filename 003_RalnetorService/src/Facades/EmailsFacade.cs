@@ -17,7 +17,7 @@ namespace Ralnetor.Service.Facades
         {
             var uri = $"Emails/Send";
 
-            return await bvw.AtUrl(uri, "Emails/Send")
+            return await client.AtUrl(uri, "Emails/Send")
                 .Post<EmailSendRequest, NoResponse>(request);
         }
 
@@ -26,7 +26,7 @@ namespace Ralnetor.Service.Facades
             // The integer order id fills the path directly, so it cannot add path characters.
             var uri = $"Emails/OrderConfirmation/{orderId}/Send";
 
-            return await bvw.AtUrl(uri, "Emails/OrderConfirmation/{orderId}/Send")
+            return await client.AtUrl(uri, "Emails/OrderConfirmation/{orderId}/Send")
                 .Post<SendTemplateEmailRequest, NoResponse>(request);
         }
 
@@ -36,7 +36,7 @@ namespace Ralnetor.Service.Facades
 			// slash or query character changes the address; a null id gives an empty path segment.
 			var uri = "Emails/LoginCredentials/" + loginId + "/Send";
 
-			return await bvw.AtUrl(uri, "Emails/LoginCredentials/{loginId}/Send")
+			return await client.AtUrl(uri, "Emails/LoginCredentials/{loginId}/Send")
 				.Post<SendTemplateEmailRequest, NoResponse>(request);
 		}
 
@@ -44,7 +44,7 @@ namespace Ralnetor.Service.Facades
 		{
 			var uri = "Emails/ConstituentInfo/" + constituentId + "/Send";
 
-			return await bvw.AtUrl(uri, "Emails/ConstituentInfo/{constituentId}/Send")
+			return await client.AtUrl(uri, "Emails/ConstituentInfo/{constituentId}/Send")
 				.Post<SendTemplateEmailRequest, NoResponse>(request);
 		}
 
@@ -56,7 +56,7 @@ namespace Ralnetor.Service.Facades
 		{
 			var uri = "Emails/Orders/" + orderId + "/Tickets/Send";
 
-			return await bvw.AtUrl(uri, "Emails/Orders/{orderId}/Tickets/Send")
+			return await client.AtUrl(uri, "Emails/Orders/{orderId}/Tickets/Send")
 				.Post<SendTicketTemplateEmailRequest, NoResponse>(request);
 		}
     }

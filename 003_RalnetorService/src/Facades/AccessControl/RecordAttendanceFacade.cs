@@ -18,7 +18,7 @@ namespace Ralnetor.Service.Facades.AccessControl
         public async Task<IRestResponse<Service.Contract.RecordAttendanceResponse>> RecordTicket(Service.Contract.RecordAttendanceTicketRequest request)
         {
             string uri = "AccessControl/RecordAttendance/Ticket";
-            return await bvw.AtUrl(uri, "AccessControl/RecordAttendance/Ticket")
+            return await client.AtUrl(uri, "AccessControl/RecordAttendance/Ticket")
                 .Post<Service.Contract.RecordAttendanceTicketRequest, Service.Contract.RecordAttendanceResponse>(request);
         }
     }

@@ -17,19 +17,19 @@ namespace Ralnetor.Service.Facades.Admin
         public async Task<IRestResponse<Service.Contract.UpgradeLogs>> GetAll()
         {
             string uri = "Admin/UpgradeLogs/";
-            return await bvw.AtUrl(uri, "Admin/UpgradeLogs/").Get<Service.Contract.UpgradeLogs>();
+            return await client.AtUrl(uri, "Admin/UpgradeLogs/").Get<Service.Contract.UpgradeLogs>();
         }
 
         public async Task<IRestResponse<Service.Contract.UpgradeLog>> Get(int upgradeLogId)
         {
             string uri = $"Admin/UpgradeLogs/{upgradeLogId}";
-            return await bvw.AtUrl(uri, "Admin/UpgradeLogs/{upgradeLogId}").Get<Service.Contract.UpgradeLog>();
+            return await client.AtUrl(uri, "Admin/UpgradeLogs/{upgradeLogId}").Get<Service.Contract.UpgradeLog>();
         }
 
         public async Task<IRestResponse<Service.Contract.UpgradeLog>> Create(Service.Contract.UpgradeLog upgradeLog)
         {
             string uri = "Admin/UpgradeLogs/";
-            return await bvw.AtUrl(uri, "Admin/UpgradeLogs/")
+            return await client.AtUrl(uri, "Admin/UpgradeLogs/")
                 .Post<Service.Contract.UpgradeLog, Service.Contract.UpgradeLog>(upgradeLog);
         }
 
@@ -39,7 +39,7 @@ namespace Ralnetor.Service.Facades.Admin
         public async Task<IRestResponse<Service.Contract.UpgradeLog>> Update(int upgradeLogId, Service.Contract.UpgradeLog upgradeLog)
         {
             string uri = $"Admin/UpgradeLogs/{upgradeLogId}";
-            return await bvw.AtUrl(uri, "Admin/UpgradeLogs/{upgradeLogId}")
+            return await client.AtUrl(uri, "Admin/UpgradeLogs/{upgradeLogId}")
                 .Put<Service.Contract.UpgradeLog, Service.Contract.UpgradeLog>(upgradeLog);
         }
     }

@@ -37,7 +37,7 @@ namespace Ralnetor.Service.Facades.CRM
             var uri = $"CRM/ElectronicAddresses/{QueryStringHelper.BuildQueryStrings(parameters)}";
             // The second argument is the fixed route template without any values. The first
             // argument carries the actual query.
-            return await bvw.AtUrl(uri, "CRM/ElectronicAddresses/").Get<ElectronicAddresses>();
+            return await client.AtUrl(uri, "CRM/ElectronicAddresses/").Get<ElectronicAddresses>();
         }
 
         /// <summary>
@@ -52,7 +52,7 @@ namespace Ralnetor.Service.Facades.CRM
             var uri = $"CRM/ElectronicAddresses/{electronicAddressId}";
             // The literal "{electronicAddressId}" in the template is left unfilled on purpose.
             // Only the first argument holds the real id.
-            return await bvw.AtUrl(uri, "CRM/ElectronicAddresses/{electronicAddressId}").Get<ElectronicAddress>();
+            return await client.AtUrl(uri, "CRM/ElectronicAddresses/{electronicAddressId}").Get<ElectronicAddress>();
         }
 
         /// <summary>
@@ -65,7 +65,7 @@ namespace Ralnetor.Service.Facades.CRM
             // This is a read-only query against a sub-route of the address. It changes nothing on
             // the server.
             var uri = $"CRM/ElectronicAddresses/{electronicAddressId}/IsAttachedToLogin";
-            return await bvw.AtUrl(uri, "CRM/ElectronicAddresses/{electronicAddressId}/IsAttachedToLogin").Get<AttachedToLogin>();
+            return await client.AtUrl(uri, "CRM/ElectronicAddresses/{electronicAddressId}/IsAttachedToLogin").Get<AttachedToLogin>();
         }
 
         /// <summary>
@@ -80,7 +80,7 @@ namespace Ralnetor.Service.Facades.CRM
             var uri = $"CRM/ElectronicAddresses/{electronicAddressId}/MoveTo/{constituentId}";
             // The same constituentId is also sent as the POST body, so the path and the body
             // always carry one value.
-            return await bvw.AtUrl(uri, "CRM/ElectronicAddresses/{electronicAddressId}/MoveTo/{constituentId}")
+            return await client.AtUrl(uri, "CRM/ElectronicAddresses/{electronicAddressId}/MoveTo/{constituentId}")
                 .Post<int, ElectronicAddress>(constituentId);
         }
 
@@ -94,7 +94,7 @@ namespace Ralnetor.Service.Facades.CRM
             // Create posts to the collection root. No id is in the path, so any id inside the body
             // is the only one sent.
             var uri = "CRM/ElectronicAddresses/";
-            return await bvw.AtUrl(uri, "CRM/ElectronicAddresses/")
+            return await client.AtUrl(uri, "CRM/ElectronicAddresses/")
                 .Post<ElectronicAddress, ElectronicAddress>(electronicAddress);
         }
 
@@ -112,7 +112,7 @@ namespace Ralnetor.Service.Facades.CRM
             var uri = $"CRM/ElectronicAddresses/{electronicAddressId}";
             // Update uses PUT on the item route and returns the record deserialised from the
             // response.
-            return await bvw.AtUrl(uri, "CRM/ElectronicAddresses/{electronicAddressId}").Put<ElectronicAddress, ElectronicAddress>(electronicAddress);
+            return await client.AtUrl(uri, "CRM/ElectronicAddresses/{electronicAddressId}").Put<ElectronicAddress, ElectronicAddress>(electronicAddress);
         }
 
         /// <summary>
@@ -124,7 +124,7 @@ namespace Ralnetor.Service.Facades.CRM
         {
             // Delete expects no body back, so the response is typed as NoResponse.
             var uri = $"CRM/ElectronicAddresses/{electronicAddressId}";
-            return await bvw.AtUrl(uri, "CRM/ElectronicAddresses/{electronicAddressId}").Delete();
+            return await client.AtUrl(uri, "CRM/ElectronicAddresses/{electronicAddressId}").Delete();
         }
     }
 }

@@ -30,7 +30,7 @@ namespace Ralnetor.Service.Facades.CRM
             // The query is joined directly after the trailing slash of the collection route.
             var uri = $"CRM/GiftAidDeclarations/{QueryStringHelper.BuildQueryStrings(parameters)}";
             // The route label carries no query, so all list calls share one template.
-            return await bvw.AtUrl(uri, "CRM/GiftAidDeclarations/").Get<GiftAidDeclarations>();
+            return await client.AtUrl(uri, "CRM/GiftAidDeclarations/").Get<GiftAidDeclarations>();
         }
 
         /// <summary>
@@ -42,7 +42,7 @@ namespace Ralnetor.Service.Facades.CRM
         {
             // Any int is placed in the path as given, including zero or a negative number.
             var uri = $"CRM/GiftAidDeclarations/{giftAidDeclarationId}";
-            return await bvw.AtUrl(uri, "CRM/GiftAidDeclarations/{giftAidDeclarationId}").Get<GiftAidDeclaration>();
+            return await client.AtUrl(uri, "CRM/GiftAidDeclarations/{giftAidDeclarationId}").Get<GiftAidDeclaration>();
         }
 
         /// <summary>
@@ -55,7 +55,7 @@ namespace Ralnetor.Service.Facades.CRM
             // Create targets the collection root, not an item path.
             var uri = "CRM/GiftAidDeclarations/";
             // The same type is used for the request body and the response.
-            return await bvw.AtUrl(uri, "CRM/GiftAidDeclarations/")
+            return await client.AtUrl(uri, "CRM/GiftAidDeclarations/")
                 .Post<GiftAidDeclaration, GiftAidDeclaration>(giftAidDeclaration);
         }
 
@@ -71,7 +71,7 @@ namespace Ralnetor.Service.Facades.CRM
             // The id in the path is the one addressed. It is not checked against the id inside the
             // body.
             var uri = $"CRM/GiftAidDeclarations/{giftAidDeclarationId}";
-            return await bvw.AtUrl(uri, "CRM/GiftAidDeclarations/{giftAidDeclarationId}").Put<GiftAidDeclaration, GiftAidDeclaration>(giftAidDeclaration);
+            return await client.AtUrl(uri, "CRM/GiftAidDeclarations/{giftAidDeclarationId}").Put<GiftAidDeclaration, GiftAidDeclaration>(giftAidDeclaration);
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace Ralnetor.Service.Facades.CRM
             // Delete uses the same item route as Get and Update, but with the DELETE verb.
             var uri = $"CRM/GiftAidDeclarations/{giftAidDeclarationId}";
             // No content is deserialised from the response.
-            return await bvw.AtUrl(uri, "CRM/GiftAidDeclarations/{giftAidDeclarationId}").Delete();
+            return await client.AtUrl(uri, "CRM/GiftAidDeclarations/{giftAidDeclarationId}").Delete();
         }
     }
 }

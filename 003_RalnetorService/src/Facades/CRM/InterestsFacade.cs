@@ -25,7 +25,7 @@ namespace Ralnetor.Service.Facades.CRM
             // The id goes into the path unchecked.
             var uri = $"CRM/Interests/{interestId}";
             // The template's placeholder stays literal, and the filled URI is the first argument.
-            return await bvw.AtUrl(uri, "CRM/Interests/{interestId}").Get<Interest>();
+            return await client.AtUrl(uri, "CRM/Interests/{interestId}").Get<Interest>();
         }
 
         /// <summary>
@@ -42,7 +42,7 @@ namespace Ralnetor.Service.Facades.CRM
             var parameters = new Dictionary<string, object> { { "constituentId" , constituentId }, { "categoryIds" , categoryIds }, { "includeAffiliations" , includeAffiliations } };
             // The query string follows the trailing slash of the collection route directly.
             var uri = $"CRM/Interests/{QueryStringHelper.BuildQueryStrings(parameters)}";
-            return await bvw.AtUrl(uri, "CRM/Interests/").Get<Interests>();
+            return await client.AtUrl(uri, "CRM/Interests/").Get<Interests>();
         }
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace Ralnetor.Service.Facades.CRM
         {
             // Single create posts to the collection root.
             var uri = "CRM/Interests/";
-            return await bvw.AtUrl(uri, "CRM/Interests/")
+            return await client.AtUrl(uri, "CRM/Interests/")
                 .Post<Interest, Interest>(interest);
         }
 
@@ -68,7 +68,7 @@ namespace Ralnetor.Service.Facades.CRM
         {
             // The id in the path selects the record, whatever id the body holds.
             var uri = $"CRM/Interests/{interestId}";
-            return await bvw.AtUrl(uri, "CRM/Interests/{interestId}").Put<Interest, Interest>(interest);
+            return await client.AtUrl(uri, "CRM/Interests/{interestId}").Put<Interest, Interest>(interest);
         }
 
         /// <summary>
@@ -80,7 +80,7 @@ namespace Ralnetor.Service.Facades.CRM
         {
             // The response is typed NoResponse, so no body is read.
             var uri = $"CRM/Interests/{interestId}";
-            return await bvw.AtUrl(uri, "CRM/Interests/{interestId}").Delete();
+            return await client.AtUrl(uri, "CRM/Interests/{interestId}").Delete();
         }
 
         /// <summary>
@@ -94,7 +94,7 @@ namespace Ralnetor.Service.Facades.CRM
             // is posted in one request.
             var uri = "CRM/Interests/CreateOrUpdate";
             // The request body and the result are both the Interests collection type.
-            return await bvw.AtUrl(uri, "CRM/Interests/CreateOrUpdate")
+            return await client.AtUrl(uri, "CRM/Interests/CreateOrUpdate")
                 .Post<Interests, Interests>(interests);
         }
     }

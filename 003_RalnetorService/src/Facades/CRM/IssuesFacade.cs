@@ -43,7 +43,7 @@ namespace Ralnetor.Service.Facades.CRM
             // constituentId is always present, because it is an int rather than an int?.
             var uri = $"CRM/Issues/{QueryStringHelper.BuildQueryStrings(parameters)}";
             // The route label omits the query, so every filter combination shares one template.
-            return await bvw.AtUrl(uri, "CRM/Issues/").Get<Issues>();
+            return await client.AtUrl(uri, "CRM/Issues/").Get<Issues>();
         }
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace Ralnetor.Service.Facades.CRM
             // The id is placed directly in the path.
             var uri = $"CRM/Issues/{issueId}";
             // The template keeps the literal "{issueId}" placeholder.
-            return await bvw.AtUrl(uri, "CRM/Issues/{issueId}").Get<Issue>();
+            return await client.AtUrl(uri, "CRM/Issues/{issueId}").Get<Issue>();
         }
 
         /// <summary>
@@ -68,7 +68,7 @@ namespace Ralnetor.Service.Facades.CRM
         {
             // Create posts to the collection root with no id in the path.
             var uri = "CRM/Issues/";
-            return await bvw.AtUrl(uri, "CRM/Issues/")
+            return await client.AtUrl(uri, "CRM/Issues/")
                 .Post<Issue, Issue>(issue);
         }
 
@@ -82,7 +82,7 @@ namespace Ralnetor.Service.Facades.CRM
         {
             // PUT addresses the record by the path id.
             var uri = $"CRM/Issues/{issueId}";
-            return await bvw.AtUrl(uri, "CRM/Issues/{issueId}").Put<Issue, Issue>(issue);
+            return await client.AtUrl(uri, "CRM/Issues/{issueId}").Put<Issue, Issue>(issue);
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace Ralnetor.Service.Facades.CRM
             // Delete shares its route with Get and Update.
             var uri = $"CRM/Issues/{issueId}";
             // No response body is expected.
-            return await bvw.AtUrl(uri, "CRM/Issues/{issueId}").Delete();
+            return await client.AtUrl(uri, "CRM/Issues/{issueId}").Delete();
         }
     }
 }

@@ -32,7 +32,7 @@ namespace Ralnetor.Service.Facades.CRM
             // routes.
             var uri = $"CRM/Memberships/Details{QueryStringHelper.BuildQueryStrings(parameters)}";
             // The route label omits the query string.
-            return await bvw.AtUrl(uri, "CRM/Memberships/Details").Get<MembershipDetails>();
+            return await client.AtUrl(uri, "CRM/Memberships/Details").Get<MembershipDetails>();
         }
 
         /// <summary>
@@ -46,7 +46,7 @@ namespace Ralnetor.Service.Facades.CRM
             // travels in the body.
             var uri = "CRM/Memberships/Calculate";
             // The request type and the response type differ on this call.
-            return await bvw.AtUrl(uri, "CRM/Memberships/Calculate").Post<CalculateMembershipRequest, CalculateMembershipResponse>(calculateMembershipRequest);
+            return await client.AtUrl(uri, "CRM/Memberships/Calculate").Post<CalculateMembershipRequest, CalculateMembershipResponse>(calculateMembershipRequest);
         }
     }
 }

@@ -33,7 +33,7 @@ namespace Ralnetor.Service.Facades.CRM
             // The query string follows the trailing slash of the collection route.
             var uri = $"CRM/PackageHistory/{QueryStringHelper.BuildQueryStrings(parameters)}";
             // The label omits the query, so all filter sets report under one route.
-            return await bvw.AtUrl(uri, "CRM/PackageHistory/").Get<PackageHistories>();
+            return await client.AtUrl(uri, "CRM/PackageHistory/").Get<PackageHistories>();
         }
     }
 }

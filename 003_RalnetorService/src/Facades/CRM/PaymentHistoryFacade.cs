@@ -39,7 +39,7 @@ namespace Ralnetor.Service.Facades.CRM
             // requested as 'asc' or 'desc'.
             var uri = $"CRM/PaymentHistory/{QueryStringHelper.BuildQueryStrings(parameters)}";
             // The route label omits the query string.
-            return await bvw.AtUrl(uri, "CRM/PaymentHistory/").Get<PaymentHistoryResponse>();
+            return await client.AtUrl(uri, "CRM/PaymentHistory/").Get<PaymentHistoryResponse>();
         }
     }
 }

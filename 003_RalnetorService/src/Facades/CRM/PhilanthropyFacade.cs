@@ -27,7 +27,7 @@ namespace Ralnetor.Service.Facades.CRM
             var parameters = new Dictionary<string, object> { { "constituentId" , constituentId }, { "includeAffiliations" , includeAffiliations } };
             // The query string is joined after the trailing slash.
             var uri = $"CRM/Philanthropy/{QueryStringHelper.BuildQueryStrings(parameters)}";
-            return await bvw.AtUrl(uri, "CRM/Philanthropy/").Get<Philanthropy>();
+            return await client.AtUrl(uri, "CRM/Philanthropy/").Get<Philanthropy>();
         }
 
         /// <summary>
@@ -39,7 +39,7 @@ namespace Ralnetor.Service.Facades.CRM
         {
             // The entry id is placed in the path unchecked.
             var uri = $"CRM/Philanthropy/{philanthropyEntryId}";
-            return await bvw.AtUrl(uri, "CRM/Philanthropy/{philanthropyEntryId}").Get<PhilanthropyEntry>();
+            return await client.AtUrl(uri, "CRM/Philanthropy/{philanthropyEntryId}").Get<PhilanthropyEntry>();
         }
 
         /// <summary>
@@ -51,7 +51,7 @@ namespace Ralnetor.Service.Facades.CRM
         {
             // Create posts to the collection root.
             var uri = "CRM/Philanthropy/";
-            return await bvw.AtUrl(uri, "CRM/Philanthropy/")
+            return await client.AtUrl(uri, "CRM/Philanthropy/")
                 .Post<PhilanthropyEntry, PhilanthropyEntry>(philanthropyEntry);
         }
 
@@ -66,7 +66,7 @@ namespace Ralnetor.Service.Facades.CRM
         {
             // The path id selects the entry to replace.
             var uri = $"CRM/Philanthropy/{philanthropyEntryId}";
-            return await bvw.AtUrl(uri, "CRM/Philanthropy/{philanthropyEntryId}").Put<PhilanthropyEntry, PhilanthropyEntry>(philanthropyEntry);
+            return await client.AtUrl(uri, "CRM/Philanthropy/{philanthropyEntryId}").Put<PhilanthropyEntry, PhilanthropyEntry>(philanthropyEntry);
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace Ralnetor.Service.Facades.CRM
             // Delete shares its item route with Get and Update.
             var uri = $"CRM/Philanthropy/{philanthropyEntryId}";
             // The response carries no body.
-            return await bvw.AtUrl(uri, "CRM/Philanthropy/{philanthropyEntryId}").Delete();
+            return await client.AtUrl(uri, "CRM/Philanthropy/{philanthropyEntryId}").Delete();
         }
     }
 }

@@ -30,7 +30,7 @@ namespace Ralnetor.Service.Facades.CRM
             var parameters = new Dictionary<string, object> { { "constituentId" , constituentId }, { "includeAffiliations" , includeAffiliations }, { "addressId" , addressId }, { "primaryOnly" , primaryOnly } };
             // The query string follows the trailing slash.
             var uri = $"CRM/Phones/{QueryStringHelper.BuildQueryStrings(parameters)}";
-            return await bvw.AtUrl(uri, "CRM/Phones/").Get<Phones>();
+            return await client.AtUrl(uri, "CRM/Phones/").Get<Phones>();
         }
 
         /// <summary>
@@ -42,7 +42,7 @@ namespace Ralnetor.Service.Facades.CRM
         {
             // The phone id is placed in the path unchecked.
             var uri = $"CRM/Phones/{phoneId}";
-            return await bvw.AtUrl(uri, "CRM/Phones/{phoneId}").Get<Phone>();
+            return await client.AtUrl(uri, "CRM/Phones/{phoneId}").Get<Phone>();
         }
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace Ralnetor.Service.Facades.CRM
         {
             // Create posts to the collection root.
             var uri = "CRM/Phones/";
-            return await bvw.AtUrl(uri, "CRM/Phones/")
+            return await client.AtUrl(uri, "CRM/Phones/")
                 .Post<Phone, Phone>(phone);
         }
 
@@ -68,7 +68,7 @@ namespace Ralnetor.Service.Facades.CRM
         {
             // The path id, not the body, selects the phone to update.
             var uri = $"CRM/Phones/{phoneId}";
-            return await bvw.AtUrl(uri, "CRM/Phones/{phoneId}").Put<Phone, Phone>(phone);
+            return await client.AtUrl(uri, "CRM/Phones/{phoneId}").Put<Phone, Phone>(phone);
         }
 
         /// <summary>
@@ -81,7 +81,7 @@ namespace Ralnetor.Service.Facades.CRM
             // Delete uses the item route.
             var uri = $"CRM/Phones/{phoneId}";
             // No response body is read.
-            return await bvw.AtUrl(uri, "CRM/Phones/{phoneId}").Delete();
+            return await client.AtUrl(uri, "CRM/Phones/{phoneId}").Delete();
         }
     }
 }

@@ -27,7 +27,7 @@ namespace Ralnetor.Service.Facades.CRM
             var parameters = new Dictionary<string, object> { { "constituentId" , constituentId }, { "includeAffiliations" , includeAffiliations } };
             // The query string is joined straight onto the collection route.
             var uri = $"CRM/ProgramListings/{QueryStringHelper.BuildQueryStrings(parameters)}";
-            return await bvw.AtUrl(uri, "CRM/ProgramListings/").Get<ProgramListings>();
+            return await client.AtUrl(uri, "CRM/ProgramListings/").Get<ProgramListings>();
         }
 
         /// <summary>
@@ -39,7 +39,7 @@ namespace Ralnetor.Service.Facades.CRM
         {
             // The listing id is placed in the path unchecked.
             var uri = $"CRM/ProgramListings/{programListingId}";
-            return await bvw.AtUrl(uri, "CRM/ProgramListings/{programListingId}").Get<ProgramListing>();
+            return await client.AtUrl(uri, "CRM/ProgramListings/{programListingId}").Get<ProgramListing>();
         }
 
         /// <summary>
@@ -51,7 +51,7 @@ namespace Ralnetor.Service.Facades.CRM
         {
             // Create posts to the collection root.
             var uri = "CRM/ProgramListings/";
-            return await bvw.AtUrl(uri, "CRM/ProgramListings/")
+            return await client.AtUrl(uri, "CRM/ProgramListings/")
                 .Post<ProgramListing, ProgramListing>(programListing);
         }
 
@@ -65,7 +65,7 @@ namespace Ralnetor.Service.Facades.CRM
         {
             // The path id addresses the listing to update.
             var uri = $"CRM/ProgramListings/{programListingId}";
-            return await bvw.AtUrl(uri, "CRM/ProgramListings/{programListingId}").Put<ProgramListing, ProgramListing>(programListing);
+            return await client.AtUrl(uri, "CRM/ProgramListings/{programListingId}").Put<ProgramListing, ProgramListing>(programListing);
         }
 
         /// <summary>
@@ -78,7 +78,7 @@ namespace Ralnetor.Service.Facades.CRM
             // Delete shares its route with Get and Update.
             var uri = $"CRM/ProgramListings/{programListingId}";
             // The response is typed NoResponse.
-            return await bvw.AtUrl(uri, "CRM/ProgramListings/{programListingId}").Delete();
+            return await client.AtUrl(uri, "CRM/ProgramListings/{programListingId}").Delete();
         }
     }
 }

@@ -27,7 +27,7 @@ namespace Ralnetor.Service.Facades.CRM
             var parameters = new Dictionary<string, object> { { "constituentId" , constituentId }, { "includeAffiliations" , includeAffiliations } };
             // The query string is joined after the trailing slash.
             var uri = $"CRM/Rankings/{QueryStringHelper.BuildQueryStrings(parameters)}";
-            return await bvw.AtUrl(uri, "CRM/Rankings/").Get<Rankings>();
+            return await client.AtUrl(uri, "CRM/Rankings/").Get<Rankings>();
         }
 
         /// <summary>
@@ -39,7 +39,7 @@ namespace Ralnetor.Service.Facades.CRM
         {
             // The ranking id is placed in the path unchecked.
             var uri = $"CRM/Rankings/{rankingId}";
-            return await bvw.AtUrl(uri, "CRM/Rankings/{rankingId}").Get<Ranking>();
+            return await client.AtUrl(uri, "CRM/Rankings/{rankingId}").Get<Ranking>();
         }
 
         /// <summary>
@@ -51,7 +51,7 @@ namespace Ralnetor.Service.Facades.CRM
         {
             // Create posts to the collection root.
             var uri = "CRM/Rankings/";
-            return await bvw.AtUrl(uri, "CRM/Rankings/")
+            return await client.AtUrl(uri, "CRM/Rankings/")
                 .Post<Ranking, Ranking>(ranking);
         }
 
@@ -65,7 +65,7 @@ namespace Ralnetor.Service.Facades.CRM
         {
             // The path id selects the ranking to update.
             var uri = $"CRM/Rankings/{rankingId}";
-            return await bvw.AtUrl(uri, "CRM/Rankings/{rankingId}").Put<Ranking, Ranking>(ranking);
+            return await client.AtUrl(uri, "CRM/Rankings/{rankingId}").Put<Ranking, Ranking>(ranking);
         }
 
         /// <summary>
@@ -77,7 +77,7 @@ namespace Ralnetor.Service.Facades.CRM
         {
             // Delete uses the item route, and no body comes back.
             var uri = $"CRM/Rankings/{rankingId}";
-            return await bvw.AtUrl(uri, "CRM/Rankings/{rankingId}").Delete();
+            return await client.AtUrl(uri, "CRM/Rankings/{rankingId}").Delete();
         }
     }
 }

@@ -33,7 +33,7 @@ namespace Ralnetor.Service.Facades.CRM
             // The query string follows the trailing slash.
             var uri = $"CRM/Relationships/{QueryStringHelper.BuildQueryStrings(parameters)}";
             // The route label omits the query string.
-            return await bvw.AtUrl(uri, "CRM/Relationships/").Get<Relationships>();
+            return await client.AtUrl(uri, "CRM/Relationships/").Get<Relationships>();
         }
     }
 }

@@ -27,7 +27,7 @@ namespace Ralnetor.Service.Facades.CRM
             var parameters = new Dictionary<string, object> { { "constituentId" , constituentId }, { "includeAffiliations" , includeAffiliations } };
             // The query string is joined onto the collection route.
             var uri = $"CRM/Research/{QueryStringHelper.BuildQueryStrings(parameters)}";
-            return await bvw.AtUrl(uri, "CRM/Research/").Get<Research>();
+            return await client.AtUrl(uri, "CRM/Research/").Get<Research>();
         }
 
         /// <summary>
@@ -39,7 +39,7 @@ namespace Ralnetor.Service.Facades.CRM
         {
             // The entry id is placed in the path unchecked.
             var uri = $"CRM/Research/{researchEntryId}";
-            return await bvw.AtUrl(uri, "CRM/Research/{researchEntryId}").Get<ResearchEntry>();
+            return await client.AtUrl(uri, "CRM/Research/{researchEntryId}").Get<ResearchEntry>();
         }
 
         /// <summary>
@@ -51,7 +51,7 @@ namespace Ralnetor.Service.Facades.CRM
         {
             // Create posts to the collection root.
             var uri = "CRM/Research/";
-            return await bvw.AtUrl(uri, "CRM/Research/")
+            return await client.AtUrl(uri, "CRM/Research/")
                 .Post<ResearchEntry, ResearchEntry>(researchEntry);
         }
 
@@ -66,7 +66,7 @@ namespace Ralnetor.Service.Facades.CRM
         {
             // The path id selects the entry to replace.
             var uri = $"CRM/Research/{researchEntryId}";
-            return await bvw.AtUrl(uri, "CRM/Research/{researchEntryId}").Put<ResearchEntry, ResearchEntry>(researchEntry);
+            return await client.AtUrl(uri, "CRM/Research/{researchEntryId}").Put<ResearchEntry, ResearchEntry>(researchEntry);
         }
 
         /// <summary>
@@ -78,7 +78,7 @@ namespace Ralnetor.Service.Facades.CRM
         {
             // Delete uses the item route, and no body is read.
             var uri = $"CRM/Research/{researchEntryId}";
-            return await bvw.AtUrl(uri, "CRM/Research/{researchEntryId}").Delete();
+            return await client.AtUrl(uri, "CRM/Research/{researchEntryId}").Delete();
         }
     }
 }

@@ -5,7 +5,7 @@ namespace Ralnetor.Service.Facades.CRM
 {
     /// <summary>
     /// Thin wrapper over the CRM/Salutations resource; each method builds a relative path and hands
-    /// it to bvw with a second, templated path.
+    /// it to client with a second, templated path.
     /// </summary>
     public class SalutationsFacade : BaseFacade, ISalutationsFacade
     {
@@ -29,7 +29,7 @@ namespace Ralnetor.Service.Facades.CRM
             string uri = "CRM/Salutations/" + QueryStringHelper.BuildQueryStrings(parameters);
             // The second argument is the route template rather than the filled URI, so every
             // constituent shares one template string.
-            return await bvw.AtUrl(uri, "CRM/Salutations/").Get<Service.Contract.Salutations>();
+            return await client.AtUrl(uri, "CRM/Salutations/").Get<Service.Contract.Salutations>();
         }
 
         public async Task<IRestResponse<Service.Contract.Salutation>> Get(int salutationId)
@@ -37,13 +37,13 @@ namespace Ralnetor.Service.Facades.CRM
             string uri = $"CRM/Salutations/{salutationId}";
             // The template keeps "{salutationId}" literally while uri carries the real id; both
             // must change together if the route changes.
-            return await bvw.AtUrl(uri, "CRM/Salutations/{salutationId}").Get<Service.Contract.Salutation>();
+            return await client.AtUrl(uri, "CRM/Salutations/{salutationId}").Get<Service.Contract.Salutation>();
         }
 
         public async Task<IRestResponse<Service.Contract.Salutation>> Create(Service.Contract.Salutation salutation)
         {
             string uri = "CRM/Salutations/";
-            return await bvw.AtUrl(uri, "CRM/Salutations/")
+            return await client.AtUrl(uri, "CRM/Salutations/")
                 .Post<Service.Contract.Salutation, Service.Contract.Salutation>(salutation);
         }
 
@@ -51,7 +51,7 @@ namespace Ralnetor.Service.Facades.CRM
             Service.Contract.Salutation salutation)
         {
             string uri = $"CRM/Salutations/{salutationId}";
-            return await bvw.AtUrl(uri, "CRM/Salutations/{salutationId}")
+            return await client.AtUrl(uri, "CRM/Salutations/{salutationId}")
                 .Put<Service.Contract.Salutation, Service.Contract.Salutation>(salutation);
         }
 
@@ -59,7 +59,7 @@ namespace Ralnetor.Service.Facades.CRM
         {
             string uri = $"CRM/Salutations/{salutationId}";
             // Delete returns NoResponse because the endpoint sends no body back.
-            return await bvw.AtUrl(uri, "CRM/Salutations/{salutationId}").Delete();
+            return await client.AtUrl(uri, "CRM/Salutations/{salutationId}").Delete();
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace Ralnetor.Service.Facades.CRM
             // Generate is a GET with every name part in the query string, so long names lengthen
             // the URL.
             string uri = "CRM/Salutations/Generate/" + QueryStringHelper.BuildQueryStrings(parameters);
-            return await bvw.AtUrl(uri, "CRM/Salutations/Generate/").Get<Service.Contract.SalutationResponse>();
+            return await client.AtUrl(uri, "CRM/Salutations/Generate/").Get<Service.Contract.SalutationResponse>();
         }
     }
 }

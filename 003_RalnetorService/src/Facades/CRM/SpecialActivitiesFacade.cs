@@ -23,20 +23,20 @@ namespace Ralnetor.Service.Facades.CRM
                 { "constituentId", constituentId }, { "includeAffiliations", includeAffiliations }
             };
             string uri = "CRM/SpecialActivities/" + QueryStringHelper.BuildQueryStrings(parameters);
-            return await bvw.AtUrl(uri, "CRM/SpecialActivities/").Get<Service.Contract.SpecialActivities>();
+            return await client.AtUrl(uri, "CRM/SpecialActivities/").Get<Service.Contract.SpecialActivities>();
         }
 
         public async Task<IRestResponse<Service.Contract.SpecialActivity>> Get(int specialActivityId)
         {
             string uri = $"CRM/SpecialActivities/{specialActivityId}";
             // The template path keeps the placeholder text; only uri holds the real id.
-            return await bvw.AtUrl(uri, "CRM/SpecialActivities/{specialActivityId}").Get<Service.Contract.SpecialActivity>();
+            return await client.AtUrl(uri, "CRM/SpecialActivities/{specialActivityId}").Get<Service.Contract.SpecialActivity>();
         }
 
         public async Task<IRestResponse<Service.Contract.SpecialActivity>> Create(Service.Contract.SpecialActivity specialActivity)
         {
             string uri = "CRM/SpecialActivities/";
-            return await bvw.AtUrl(uri, "CRM/SpecialActivities/")
+            return await client.AtUrl(uri, "CRM/SpecialActivities/")
                 .Post<Service.Contract.SpecialActivity, Service.Contract.SpecialActivity>(specialActivity);
         }
 
@@ -47,7 +47,7 @@ namespace Ralnetor.Service.Facades.CRM
         public async Task<IRestResponse<Service.Contract.SpecialActivity>> Update(int specialActivityId, Service.Contract.SpecialActivity specialActivity)
         {
             string uri = $"CRM/SpecialActivities/{specialActivityId}";
-            return await bvw.AtUrl(uri, "CRM/SpecialActivities/{specialActivityId}")
+            return await client.AtUrl(uri, "CRM/SpecialActivities/{specialActivityId}")
                 .Put<Service.Contract.SpecialActivity, Service.Contract.SpecialActivity>(specialActivity);
         }
 
@@ -57,7 +57,7 @@ namespace Ralnetor.Service.Facades.CRM
         public async Task<IRestResponse<Service.Contract.NoResponse>> Delete(int specialActivityId)
         {
             string uri = $"CRM/SpecialActivities/{specialActivityId}";
-            return await bvw.AtUrl(uri, "CRM/SpecialActivities/{specialActivityId}").Delete();
+            return await client.AtUrl(uri, "CRM/SpecialActivities/{specialActivityId}").Delete();
         }
     }
 }

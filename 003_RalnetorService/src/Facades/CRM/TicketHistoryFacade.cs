@@ -37,7 +37,7 @@ namespace Ralnetor.Service.Facades.CRM
             // DateTime filters are formatted by QueryStringHelper, so their format on the wire
             // depends on that helper.
             string uri = "CRM/TicketHistory/" + QueryStringHelper.BuildQueryStrings(parameters);
-            return await bvw.AtUrl(uri, "CRM/TicketHistory/").Get<Service.Contract.TicketHistories>();
+            return await client.AtUrl(uri, "CRM/TicketHistory/").Get<Service.Contract.TicketHistories>();
         }
     }
 }

@@ -38,7 +38,7 @@ namespace Ralnetor.Service.Facades.CRM
                 { "paymentId", paymentId },
             };
             string uri = "CRM/TransactionHistory/" + QueryStringHelper.BuildQueryStrings(parameters);
-            return await bvw.AtUrl(uri, "CRM/TransactionHistory/").Get<Service.Contract.TransactionHistoryResponse>();
+            return await client.AtUrl(uri, "CRM/TransactionHistory/").Get<Service.Contract.TransactionHistoryResponse>();
         }
     }
 }

@@ -22,7 +22,7 @@ namespace Ralnetor.Service.Facades.CRM
                 { "primaryOnly", primaryOnly }
             };
             string uri = "CRM/WebLogins/" + QueryStringHelper.BuildQueryStrings(parameters);
-            return await bvw.AtUrl(uri, "CRM/WebLogins/").Get<Service.Contract.WebLogins>();
+            return await client.AtUrl(uri, "CRM/WebLogins/").Get<Service.Contract.WebLogins>();
         }
 
         /// <summary>
@@ -38,19 +38,19 @@ namespace Ralnetor.Service.Facades.CRM
                 { "loginTypeId", loginTypeId }
             };
             string uri = "CRM/WebLogins/Search" + QueryStringHelper.BuildQueryStrings(parameters);
-            return await bvw.AtUrl(uri, "CRM/WebLogins/Search").Get<Service.Contract.WebLogins>();
+            return await client.AtUrl(uri, "CRM/WebLogins/Search").Get<Service.Contract.WebLogins>();
         }
 
         public async Task<IRestResponse<Service.Contract.WebLogin>> Get(int webLoginId)
         {
             string uri = $"CRM/WebLogins/{webLoginId}";
-            return await bvw.AtUrl(uri, "CRM/WebLogins/{webLoginId}").Get<Service.Contract.WebLogin>();
+            return await client.AtUrl(uri, "CRM/WebLogins/{webLoginId}").Get<Service.Contract.WebLogin>();
         }
 
         public async Task<IRestResponse<Service.Contract.WebLogin>> Create(Service.Contract.WebLogin login)
         {
             string uri = "CRM/WebLogins/";
-            return await bvw.AtUrl(uri, "CRM/WebLogins/")
+            return await client.AtUrl(uri, "CRM/WebLogins/")
                 .Post<Service.Contract.WebLogin, Service.Contract.WebLogin>(login);
         }
 
@@ -61,14 +61,14 @@ namespace Ralnetor.Service.Facades.CRM
         public async Task<IRestResponse<Service.Contract.WebLogin>> Update(int loginId, Service.Contract.WebLogin login)
         {
             string uri = $"CRM/WebLogins/{loginId}";
-            return await bvw.AtUrl(uri, "CRM/WebLogins/{loginId}")
+            return await client.AtUrl(uri, "CRM/WebLogins/{loginId}")
                 .Put<Service.Contract.WebLogin, Service.Contract.WebLogin>(login);
         }
 
         public async Task<IRestResponse<Service.Contract.NoResponse>> Delete(int loginId)
         {
             string uri = $"CRM/WebLogins/{loginId}";
-            return await bvw.AtUrl(uri, "CRM/WebLogins/{loginId}").Delete();
+            return await client.AtUrl(uri, "CRM/WebLogins/{loginId}").Delete();
         }
 
         /// <summary>
@@ -77,7 +77,7 @@ namespace Ralnetor.Service.Facades.CRM
         public async Task<IRestResponse<Service.Contract.LoginCredentials>> GetLoginCredentials(int loginId)
         {
             string uri = $"CRM/WebLogins/{loginId}/LoginCredentials";
-            return await bvw.AtUrl(uri, "CRM/WebLogins/{loginId}/LoginCredentials").Get<Service.Contract.LoginCredentials>();
+            return await client.AtUrl(uri, "CRM/WebLogins/{loginId}/LoginCredentials").Get<Service.Contract.LoginCredentials>();
         }
     }
 }

@@ -24,20 +24,20 @@ namespace Ralnetor.Service.Facades.CRM
                 { "includeAffiliations", includeAffiliations }
             };
             string uri = "CRM/WorkerQualifications/" + QueryStringHelper.BuildQueryStrings(parameters);
-            return await bvw.AtUrl(uri, "CRM/WorkerQualifications/").Get<Service.Contract.WorkerQualifications>();
+            return await client.AtUrl(uri, "CRM/WorkerQualifications/").Get<Service.Contract.WorkerQualifications>();
         }
 
         public async Task<IRestResponse<Service.Contract.WorkerQualification>> Get(int workerQualificationId)
         {
             string uri = $"CRM/WorkerQualifications/{workerQualificationId}";
             // The template path keeps the placeholder text; only uri holds the real id.
-            return await bvw.AtUrl(uri, "CRM/WorkerQualifications/{workerQualificationId}").Get<Service.Contract.WorkerQualification>();
+            return await client.AtUrl(uri, "CRM/WorkerQualifications/{workerQualificationId}").Get<Service.Contract.WorkerQualification>();
         }
 
         public async Task<IRestResponse<Service.Contract.WorkerQualification>> Create(Service.Contract.WorkerQualification workerQualification)
         {
             string uri = "CRM/WorkerQualifications/";
-            return await bvw.AtUrl(uri, "CRM/WorkerQualifications/")
+            return await client.AtUrl(uri, "CRM/WorkerQualifications/")
                 .Post<Service.Contract.WorkerQualification, Service.Contract.WorkerQualification>(workerQualification);
         }
 
@@ -48,7 +48,7 @@ namespace Ralnetor.Service.Facades.CRM
         public async Task<IRestResponse<Service.Contract.WorkerQualification>> Update(int workerQualificationId, Service.Contract.WorkerQualification workerQualification)
         {
             string uri = $"CRM/WorkerQualifications/{workerQualificationId}";
-            return await bvw.AtUrl(uri, "CRM/WorkerQualifications/{workerQualificationId}")
+            return await client.AtUrl(uri, "CRM/WorkerQualifications/{workerQualificationId}")
                 .Put<Service.Contract.WorkerQualification, Service.Contract.WorkerQualification>(workerQualification);
         }
 
@@ -58,7 +58,7 @@ namespace Ralnetor.Service.Facades.CRM
         public async Task<IRestResponse<Service.Contract.NoResponse>> Delete(int workerQualificationId)
         {
             string uri = $"CRM/WorkerQualifications/{workerQualificationId}";
-            return await bvw.AtUrl(uri, "CRM/WorkerQualifications/{workerQualificationId}").Delete();
+            return await client.AtUrl(uri, "CRM/WorkerQualifications/{workerQualificationId}").Delete();
         }
     }
 }

@@ -32,7 +32,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             var uri = "ReferenceData/CrediteeTypes/" + QueryStringHelper.BuildQueryStrings(parameters);
             // The second AtUrl argument is the route template without values, so it keeps "{id}"
             // literally while uri holds the real number.
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/CrediteeTypes/")
 								
                 .Get<CrediteeTypes>();
@@ -44,7 +44,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
            public async Task<IRestResponse<CrediteeTypeSummaries>> GetSummaries()
         {
             var uri = "ReferenceData/CrediteeTypes/Summary";
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/CrediteeTypes/Summary")
 								
                 .Get<CrediteeTypeSummaries>();
@@ -65,7 +65,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
 				            if(queryParameters != null)
                 parameters = parameters.Concat(queryParameters).ToDictionary(e => e.Key, e => e.Value);
             var uri = $"ReferenceData/CrediteeTypes/{id}" + QueryStringHelper.BuildQueryStrings(parameters);
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/CrediteeTypes/{id}")
 								
                 .Get<CrediteeType>();
@@ -77,7 +77,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
            public async Task<IRestResponse<CrediteeType>> Create(CrediteeType data)
         {
             var uri = "ReferenceData/CrediteeTypes/";
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/CrediteeTypes/")
 								
                 .Post<CrediteeType,CrediteeType>(data);
@@ -90,7 +90,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
            public async Task<IRestResponse<CrediteeType>> Update(int id, CrediteeType data)
         {
             var uri = $"ReferenceData/CrediteeTypes/{id}";
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/CrediteeTypes/{id}")
 								
                 .Put<CrediteeType,CrediteeType>(data);
@@ -102,7 +102,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
            public async Task<IRestResponse<NoResponse>> Delete(int id)
         {
             var uri = $"ReferenceData/CrediteeTypes/{id}";
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/CrediteeTypes/{id}")
 								
                 .Delete();

@@ -27,7 +27,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
 				            if(queryParameters != null)
                 parameters = parameters.Concat(queryParameters).ToDictionary(e => e.Key, e => e.Value);
             var uri = "ReferenceData/CriterionOperators/" + QueryStringHelper.BuildQueryStrings(parameters);
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/CriterionOperators/")
 								
                 .Get<CriterionOperators>();
@@ -39,7 +39,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
            public async Task<IRestResponse<CriterionOperatorSummaries>> GetSummaries()
         {
             var uri = "ReferenceData/CriterionOperators/Summary";
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/CriterionOperators/Summary")
 								
                 .Get<CriterionOperatorSummaries>();
@@ -60,7 +60,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             var uri = $"ReferenceData/CriterionOperators/{id}" + QueryStringHelper.BuildQueryStrings(parameters);
             // The route template keeps "{id}" literally, while uri carries the actual id and query
             // string.
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/CriterionOperators/{id}")
 								
                 .Get<CriterionOperator>();

@@ -27,7 +27,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
 				            if(queryParameters != null)
                 parameters = parameters.Concat(queryParameters).ToDictionary(e => e.Key, e => e.Value);
             var uri = "ReferenceData/CurrencyTypes/" + QueryStringHelper.BuildQueryStrings(parameters);
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/CurrencyTypes/")
 								
                 .Get<CurrencyTypes>();
@@ -39,7 +39,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
            public async Task<IRestResponse<CurrencyTypeSummaries>> GetSummaries()
         {
             var uri = "ReferenceData/CurrencyTypes/Summary";
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/CurrencyTypes/Summary")
 								
                 .Get<CurrencyTypeSummaries>();
@@ -58,7 +58,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
 				            if(queryParameters != null)
                 parameters = parameters.Concat(queryParameters).ToDictionary(e => e.Key, e => e.Value);
             var uri = $"ReferenceData/CurrencyTypes/{id}" + QueryStringHelper.BuildQueryStrings(parameters);
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/CurrencyTypes/{id}")
 								
                 .Get<CurrencyType>();
@@ -71,7 +71,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
            public async Task<IRestResponse<CurrencyType>> Create(CurrencyType data)
         {
             var uri = "ReferenceData/CurrencyTypes/";
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/CurrencyTypes/")
 								
                 .Post<CurrencyType,CurrencyType>(data);
@@ -84,7 +84,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
            public async Task<IRestResponse<CurrencyType>> Update(int id, CurrencyType data)
         {
             var uri = $"ReferenceData/CurrencyTypes/{id}";
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/CurrencyTypes/{id}")
 								
                 .Put<CurrencyType,CurrencyType>(data);
@@ -96,7 +96,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
            public async Task<IRestResponse<NoResponse>> Delete(int id)
         {
             var uri = $"ReferenceData/CurrencyTypes/{id}";
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/CurrencyTypes/{id}")
 								
                 .Delete();

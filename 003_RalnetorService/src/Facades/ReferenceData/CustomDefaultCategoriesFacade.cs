@@ -28,7 +28,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
 				            if(queryParameters != null)
                 parameters = parameters.Concat(queryParameters).ToDictionary(e => e.Key, e => e.Value);
             var uri = "ReferenceData/CustomDefaultCategories/" + QueryStringHelper.BuildQueryStrings(parameters);
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/CustomDefaultCategories/")
 								
                 .Get<CustomDefaultCategories>();
@@ -40,7 +40,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
            public async Task<IRestResponse<CustomDefaultCategorySummaries>> GetSummaries()
         {
             var uri = "ReferenceData/CustomDefaultCategories/Summary";
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/CustomDefaultCategories/Summary")
 								
                 .Get<CustomDefaultCategorySummaries>();
@@ -63,7 +63,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
                 parameters = parameters.Concat(queryParameters).ToDictionary(e => e.Key, e => e.Value);
             var uri = $"ReferenceData/CustomDefaultCategories/{id}" + QueryStringHelper.BuildQueryStrings(parameters);
             // The route template keeps "{id}" unexpanded, unlike uri.
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/CustomDefaultCategories/{id}")
 								
                 .Get<CustomDefaultCategory>();
@@ -72,7 +72,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
            public async Task<IRestResponse<CustomDefaultCategory>> Create(CustomDefaultCategory data)
         {
             var uri = "ReferenceData/CustomDefaultCategories/";
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/CustomDefaultCategories/")
 								
                 .Post<CustomDefaultCategory,CustomDefaultCategory>(data);
@@ -84,7 +84,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
            public async Task<IRestResponse<CustomDefaultCategory>> Update(int id, CustomDefaultCategory data)
         {
             var uri = $"ReferenceData/CustomDefaultCategories/{id}";
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/CustomDefaultCategories/{id}")
 								
                 .Put<CustomDefaultCategory,CustomDefaultCategory>(data);
@@ -96,7 +96,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
            public async Task<IRestResponse<NoResponse>> Delete(int id)
         {
             var uri = $"ReferenceData/CustomDefaultCategories/{id}";
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/CustomDefaultCategories/{id}")
 								
                 .Delete();

@@ -29,7 +29,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
 				            if(queryParameters != null)
                 parameters = parameters.Concat(queryParameters).ToDictionary(e => e.Key, e => e.Value);
             var uri = "ReferenceData/CustomDefaults/" + QueryStringHelper.BuildQueryStrings(parameters);
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/CustomDefaults/")
 								
                 .Get<CustomDefaults>();
@@ -41,7 +41,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
            public async Task<IRestResponse<CustomDefaultSummaries>> GetSummaries()
         {
             var uri = "ReferenceData/CustomDefaults/Summary";
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/CustomDefaults/Summary")
 								
                 .Get<CustomDefaultSummaries>();
@@ -60,7 +60,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
 				            if(queryParameters != null)
                 parameters = parameters.Concat(queryParameters).ToDictionary(e => e.Key, e => e.Value);
             var uri = $"ReferenceData/CustomDefaults/{id}" + QueryStringHelper.BuildQueryStrings(parameters);
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/CustomDefaults/{id}")
 								
                 .Get<CustomDefault>();
@@ -73,7 +73,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
            public async Task<IRestResponse<CustomDefault>> Create(CustomDefault data)
         {
             var uri = "ReferenceData/CustomDefaults/";
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/CustomDefaults/")
 								
                 .Post<CustomDefault,CustomDefault>(data);
@@ -85,7 +85,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
            public async Task<IRestResponse<CustomDefault>> Update(int id, CustomDefault data)
         {
             var uri = $"ReferenceData/CustomDefaults/{id}";
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/CustomDefaults/{id}")
 								
                 .Put<CustomDefault,CustomDefault>(data);
@@ -97,7 +97,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
            public async Task<IRestResponse<NoResponse>> Delete(int id)
         {
             var uri = $"ReferenceData/CustomDefaults/{id}";
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/CustomDefaults/{id}")
 								
                 .Delete();

@@ -26,7 +26,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
 				            if(queryParameters != null)
                 parameters = parameters.Concat(queryParameters).ToDictionary(e => e.Key, e => e.Value);
             var uri = "ReferenceData/DeliveryMethods/" + QueryStringHelper.BuildQueryStrings(parameters);
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/DeliveryMethods/")
 								
                 .Get<DeliveryMethods>();
@@ -38,7 +38,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
            public async Task<IRestResponse<DeliveryMethodSummaries>> GetSummaries()
         {
             var uri = "ReferenceData/DeliveryMethods/Summary";
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/DeliveryMethods/Summary")
 								
                 .Get<DeliveryMethodSummaries>();
@@ -56,7 +56,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
 				            if(queryParameters != null)
                 parameters = parameters.Concat(queryParameters).ToDictionary(e => e.Key, e => e.Value);
             var uri = $"ReferenceData/DeliveryMethods/{id}" + QueryStringHelper.BuildQueryStrings(parameters);
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/DeliveryMethods/{id}")
 								
                 .Get<DeliveryMethod>();
@@ -69,7 +69,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
            public async Task<IRestResponse<DeliveryMethod>> Create(DeliveryMethod data)
         {
             var uri = "ReferenceData/DeliveryMethods/";
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/DeliveryMethods/")
 								
                 .Post<DeliveryMethod,DeliveryMethod>(data);
@@ -81,7 +81,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
            public async Task<IRestResponse<DeliveryMethod>> Update(int id, DeliveryMethod data)
         {
             var uri = $"ReferenceData/DeliveryMethods/{id}";
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/DeliveryMethods/{id}")
 								
                 .Put<DeliveryMethod,DeliveryMethod>(data);
@@ -93,7 +93,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
            public async Task<IRestResponse<NoResponse>> Delete(int id)
         {
             var uri = $"ReferenceData/DeliveryMethods/{id}";
-            return await bvw
+            return await client
                 .AtUrl(uri,"ReferenceData/DeliveryMethods/{id}")
 								
                 .Delete();

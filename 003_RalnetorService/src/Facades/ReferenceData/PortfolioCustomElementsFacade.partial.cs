@@ -35,13 +35,13 @@ namespace Ralnetor.Service.Facades.ReferenceData
 			// The query string follows the trailing slash directly, giving
 			// "ReferenceData/PortfolioCustomElements/" plus whatever BuildQueryStrings returns.
 			var uri = $"ReferenceData/PortfolioCustomElements/{QueryStringHelper.BuildQueryStrings(parameters)}";
-			return await bvw.AtUrl(uri, "ReferenceData/PortfolioCustomElements/").Get<PortfolioCustomElements>();
+			return await client.AtUrl(uri, "ReferenceData/PortfolioCustomElements/").Get<PortfolioCustomElements>();
 		}
 
 		public async Task<IRestResponse<PortfolioCustomElementSummaries>> GetSummaries()
 		{
 			var uri = "ReferenceData/PortfolioCustomElements/Summary";
-			return await bvw.AtUrl(uri, "ReferenceData/PortfolioCustomElements/Summary").Get<PortfolioCustomElementSummaries>();
+			return await client.AtUrl(uri, "ReferenceData/PortfolioCustomElements/Summary").Get<PortfolioCustomElementSummaries>();
 		}
 
 		/// <summary>
@@ -60,27 +60,27 @@ namespace Ralnetor.Service.Facades.ReferenceData
 			// The id sits between the base path and the query string. For example, id 12 gives
 			// "ReferenceData/PortfolioCustomElements/12" followed by the query.
 			var uri = $"ReferenceData/PortfolioCustomElements/{id}{QueryStringHelper.BuildQueryStrings(parameters)}";
-			return await bvw.AtUrl(uri, "ReferenceData/PortfolioCustomElements/{id}").Get<PortfolioCustomElement>();
+			return await client.AtUrl(uri, "ReferenceData/PortfolioCustomElements/{id}").Get<PortfolioCustomElement>();
 		}
 
 		public async Task<IRestResponse<PortfolioCustomElement>> Create(PortfolioCustomElement data)
 		{
 			var uri = "ReferenceData/PortfolioCustomElements/";
 			// Posts data and reads the response back as a PortfolioCustomElement.
-			return await bvw.AtUrl(uri, "ReferenceData/PortfolioCustomElements/").Post<PortfolioCustomElement, PortfolioCustomElement>(data);
+			return await client.AtUrl(uri, "ReferenceData/PortfolioCustomElements/").Post<PortfolioCustomElement, PortfolioCustomElement>(data);
 		}
 
 		public async Task<IRestResponse<PortfolioCustomElement>> Update(int id, PortfolioCustomElement data)
 		{
 			var uri = $"ReferenceData/PortfolioCustomElements/{id}";
 			// Puts data to the path of the given id; the id is not taken from data.
-			return await bvw.AtUrl(uri, "ReferenceData/PortfolioCustomElements/{id}").Put<PortfolioCustomElement, PortfolioCustomElement>(data);
+			return await client.AtUrl(uri, "ReferenceData/PortfolioCustomElements/{id}").Put<PortfolioCustomElement, PortfolioCustomElement>(data);
 		}
 
 		public async Task<IRestResponse<NoResponse>> Delete(int id)
 		{
 			var uri = $"ReferenceData/PortfolioCustomElements/{id}";
-			return await bvw.AtUrl(uri, "ReferenceData/PortfolioCustomElements/{id}").Delete();
+			return await client.AtUrl(uri, "ReferenceData/PortfolioCustomElements/{id}").Delete();
 		}
 	}
 }

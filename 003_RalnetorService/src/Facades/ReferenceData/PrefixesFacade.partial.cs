@@ -33,13 +33,13 @@ namespace Ralnetor.Service.Facades.ReferenceData
 			// The query string is appended straight after the trailing slash of the collection
 			// path.
 			var uri = $"ReferenceData/Prefixes/{QueryStringHelper.BuildQueryStrings(parameters)}";
-			return await bvw.AtUrl(uri, "ReferenceData/Prefixes/").Get<Prefixes>();
+			return await client.AtUrl(uri, "ReferenceData/Prefixes/").Get<Prefixes>();
 		}
 
 		public async Task<IRestResponse<PrefixSummaries>> GetSummaries()
 		{
 			var uri = "ReferenceData/Prefixes/Summary";
-			return await bvw.AtUrl(uri, "ReferenceData/Prefixes/Summary").Get<PrefixSummaries>();
+			return await client.AtUrl(uri, "ReferenceData/Prefixes/Summary").Get<PrefixSummaries>();
 		}
 
 		/// <summary>
@@ -56,26 +56,26 @@ namespace Ralnetor.Service.Facades.ReferenceData
 
 			// For example, id 7 yields "ReferenceData/Prefixes/7" followed by the query string.
 			var uri = $"ReferenceData/Prefixes/{id}{QueryStringHelper.BuildQueryStrings(parameters)}";
-			return await bvw.AtUrl(uri, "ReferenceData/Prefixes/{id}").Get<Prefix>();
+			return await client.AtUrl(uri, "ReferenceData/Prefixes/{id}").Get<Prefix>();
 		}
 
 		public async Task<IRestResponse<Prefix>> Create(Prefix data)
 		{
 			var uri = "ReferenceData/Prefixes/";
-			return await bvw.AtUrl(uri, "ReferenceData/Prefixes/").Post<Prefix, Prefix>(data);
+			return await client.AtUrl(uri, "ReferenceData/Prefixes/").Post<Prefix, Prefix>(data);
 		}
 
 		public async Task<IRestResponse<Prefix>> Update(int id, Prefix data)
 		{
 			var uri = $"ReferenceData/Prefixes/{id}";
 			// The target comes from id, not from any field inside data.
-			return await bvw.AtUrl(uri, "ReferenceData/Prefixes/{id}").Put<Prefix, Prefix>(data);
+			return await client.AtUrl(uri, "ReferenceData/Prefixes/{id}").Put<Prefix, Prefix>(data);
 		}
 
 		public async Task<IRestResponse<NoResponse>> Delete(int id)
 		{
 			var uri = $"ReferenceData/Prefixes/{id}";
-			return await bvw.AtUrl(uri, "ReferenceData/Prefixes/{id}").Delete();
+			return await client.AtUrl(uri, "ReferenceData/Prefixes/{id}").Delete();
 		}
 	}
 }

@@ -32,13 +32,13 @@ namespace Ralnetor.Service.Facades.ReferenceData
 
 			// The query string follows the collection path's trailing slash directly.
 			var uri = $"ReferenceData/Premieres/{QueryStringHelper.BuildQueryStrings(parameters)}";
-			return await bvw.AtUrl(uri, "ReferenceData/Premieres/").Get<Premieres>();
+			return await client.AtUrl(uri, "ReferenceData/Premieres/").Get<Premieres>();
 		}
 
 		public async Task<IRestResponse<PremiereSummaries>> GetSummaries()
 		{
 			var uri = "ReferenceData/Premieres/Summary";
-			return await bvw.AtUrl(uri, "ReferenceData/Premieres/Summary").Get<PremiereSummaries>();
+			return await client.AtUrl(uri, "ReferenceData/Premieres/Summary").Get<PremiereSummaries>();
 		}
 
 		/// <summary>
@@ -55,26 +55,26 @@ namespace Ralnetor.Service.Facades.ReferenceData
 
 			// For example, id 3 gives "ReferenceData/Premieres/3" followed by the query string.
 			var uri = $"ReferenceData/Premieres/{id}{QueryStringHelper.BuildQueryStrings(parameters)}";
-			return await bvw.AtUrl(uri, "ReferenceData/Premieres/{id}").Get<Premiere>();
+			return await client.AtUrl(uri, "ReferenceData/Premieres/{id}").Get<Premiere>();
 		}
 
 		public async Task<IRestResponse<Premiere>> Create(Premiere data)
 		{
 			var uri = "ReferenceData/Premieres/";
-			return await bvw.AtUrl(uri, "ReferenceData/Premieres/").Post<Premiere, Premiere>(data);
+			return await client.AtUrl(uri, "ReferenceData/Premieres/").Post<Premiere, Premiere>(data);
 		}
 
 		public async Task<IRestResponse<Premiere>> Update(int id, Premiere data)
 		{
 			var uri = $"ReferenceData/Premieres/{id}";
 			// The id chooses the record; data is sent as the body.
-			return await bvw.AtUrl(uri, "ReferenceData/Premieres/{id}").Put<Premiere, Premiere>(data);
+			return await client.AtUrl(uri, "ReferenceData/Premieres/{id}").Put<Premiere, Premiere>(data);
 		}
 
 		public async Task<IRestResponse<NoResponse>> Delete(int id)
 		{
 			var uri = $"ReferenceData/Premieres/{id}";
-			return await bvw.AtUrl(uri, "ReferenceData/Premieres/{id}").Delete();
+			return await client.AtUrl(uri, "ReferenceData/Premieres/{id}").Delete();
 		}
 	}
 }

@@ -32,13 +32,13 @@ namespace Ralnetor.Service.Facades.ReferenceData
 
 			// The query string is placed right after "ReferenceData/PriceCategories/".
 			var uri = $"ReferenceData/PriceCategories/{QueryStringHelper.BuildQueryStrings(parameters)}";
-			return await bvw.AtUrl(uri, "ReferenceData/PriceCategories/").Get<PriceCategories>();
+			return await client.AtUrl(uri, "ReferenceData/PriceCategories/").Get<PriceCategories>();
 		}
 
 		public async Task<IRestResponse<PriceCategorySummaries>> GetSummaries()
 		{
 			var uri = "ReferenceData/PriceCategories/Summary";
-			return await bvw.AtUrl(uri, "ReferenceData/PriceCategories/Summary").Get<PriceCategorySummaries>();
+			return await client.AtUrl(uri, "ReferenceData/PriceCategories/Summary").Get<PriceCategorySummaries>();
 		}
 
 		/// <summary>
@@ -55,26 +55,26 @@ namespace Ralnetor.Service.Facades.ReferenceData
 
 			// For example, id 5 gives "ReferenceData/PriceCategories/5" followed by the query.
 			var uri = $"ReferenceData/PriceCategories/{id}{QueryStringHelper.BuildQueryStrings(parameters)}";
-			return await bvw.AtUrl(uri, "ReferenceData/PriceCategories/{id}").Get<PriceCategory>();
+			return await client.AtUrl(uri, "ReferenceData/PriceCategories/{id}").Get<PriceCategory>();
 		}
 
 		public async Task<IRestResponse<PriceCategory>> Create(PriceCategory data)
 		{
 			var uri = "ReferenceData/PriceCategories/";
-			return await bvw.AtUrl(uri, "ReferenceData/PriceCategories/").Post<PriceCategory, PriceCategory>(data);
+			return await client.AtUrl(uri, "ReferenceData/PriceCategories/").Post<PriceCategory, PriceCategory>(data);
 		}
 
 		public async Task<IRestResponse<PriceCategory>> Update(int id, PriceCategory data)
 		{
 			var uri = $"ReferenceData/PriceCategories/{id}";
 			// The record to update comes from id; data is sent whole as the body.
-			return await bvw.AtUrl(uri, "ReferenceData/PriceCategories/{id}").Put<PriceCategory, PriceCategory>(data);
+			return await client.AtUrl(uri, "ReferenceData/PriceCategories/{id}").Put<PriceCategory, PriceCategory>(data);
 		}
 
 		public async Task<IRestResponse<NoResponse>> Delete(int id)
 		{
 			var uri = $"ReferenceData/PriceCategories/{id}";
-			return await bvw.AtUrl(uri, "ReferenceData/PriceCategories/{id}").Delete();
+			return await client.AtUrl(uri, "ReferenceData/PriceCategories/{id}").Delete();
 		}
 	}
 }

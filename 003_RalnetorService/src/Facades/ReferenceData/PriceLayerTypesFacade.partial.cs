@@ -32,13 +32,13 @@ namespace Ralnetor.Service.Facades.ReferenceData
 
 			// The query string is placed right after "ReferenceData/PriceLayerTypes/".
 			var uri = $"ReferenceData/PriceLayerTypes/{QueryStringHelper.BuildQueryStrings(parameters)}";
-			return await bvw.AtUrl(uri, "ReferenceData/PriceLayerTypes/").Get<PriceLayerTypes>();
+			return await client.AtUrl(uri, "ReferenceData/PriceLayerTypes/").Get<PriceLayerTypes>();
 		}
 
 		public async Task<IRestResponse<PriceLayerTypeSummaries>> GetSummaries()
 		{
 			var uri = "ReferenceData/PriceLayerTypes/Summary";
-			return await bvw.AtUrl(uri, "ReferenceData/PriceLayerTypes/Summary").Get<PriceLayerTypeSummaries>();
+			return await client.AtUrl(uri, "ReferenceData/PriceLayerTypes/Summary").Get<PriceLayerTypeSummaries>();
 		}
 
 		/// <summary>
@@ -55,26 +55,26 @@ namespace Ralnetor.Service.Facades.ReferenceData
 
 			// For example, id 9 gives "ReferenceData/PriceLayerTypes/9" followed by the query.
 			var uri = $"ReferenceData/PriceLayerTypes/{id}{QueryStringHelper.BuildQueryStrings(parameters)}";
-			return await bvw.AtUrl(uri, "ReferenceData/PriceLayerTypes/{id}").Get<PriceLayerType>();
+			return await client.AtUrl(uri, "ReferenceData/PriceLayerTypes/{id}").Get<PriceLayerType>();
 		}
 
 		public async Task<IRestResponse<PriceLayerType>> Create(PriceLayerType data)
 		{
 			var uri = "ReferenceData/PriceLayerTypes/";
-			return await bvw.AtUrl(uri, "ReferenceData/PriceLayerTypes/").Post<PriceLayerType, PriceLayerType>(data);
+			return await client.AtUrl(uri, "ReferenceData/PriceLayerTypes/").Post<PriceLayerType, PriceLayerType>(data);
 		}
 
 		public async Task<IRestResponse<PriceLayerType>> Update(int id, PriceLayerType data)
 		{
 			var uri = $"ReferenceData/PriceLayerTypes/{id}";
 			// The target comes from id, not from data.
-			return await bvw.AtUrl(uri, "ReferenceData/PriceLayerTypes/{id}").Put<PriceLayerType, PriceLayerType>(data);
+			return await client.AtUrl(uri, "ReferenceData/PriceLayerTypes/{id}").Put<PriceLayerType, PriceLayerType>(data);
 		}
 
 		public async Task<IRestResponse<NoResponse>> Delete(int id)
 		{
 			var uri = $"ReferenceData/PriceLayerTypes/{id}";
-			return await bvw.AtUrl(uri, "ReferenceData/PriceLayerTypes/{id}").Delete();
+			return await client.AtUrl(uri, "ReferenceData/PriceLayerTypes/{id}").Delete();
 		}
 	}
 }

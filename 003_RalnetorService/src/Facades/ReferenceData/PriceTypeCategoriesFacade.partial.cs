@@ -32,13 +32,13 @@ namespace Ralnetor.Service.Facades.ReferenceData
 
 			// The query string comes right after "ReferenceData/PriceTypeCategories/".
 			var uri = $"ReferenceData/PriceTypeCategories/{QueryStringHelper.BuildQueryStrings(parameters)}";
-			return await bvw.AtUrl(uri, "ReferenceData/PriceTypeCategories/").Get<PriceTypeCategories>();
+			return await client.AtUrl(uri, "ReferenceData/PriceTypeCategories/").Get<PriceTypeCategories>();
 		}
 
 		public async Task<IRestResponse<PriceTypeCategorySummaries>> GetSummaries()
 		{
 			var uri = "ReferenceData/PriceTypeCategories/Summary";
-			return await bvw.AtUrl(uri, "ReferenceData/PriceTypeCategories/Summary").Get<PriceTypeCategorySummaries>();
+			return await client.AtUrl(uri, "ReferenceData/PriceTypeCategories/Summary").Get<PriceTypeCategorySummaries>();
 		}
 
 		/// <summary>
@@ -56,26 +56,26 @@ namespace Ralnetor.Service.Facades.ReferenceData
 			// For example, id 4 gives "ReferenceData/PriceTypeCategories/4" followed by the query
 			// string.
 			var uri = $"ReferenceData/PriceTypeCategories/{id}{QueryStringHelper.BuildQueryStrings(parameters)}";
-			return await bvw.AtUrl(uri, "ReferenceData/PriceTypeCategories/{id}").Get<PriceTypeCategory>();
+			return await client.AtUrl(uri, "ReferenceData/PriceTypeCategories/{id}").Get<PriceTypeCategory>();
 		}
 
 		public async Task<IRestResponse<PriceTypeCategory>> Create(PriceTypeCategory data)
 		{
 			var uri = "ReferenceData/PriceTypeCategories/";
-			return await bvw.AtUrl(uri, "ReferenceData/PriceTypeCategories/").Post<PriceTypeCategory, PriceTypeCategory>(data);
+			return await client.AtUrl(uri, "ReferenceData/PriceTypeCategories/").Post<PriceTypeCategory, PriceTypeCategory>(data);
 		}
 
 		public async Task<IRestResponse<PriceTypeCategory>> Update(int id, PriceTypeCategory data)
 		{
 			var uri = $"ReferenceData/PriceTypeCategories/{id}";
 			// The id picks the record; data is sent as the body and read back as the result.
-			return await bvw.AtUrl(uri, "ReferenceData/PriceTypeCategories/{id}").Put<PriceTypeCategory, PriceTypeCategory>(data);
+			return await client.AtUrl(uri, "ReferenceData/PriceTypeCategories/{id}").Put<PriceTypeCategory, PriceTypeCategory>(data);
 		}
 
 		public async Task<IRestResponse<NoResponse>> Delete(int id)
 		{
 			var uri = $"ReferenceData/PriceTypeCategories/{id}";
-			return await bvw.AtUrl(uri, "ReferenceData/PriceTypeCategories/{id}").Delete();
+			return await client.AtUrl(uri, "ReferenceData/PriceTypeCategories/{id}").Delete();
 		}
 	}
 }

@@ -30,7 +30,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
 
             // The second argument keeps the route template, without the parameters, while the
             // first is the concrete request path.
-            return await bvw.AtUrl(uri, "ReferenceData/SalesLayoutButtonTypes/")
+            return await client.AtUrl(uri, "ReferenceData/SalesLayoutButtonTypes/")
                 .Get<Ralnetor.Service.Contract.SalesLayoutButtonTypes>();
         }
 
@@ -41,7 +41,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         {
             var uri = $"ReferenceData/SalesLayoutButtonTypes/Summary";
 
-            return await bvw.AtUrl(uri, "ReferenceData/SalesLayoutButtonTypes/Summary")
+            return await client.AtUrl(uri, "ReferenceData/SalesLayoutButtonTypes/Summary")
                 .Get<Ralnetor.Service.Contract.SalesLayoutButtonTypeSummaries>();
         }
 
@@ -58,7 +58,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
 
             // "{id}" is literal text here, not interpolated, so every id is grouped under one
             // template.
-            return await bvw.AtUrl(uri, "ReferenceData/SalesLayoutButtonTypes/{id}")
+            return await client.AtUrl(uri, "ReferenceData/SalesLayoutButtonTypes/{id}")
                 .Get<Ralnetor.Service.Contract.SalesLayoutButtonType>();
         }
 
@@ -69,7 +69,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         {
             var uri = $"ReferenceData/SalesLayoutButtonTypes/";
 
-            return await bvw.AtUrl(uri, "ReferenceData/SalesLayoutButtonTypes/")
+            return await client.AtUrl(uri, "ReferenceData/SalesLayoutButtonTypes/")
                 .Post<Ralnetor.Service.Contract.SalesLayoutButtonType, Ralnetor.Service.Contract.SalesLayoutButtonType>(data);
         }
 
@@ -80,7 +80,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         {
             var uri = $"ReferenceData/SalesLayoutButtonTypes/{id}";
 
-            return await bvw.AtUrl(uri, "ReferenceData/SalesLayoutButtonTypes/{id}")
+            return await client.AtUrl(uri, "ReferenceData/SalesLayoutButtonTypes/{id}")
                 .Put<Ralnetor.Service.Contract.SalesLayoutButtonType, Ralnetor.Service.Contract.SalesLayoutButtonType>(data);
         }
 
@@ -91,7 +91,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         {
             var uri = $"ReferenceData/SalesLayoutButtonTypes/{id}";
 
-            return await bvw.AtUrl(uri, "ReferenceData/SalesLayoutButtonTypes/{id}")
+            return await client.AtUrl(uri, "ReferenceData/SalesLayoutButtonTypes/{id}")
                 .Delete();
         }
     }

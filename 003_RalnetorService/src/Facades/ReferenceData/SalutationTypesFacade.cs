@@ -29,7 +29,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             var uri = $"ReferenceData/SalutationTypes/{QueryStringHelper.BuildQueryStrings(parameters)}";
 
             // The second argument keeps the route template apart from the concrete path in uri.
-            return await bvw.AtUrl(uri, "ReferenceData/SalutationTypes/")
+            return await client.AtUrl(uri, "ReferenceData/SalutationTypes/")
                 .Get<Ralnetor.Service.Contract.SalutationTypes>();
         }
 
@@ -40,7 +40,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         {
             var uri = $"ReferenceData/SalutationTypes/Summary";
 
-            return await bvw.AtUrl(uri, "ReferenceData/SalutationTypes/Summary")
+            return await client.AtUrl(uri, "ReferenceData/SalutationTypes/Summary")
                 .Get<Ralnetor.Service.Contract.SalutationTypeSummaries>();
         }
 
@@ -55,7 +55,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             var uri = $"ReferenceData/SalutationTypes/{id}{QueryStringHelper.BuildQueryStrings(parameters)}";
 
             // "{id}" is a plain string here, so one template covers every id.
-            return await bvw.AtUrl(uri, "ReferenceData/SalutationTypes/{id}")
+            return await client.AtUrl(uri, "ReferenceData/SalutationTypes/{id}")
                 .Get<Ralnetor.Service.Contract.SalutationType>();
         }
 
@@ -63,7 +63,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         {
             var uri = $"ReferenceData/SalutationTypes/";
 
-            return await bvw.AtUrl(uri, "ReferenceData/SalutationTypes/")
+            return await client.AtUrl(uri, "ReferenceData/SalutationTypes/")
                 .Post<Ralnetor.Service.Contract.SalutationType, Ralnetor.Service.Contract.SalutationType>(data);
         }
 
@@ -74,7 +74,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         {
             var uri = $"ReferenceData/SalutationTypes/{id}";
 
-            return await bvw.AtUrl(uri, "ReferenceData/SalutationTypes/{id}")
+            return await client.AtUrl(uri, "ReferenceData/SalutationTypes/{id}")
                 .Put<Ralnetor.Service.Contract.SalutationType, Ralnetor.Service.Contract.SalutationType>(data);
         }
 
@@ -82,7 +82,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         {
             var uri = $"ReferenceData/SalutationTypes/{id}";
 
-            return await bvw.AtUrl(uri, "ReferenceData/SalutationTypes/{id}")
+            return await client.AtUrl(uri, "ReferenceData/SalutationTypes/{id}")
                 .Delete();
         }
     }

@@ -28,7 +28,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             var uri = $"ReferenceData/SchedulePatternTypes/{QueryStringHelper.BuildQueryStrings(parameters)}";
 
             // The second argument is the route template without query values.
-            return await bvw.AtUrl(uri, "ReferenceData/SchedulePatternTypes/")
+            return await client.AtUrl(uri, "ReferenceData/SchedulePatternTypes/")
                 .Get<Ralnetor.Service.Contract.SchedulePatternTypes>();
         }
 
@@ -39,7 +39,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         {
             var uri = $"ReferenceData/SchedulePatternTypes/Summary";
 
-            return await bvw.AtUrl(uri, "ReferenceData/SchedulePatternTypes/Summary")
+            return await client.AtUrl(uri, "ReferenceData/SchedulePatternTypes/Summary")
                 .Get<Ralnetor.Service.Contract.SchedulePatternTypeSummaries>();
         }
 
@@ -54,7 +54,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             var uri = $"ReferenceData/SchedulePatternTypes/{id}{QueryStringHelper.BuildQueryStrings(parameters)}";
 
             // "{id}" is left unexpanded, so all ids share one template.
-            return await bvw.AtUrl(uri, "ReferenceData/SchedulePatternTypes/{id}")
+            return await client.AtUrl(uri, "ReferenceData/SchedulePatternTypes/{id}")
                 .Get<Ralnetor.Service.Contract.SchedulePatternType>();
         }
 
@@ -62,7 +62,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         {
             var uri = $"ReferenceData/SchedulePatternTypes/";
 
-            return await bvw.AtUrl(uri, "ReferenceData/SchedulePatternTypes/")
+            return await client.AtUrl(uri, "ReferenceData/SchedulePatternTypes/")
                 .Post<Ralnetor.Service.Contract.SchedulePatternType, Ralnetor.Service.Contract.SchedulePatternType>(data);
         }
 
@@ -73,7 +73,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         {
             var uri = $"ReferenceData/SchedulePatternTypes/{id}";
 
-            return await bvw.AtUrl(uri, "ReferenceData/SchedulePatternTypes/{id}")
+            return await client.AtUrl(uri, "ReferenceData/SchedulePatternTypes/{id}")
                 .Put<Ralnetor.Service.Contract.SchedulePatternType, Ralnetor.Service.Contract.SchedulePatternType>(data);
         }
 
@@ -81,7 +81,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         {
             var uri = $"ReferenceData/SchedulePatternTypes/{id}";
 
-            return await bvw.AtUrl(uri, "ReferenceData/SchedulePatternTypes/{id}")
+            return await client.AtUrl(uri, "ReferenceData/SchedulePatternTypes/{id}")
                 .Delete();
         }
     }

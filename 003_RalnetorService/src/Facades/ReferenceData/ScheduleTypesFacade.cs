@@ -28,7 +28,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             var uri = $"ReferenceData/ScheduleTypes/{QueryStringHelper.BuildQueryStrings(parameters)}";
 
             // The second argument is the unparameterised route template.
-            return await bvw.AtUrl(uri, "ReferenceData/ScheduleTypes/")
+            return await client.AtUrl(uri, "ReferenceData/ScheduleTypes/")
                 .Get<Ralnetor.Service.Contract.ScheduleTypes>();
         }
 
@@ -39,7 +39,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         {
             var uri = $"ReferenceData/ScheduleTypes/Summary";
 
-            return await bvw.AtUrl(uri, "ReferenceData/ScheduleTypes/Summary")
+            return await client.AtUrl(uri, "ReferenceData/ScheduleTypes/Summary")
                 .Get<Ralnetor.Service.Contract.ScheduleTypeSummaries>();
         }
 
@@ -54,7 +54,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             var uri = $"ReferenceData/ScheduleTypes/{id}{QueryStringHelper.BuildQueryStrings(parameters)}";
 
             // "{id}" is a literal, not the interpolated value.
-            return await bvw.AtUrl(uri, "ReferenceData/ScheduleTypes/{id}")
+            return await client.AtUrl(uri, "ReferenceData/ScheduleTypes/{id}")
                 .Get<Ralnetor.Service.Contract.ScheduleType>();
         }
 
@@ -62,7 +62,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         {
             var uri = $"ReferenceData/ScheduleTypes/";
 
-            return await bvw.AtUrl(uri, "ReferenceData/ScheduleTypes/")
+            return await client.AtUrl(uri, "ReferenceData/ScheduleTypes/")
                 .Post<Ralnetor.Service.Contract.ScheduleType, Ralnetor.Service.Contract.ScheduleType>(data);
         }
 
@@ -73,7 +73,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         {
             var uri = $"ReferenceData/ScheduleTypes/{id}";
 
-            return await bvw.AtUrl(uri, "ReferenceData/ScheduleTypes/{id}")
+            return await client.AtUrl(uri, "ReferenceData/ScheduleTypes/{id}")
                 .Put<Ralnetor.Service.Contract.ScheduleType, Ralnetor.Service.Contract.ScheduleType>(data);
         }
 
@@ -81,7 +81,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         {
             var uri = $"ReferenceData/ScheduleTypes/{id}";
 
-            return await bvw.AtUrl(uri, "ReferenceData/ScheduleTypes/{id}")
+            return await client.AtUrl(uri, "ReferenceData/ScheduleTypes/{id}")
                 .Delete();
         }
     }

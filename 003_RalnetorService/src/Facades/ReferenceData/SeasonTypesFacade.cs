@@ -28,7 +28,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             var uri = $"ReferenceData/SeasonTypes/{QueryStringHelper.BuildQueryStrings(parameters)}";
 
             // The second argument is the route template, separate from the request path.
-            return await bvw.AtUrl(uri, "ReferenceData/SeasonTypes/")
+            return await client.AtUrl(uri, "ReferenceData/SeasonTypes/")
                 .Get<Ralnetor.Service.Contract.SeasonTypes>();
         }
 
@@ -39,7 +39,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         {
             var uri = $"ReferenceData/SeasonTypes/Summary";
 
-            return await bvw.AtUrl(uri, "ReferenceData/SeasonTypes/Summary")
+            return await client.AtUrl(uri, "ReferenceData/SeasonTypes/Summary")
                 .Get<Ralnetor.Service.Contract.SeasonTypeSummaries>();
         }
 
@@ -53,7 +53,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             var uri = $"ReferenceData/SeasonTypes/{id}{QueryStringHelper.BuildQueryStrings(parameters)}";
 
             // "{id}" is not interpolated, so one template covers all ids.
-            return await bvw.AtUrl(uri, "ReferenceData/SeasonTypes/{id}")
+            return await client.AtUrl(uri, "ReferenceData/SeasonTypes/{id}")
                 .Get<Ralnetor.Service.Contract.SeasonType>();
         }
 
@@ -61,7 +61,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         {
             var uri = $"ReferenceData/SeasonTypes/";
 
-            return await bvw.AtUrl(uri, "ReferenceData/SeasonTypes/")
+            return await client.AtUrl(uri, "ReferenceData/SeasonTypes/")
                 .Post<Ralnetor.Service.Contract.SeasonType, Ralnetor.Service.Contract.SeasonType>(data);
         }
 
@@ -72,7 +72,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         {
             var uri = $"ReferenceData/SeasonTypes/{id}";
 
-            return await bvw.AtUrl(uri, "ReferenceData/SeasonTypes/{id}")
+            return await client.AtUrl(uri, "ReferenceData/SeasonTypes/{id}")
                 .Put<Ralnetor.Service.Contract.SeasonType, Ralnetor.Service.Contract.SeasonType>(data);
         }
 
@@ -80,7 +80,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         {
             var uri = $"ReferenceData/SeasonTypes/{id}";
 
-            return await bvw.AtUrl(uri, "ReferenceData/SeasonTypes/{id}")
+            return await client.AtUrl(uri, "ReferenceData/SeasonTypes/{id}")
                 .Delete();
         }
     }

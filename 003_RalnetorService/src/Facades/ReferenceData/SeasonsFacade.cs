@@ -28,7 +28,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             var uri = $"ReferenceData/Seasons/{QueryStringHelper.BuildQueryStrings(parameters)}";
 
             // The second argument keeps the template without the query.
-            return await bvw.AtUrl(uri, "ReferenceData/Seasons/")
+            return await client.AtUrl(uri, "ReferenceData/Seasons/")
                 .Get<Ralnetor.Service.Contract.Seasons>();
         }
 
@@ -39,7 +39,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         {
             var uri = $"ReferenceData/Seasons/Summary";
 
-            return await bvw.AtUrl(uri, "ReferenceData/Seasons/Summary")
+            return await client.AtUrl(uri, "ReferenceData/Seasons/Summary")
                 .Get<Ralnetor.Service.Contract.SeasonSummaries>();
         }
 
@@ -53,7 +53,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             var uri = $"ReferenceData/Seasons/{id}{QueryStringHelper.BuildQueryStrings(parameters)}";
 
             // "{id}" stays literal, so all ids share this template.
-            return await bvw.AtUrl(uri, "ReferenceData/Seasons/{id}")
+            return await client.AtUrl(uri, "ReferenceData/Seasons/{id}")
                 .Get<Ralnetor.Service.Contract.Season>();
         }
 
@@ -61,7 +61,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         {
             var uri = $"ReferenceData/Seasons/";
 
-            return await bvw.AtUrl(uri, "ReferenceData/Seasons/")
+            return await client.AtUrl(uri, "ReferenceData/Seasons/")
                 .Post<Ralnetor.Service.Contract.Season, Ralnetor.Service.Contract.Season>(data);
         }
 
@@ -72,7 +72,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         {
             var uri = $"ReferenceData/Seasons/{id}";
 
-            return await bvw.AtUrl(uri, "ReferenceData/Seasons/{id}")
+            return await client.AtUrl(uri, "ReferenceData/Seasons/{id}")
                 .Put<Ralnetor.Service.Contract.Season, Ralnetor.Service.Contract.Season>(data);
         }
 
@@ -80,7 +80,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         {
             var uri = $"ReferenceData/Seasons/{id}";
 
-            return await bvw.AtUrl(uri, "ReferenceData/Seasons/{id}")
+            return await client.AtUrl(uri, "ReferenceData/Seasons/{id}")
                 .Delete();
         }
     }

@@ -35,7 +35,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             var uri = $"ReferenceData/SeatCodes/{QueryStringHelper.BuildQueryStrings(parameters)}";
             // The second argument is the constant route template rather than the built path, so it
             // carries neither the query string nor concrete values.
-            return await bvw.AtUrl(uri, "ReferenceData/SeatCodes/")
+            return await client.AtUrl(uri, "ReferenceData/SeatCodes/")
                           .Get<SeatCodes>();
         }
         /// <summary>
@@ -44,7 +44,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         public async Task<IRestResponse<SeatCodeSummaries>> GetSummaries()
         {
             var uri = "ReferenceData/SeatCodes/Summary";
-            return await bvw.AtUrl(uri, "ReferenceData/SeatCodes/Summary")
+            return await client.AtUrl(uri, "ReferenceData/SeatCodes/Summary")
                           .Get<SeatCodeSummaries>();
         }
 
@@ -70,7 +70,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             var uri = $"ReferenceData/SeatCodes/{id}{QueryStringHelper.BuildQueryStrings(parameters)}";
             // The template keeps "{id}" as literal text while the real id goes only in the first
             // argument. Interpolating the template would give each id its own distinct value.
-            return await bvw.AtUrl(uri, "ReferenceData/SeatCodes/{id}")
+            return await client.AtUrl(uri, "ReferenceData/SeatCodes/{id}")
                           .Get<SeatCode>();
         }
 
@@ -84,7 +84,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             // Create posts to the collection path with its trailing slash and no query string. The
             // server's reply is read back as a SeatCode.
             var uri = $"ReferenceData/SeatCodes/";
-            return await bvw.AtUrl(uri, "ReferenceData/SeatCodes/")
+            return await client.AtUrl(uri, "ReferenceData/SeatCodes/")
                 .Post<SeatCode, SeatCode>(data);
         }
 
@@ -99,7 +99,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             // Update targets the item path and sends the whole record. The id in the path, not any
             // id inside data, selects the record.
             var uri = $"ReferenceData/SeatCodes/{id}";
-            return await bvw.AtUrl(uri, "ReferenceData/SeatCodes/{id}")
+            return await client.AtUrl(uri, "ReferenceData/SeatCodes/{id}")
                 .Put<SeatCode, SeatCode>(data);
         }
 
@@ -111,7 +111,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         public async Task<IRestResponse<NoResponse>> Delete(int id)
         {
             var uri = $"ReferenceData/SeatCodes/{id}";
-            return await bvw.AtUrl(uri, "ReferenceData/SeatCodes/{id}")
+            return await client.AtUrl(uri, "ReferenceData/SeatCodes/{id}")
                                   .Delete();
         }
 

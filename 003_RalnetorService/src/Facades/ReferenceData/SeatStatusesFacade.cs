@@ -34,7 +34,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             var uri = $"ReferenceData/SeatStatuses/{QueryStringHelper.BuildQueryStrings(parameters)}";
             // The second argument is the fixed route template. It excludes the query string and
             // stays the same for every call.
-            return await bvw.AtUrl(uri, "ReferenceData/SeatStatuses/")
+            return await client.AtUrl(uri, "ReferenceData/SeatStatuses/")
                           .Get<SeatStatuses>();
         }
         /// <summary>
@@ -43,7 +43,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         public async Task<IRestResponse<SeatStatusSummaries>> GetSummaries()
         {
             var uri = "ReferenceData/SeatStatuses/Summary";
-            return await bvw.AtUrl(uri, "ReferenceData/SeatStatuses/Summary")
+            return await client.AtUrl(uri, "ReferenceData/SeatStatuses/Summary")
                           .Get<SeatStatusSummaries>();
         }
 
@@ -69,7 +69,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             var uri = $"ReferenceData/SeatStatuses/{id}{QueryStringHelper.BuildQueryStrings(parameters)}";
             // The template keeps the literal "{id}" text. Only the first argument carries the
             // actual identifier.
-            return await bvw.AtUrl(uri, "ReferenceData/SeatStatuses/{id}")
+            return await client.AtUrl(uri, "ReferenceData/SeatStatuses/{id}")
                           .Get<SeatStatus>();
         }
 
@@ -81,7 +81,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         public async Task<IRestResponse<SeatStatus>> Create(SeatStatus data)
         {
             var uri = $"ReferenceData/SeatStatuses/";
-            return await bvw.AtUrl(uri, "ReferenceData/SeatStatuses/")
+            return await client.AtUrl(uri, "ReferenceData/SeatStatuses/")
                 .Post<SeatStatus, SeatStatus>(data);
         }
 
@@ -96,7 +96,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             // The path id decides which record is replaced. The body is sent as given, with the
             // result read back as a SeatStatus.
             var uri = $"ReferenceData/SeatStatuses/{id}";
-            return await bvw.AtUrl(uri, "ReferenceData/SeatStatuses/{id}")
+            return await client.AtUrl(uri, "ReferenceData/SeatStatuses/{id}")
                 .Put<SeatStatus, SeatStatus>(data);
         }
 
@@ -108,7 +108,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         public async Task<IRestResponse<NoResponse>> Delete(int id)
         {
             var uri = $"ReferenceData/SeatStatuses/{id}";
-            return await bvw.AtUrl(uri, "ReferenceData/SeatStatuses/{id}")
+            return await client.AtUrl(uri, "ReferenceData/SeatStatuses/{id}")
                                   .Delete();
         }
 

@@ -37,7 +37,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             // The query string is appended after the trailing slash of the collection path.
             var uri = $"ReferenceData/Sections/{QueryStringHelper.BuildQueryStrings(parameters)}";
             // This is the constant route template, without seatMapId or any other query value.
-            return await bvw.AtUrl(uri, "ReferenceData/Sections/")
+            return await client.AtUrl(uri, "ReferenceData/Sections/")
                           .Get<Sections>();
         }
         /// <summary>
@@ -46,7 +46,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         public async Task<IRestResponse<SectionSummaries>> GetSummaries()
         {
             var uri = "ReferenceData/Sections/Summary";
-            return await bvw.AtUrl(uri, "ReferenceData/Sections/Summary")
+            return await client.AtUrl(uri, "ReferenceData/Sections/Summary")
                           .Get<SectionSummaries>();
         }
 
@@ -71,7 +71,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             // it.
             var uri = $"ReferenceData/Sections/{id}{QueryStringHelper.BuildQueryStrings(parameters)}";
             // The template keeps "{id}" literal. The real id travels only in the first argument.
-            return await bvw.AtUrl(uri, "ReferenceData/Sections/{id}")
+            return await client.AtUrl(uri, "ReferenceData/Sections/{id}")
                           .Get<Section>();
         }
 
@@ -83,7 +83,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         public async Task<IRestResponse<Section>> Create(Section data)
         {
             var uri = $"ReferenceData/Sections/";
-            return await bvw.AtUrl(uri, "ReferenceData/Sections/")
+            return await client.AtUrl(uri, "ReferenceData/Sections/")
                 .Post<Section, Section>(data);
         }
 
@@ -97,7 +97,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         {
             // Update uses the path id to pick the section. The full body is sent with PUT.
             var uri = $"ReferenceData/Sections/{id}";
-            return await bvw.AtUrl(uri, "ReferenceData/Sections/{id}")
+            return await client.AtUrl(uri, "ReferenceData/Sections/{id}")
                 .Put<Section, Section>(data);
         }
 
@@ -109,7 +109,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         public async Task<IRestResponse<NoResponse>> Delete(int id)
         {
             var uri = $"ReferenceData/Sections/{id}";
-            return await bvw.AtUrl(uri, "ReferenceData/Sections/{id}")
+            return await client.AtUrl(uri, "ReferenceData/Sections/{id}")
                                   .Delete();
         }
 

@@ -19,7 +19,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             // The collection path keeps its trailing slash but has no query string, so results
             // cannot be filtered from this client.
             var uri = $"ReferenceData/ServiceResourceUserGroups/";
-            return await bvw.AtUrl(uri, "ReferenceData/ServiceResourceUserGroups/")
+            return await client.AtUrl(uri, "ReferenceData/ServiceResourceUserGroups/")
                                   .Get<ServiceResourceUserGroups>();
         }
         /// <summary>
@@ -28,7 +28,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         public async Task<IRestResponse<ServiceResourceUserGroupSummaries>> GetSummaries()
         {
             var uri = "ReferenceData/ServiceResourceUserGroups/Summary";
-            return await bvw.AtUrl(uri, "ReferenceData/ServiceResourceUserGroups/Summary")
+            return await client.AtUrl(uri, "ReferenceData/ServiceResourceUserGroups/Summary")
                           .Get<ServiceResourceUserGroupSummaries>();
         }
 
@@ -44,7 +44,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             var uri = $"ReferenceData/ServiceResourceUserGroups/{id}";
             // The template keeps "{id}" as literal text, while the first argument carries the real
             // value.
-            return await bvw.AtUrl(uri, "ReferenceData/ServiceResourceUserGroups/{id}")
+            return await client.AtUrl(uri, "ReferenceData/ServiceResourceUserGroups/{id}")
                                   .Get<ServiceResourceUserGroup>();
         }
 
@@ -58,7 +58,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             // The POST goes to the collection path with its trailing slash. The created group is
             // returned as a ServiceResourceUserGroup.
             var uri = $"ReferenceData/ServiceResourceUserGroups/";
-            return await bvw.AtUrl(uri, "ReferenceData/ServiceResourceUserGroups/")
+            return await client.AtUrl(uri, "ReferenceData/ServiceResourceUserGroups/")
                 .Post<ServiceResourceUserGroup, ServiceResourceUserGroup>(data);
         }
 
@@ -72,7 +72,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         {
             // The path id, not any id in the body, selects the group to replace.
             var uri = $"ReferenceData/ServiceResourceUserGroups/{id}";
-            return await bvw.AtUrl(uri, "ReferenceData/ServiceResourceUserGroups/{id}")
+            return await client.AtUrl(uri, "ReferenceData/ServiceResourceUserGroups/{id}")
                 .Put<ServiceResourceUserGroup, ServiceResourceUserGroup>(data);
         }
 
@@ -86,7 +86,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             // Delete returns NoResponse, so success or failure can only be read from the response
             // itself.
             var uri = $"ReferenceData/ServiceResourceUserGroups/{id}";
-            return await bvw.AtUrl(uri, "ReferenceData/ServiceResourceUserGroups/{id}")
+            return await client.AtUrl(uri, "ReferenceData/ServiceResourceUserGroups/{id}")
                                   .Delete();
         }
 

@@ -30,7 +30,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
                      .ToDictionary(e => e.Key, e => e.Value);
             // The trailing slash precedes the query string, matching the other collection routes.
             var uri = $"ReferenceData/ServiceResources/{QueryStringHelper.BuildQueryStrings(parameters)}";
-            return await bvw.AtUrl(uri, "ReferenceData/ServiceResources/")
+            return await client.AtUrl(uri, "ReferenceData/ServiceResources/")
                           .Get<ServiceResources>();
         }
         /// <summary>
@@ -39,7 +39,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         public async Task<IRestResponse<ServiceResourceSummaries>> GetSummaries()
         {
             var uri = "ReferenceData/ServiceResources/Summary";
-            return await bvw.AtUrl(uri, "ReferenceData/ServiceResources/Summary")
+            return await client.AtUrl(uri, "ReferenceData/ServiceResources/Summary")
                           .Get<ServiceResourceSummaries>();
         }
     }

@@ -33,7 +33,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             // arguments it still carries maintenanceMode set to false.
             var uri = $"ReferenceData/SourceGroups/{QueryStringHelper.BuildQueryStrings(parameters)}";
             // The second argument is the unchanging route template and holds no query values.
-            return await bvw.AtUrl(uri, "ReferenceData/SourceGroups/")
+            return await client.AtUrl(uri, "ReferenceData/SourceGroups/")
                           .Get<SourceGroups>();
         }
         /// <summary>
@@ -42,7 +42,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         public async Task<IRestResponse<SourceGroupSummaries>> GetSummaries()
         {
             var uri = "ReferenceData/SourceGroups/Summary";
-            return await bvw.AtUrl(uri, "ReferenceData/SourceGroups/Summary")
+            return await client.AtUrl(uri, "ReferenceData/SourceGroups/Summary")
                           .Get<SourceGroupSummaries>();
         }
 
@@ -67,7 +67,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             // no slash between them.
             var uri = $"ReferenceData/SourceGroups/{id}{QueryStringHelper.BuildQueryStrings(parameters)}";
             // The template keeps the literal "{id}", so it is the same for every id.
-            return await bvw.AtUrl(uri, "ReferenceData/SourceGroups/{id}")
+            return await client.AtUrl(uri, "ReferenceData/SourceGroups/{id}")
                           .Get<SourceGroup>();
         }
 
@@ -79,7 +79,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         public async Task<IRestResponse<SourceGroup>> Create(SourceGroup data)
         {
             var uri = $"ReferenceData/SourceGroups/";
-            return await bvw.AtUrl(uri, "ReferenceData/SourceGroups/")
+            return await client.AtUrl(uri, "ReferenceData/SourceGroups/")
                 .Post<SourceGroup, SourceGroup>(data);
         }
 
@@ -93,7 +93,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         {
             // The path id chooses the source group. The whole SourceGroup body is sent by PUT.
             var uri = $"ReferenceData/SourceGroups/{id}";
-            return await bvw.AtUrl(uri, "ReferenceData/SourceGroups/{id}")
+            return await client.AtUrl(uri, "ReferenceData/SourceGroups/{id}")
                 .Put<SourceGroup, SourceGroup>(data);
         }
 
@@ -106,7 +106,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         {
             // Delete has no body and no query string. Its result type is NoResponse.
             var uri = $"ReferenceData/SourceGroups/{id}";
-            return await bvw.AtUrl(uri, "ReferenceData/SourceGroups/{id}")
+            return await client.AtUrl(uri, "ReferenceData/SourceGroups/{id}")
                                   .Delete();
         }
 

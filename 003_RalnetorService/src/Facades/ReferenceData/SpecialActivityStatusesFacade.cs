@@ -32,7 +32,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             // is included unless the caller passes null.
             var uri = $"ReferenceData/SpecialActivityStatuses/{QueryStringHelper.BuildQueryStrings(parameters)}";
             // The fixed template is passed separately from the built path and has no query values.
-            return await bvw.AtUrl(uri, "ReferenceData/SpecialActivityStatuses/")
+            return await client.AtUrl(uri, "ReferenceData/SpecialActivityStatuses/")
                           .Get<SpecialActivityStatuses>();
         }
         /// <summary>
@@ -41,7 +41,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         public async Task<IRestResponse<SpecialActivityStatusSummaries>> GetSummaries()
         {
             var uri = "ReferenceData/SpecialActivityStatuses/Summary";
-            return await bvw.AtUrl(uri, "ReferenceData/SpecialActivityStatuses/Summary")
+            return await client.AtUrl(uri, "ReferenceData/SpecialActivityStatuses/Summary")
                           .Get<SpecialActivityStatusSummaries>();
         }
 
@@ -67,7 +67,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             var uri = $"ReferenceData/SpecialActivityStatuses/{id}{QueryStringHelper.BuildQueryStrings(parameters)}";
             // The template keeps "{id}" literal, while the real id is carried in the first
             // argument.
-            return await bvw.AtUrl(uri, "ReferenceData/SpecialActivityStatuses/{id}")
+            return await client.AtUrl(uri, "ReferenceData/SpecialActivityStatuses/{id}")
                           .Get<SpecialActivityStatus>();
         }
 
@@ -78,7 +78,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             // Creates a special activity status by posting to the collection path. The server's
             // reply is read back as a SpecialActivityStatus.
             var uri = $"ReferenceData/SpecialActivityStatuses/";
-            return await bvw.AtUrl(uri, "ReferenceData/SpecialActivityStatuses/")
+            return await client.AtUrl(uri, "ReferenceData/SpecialActivityStatuses/")
                 .Post<SpecialActivityStatus, SpecialActivityStatus>(data);
         }
 
@@ -90,7 +90,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             // Replaces the status named by the path id with data. Any id inside the body does not
             // change which record is targeted.
             var uri = $"ReferenceData/SpecialActivityStatuses/{id}";
-            return await bvw.AtUrl(uri, "ReferenceData/SpecialActivityStatuses/{id}")
+            return await client.AtUrl(uri, "ReferenceData/SpecialActivityStatuses/{id}")
                 .Put<SpecialActivityStatus, SpecialActivityStatus>(data);
         }
 
@@ -100,7 +100,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         {
             // Deletes the status with this id. The NoResponse result carries no body.
             var uri = $"ReferenceData/SpecialActivityStatuses/{id}";
-            return await bvw.AtUrl(uri, "ReferenceData/SpecialActivityStatuses/{id}")
+            return await client.AtUrl(uri, "ReferenceData/SpecialActivityStatuses/{id}")
                                   .Delete();
         }
 

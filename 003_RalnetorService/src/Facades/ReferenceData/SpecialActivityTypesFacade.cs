@@ -8,7 +8,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
 {
     /// <summary>
     /// Facade over the ReferenceData/SpecialActivityTypes routes; each method builds a relative URI
-    /// and hands it to bvw along with the unexpanded route template.
+    /// and hands it to client along with the unexpanded route template.
     /// </summary>
     public class SpecialActivityTypesFacade : BaseFacade, ISpecialActivityTypesFacade
     {
@@ -28,13 +28,13 @@ namespace Ralnetor.Service.Facades.ReferenceData
             var uri = $"ReferenceData/SpecialActivityTypes/{QueryStringHelper.BuildQueryStrings(parameters)}";
             // The second argument is the fixed template rather than the built URI, so requests
             // with different query strings share one route string.
-            return await bvw.AtUrl(uri, "ReferenceData/SpecialActivityTypes/").Get<SpecialActivityTypes>();
+            return await client.AtUrl(uri, "ReferenceData/SpecialActivityTypes/").Get<SpecialActivityTypes>();
         }
 
         public async Task<IRestResponse<SpecialActivityTypeSummaries>> GetSummaries()
         {
             var uri = $"ReferenceData/SpecialActivityTypes/Summary";
-            return await bvw.AtUrl(uri, "ReferenceData/SpecialActivityTypes/Summary").Get<SpecialActivityTypeSummaries>();
+            return await client.AtUrl(uri, "ReferenceData/SpecialActivityTypes/Summary").Get<SpecialActivityTypeSummaries>();
         }
 
         public async Task<IRestResponse<SpecialActivityType>> Get(int id, string filter = "readwrite", bool? maintenanceMode = false, Dictionary<string, object> queryParameters = null)
@@ -43,19 +43,19 @@ namespace Ralnetor.Service.Facades.ReferenceData
             if (queryParameters != null) parameters = parameters.Concat(queryParameters).ToDictionary(e => e.Key, e => e.Value);
             var uri = $"ReferenceData/SpecialActivityTypes/{id}{QueryStringHelper.BuildQueryStrings(parameters)}";
             // The template keeps the literal "{id}" while the real id goes only into uri.
-            return await bvw.AtUrl(uri, "ReferenceData/SpecialActivityTypes/{id}").Get<SpecialActivityType>();
+            return await client.AtUrl(uri, "ReferenceData/SpecialActivityTypes/{id}").Get<SpecialActivityType>();
         }
 
         public async Task<IRestResponse<SpecialActivityType>> Create(SpecialActivityType data)
         {
             var uri = $"ReferenceData/SpecialActivityTypes/";
-            return await bvw.AtUrl(uri, "ReferenceData/SpecialActivityTypes/").Post<SpecialActivityType,SpecialActivityType>(data);
+            return await client.AtUrl(uri, "ReferenceData/SpecialActivityTypes/").Post<SpecialActivityType,SpecialActivityType>(data);
         }
 
         public async Task<IRestResponse<SpecialActivityType>> Update(int id, SpecialActivityType data)
         {
             var uri = $"ReferenceData/SpecialActivityTypes/{id}";
-            return await bvw.AtUrl(uri, "ReferenceData/SpecialActivityTypes/{id}").Put<SpecialActivityType,SpecialActivityType>(data);
+            return await client.AtUrl(uri, "ReferenceData/SpecialActivityTypes/{id}").Put<SpecialActivityType,SpecialActivityType>(data);
         }
 
         public async Task<IRestResponse<NoResponse>> Delete(int id)
@@ -63,7 +63,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             var uri = $"ReferenceData/SpecialActivityTypes/{id}";
             // Deletion returns NoResponse, so callers should check only the response itself, not a
             // body.
-            return await bvw.AtUrl(uri, "ReferenceData/SpecialActivityTypes/{id}").Delete();
+            return await client.AtUrl(uri, "ReferenceData/SpecialActivityTypes/{id}").Delete();
         }
     }
 }

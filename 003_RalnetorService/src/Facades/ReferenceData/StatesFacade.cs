@@ -22,14 +22,14 @@ namespace Ralnetor.Service.Facades.ReferenceData
             // before any request is sent.
             if (queryParameters != null) parameters = parameters.Concat(queryParameters).ToDictionary(e => e.Key, e => e.Value);
             var uri = $"ReferenceData/States/{QueryStringHelper.BuildQueryStrings(parameters)}";
-            return await bvw.AtUrl(uri, "ReferenceData/States/").Get<States>();
+            return await client.AtUrl(uri, "ReferenceData/States/").Get<States>();
         }
 
         public async Task<IRestResponse<StateSummaries>> GetSummaries()
         {
             // Summary takes no parameters and uses no trailing slash, unlike the collection route.
             var uri = $"ReferenceData/States/Summary";
-            return await bvw.AtUrl(uri, "ReferenceData/States/Summary").Get<StateSummaries>();
+            return await client.AtUrl(uri, "ReferenceData/States/Summary").Get<StateSummaries>();
         }
 
         public async Task<IRestResponse<State>> Get(int id, bool? maintenanceMode = false, Dictionary<string, object> queryParameters = null)
@@ -38,25 +38,25 @@ namespace Ralnetor.Service.Facades.ReferenceData
             if (queryParameters != null) parameters = parameters.Concat(queryParameters).ToDictionary(e => e.Key, e => e.Value);
             var uri = $"ReferenceData/States/{id}{QueryStringHelper.BuildQueryStrings(parameters)}";
             // The route template stays "{id}" while uri carries the actual number.
-            return await bvw.AtUrl(uri, "ReferenceData/States/{id}").Get<State>();
+            return await client.AtUrl(uri, "ReferenceData/States/{id}").Get<State>();
         }
 
         public async Task<IRestResponse<State>> Create(State data)
         {
             var uri = $"ReferenceData/States/";
-            return await bvw.AtUrl(uri, "ReferenceData/States/").Post<State,State>(data);
+            return await client.AtUrl(uri, "ReferenceData/States/").Post<State,State>(data);
         }
 
         public async Task<IRestResponse<State>> Update(int id, State data)
         {
             var uri = $"ReferenceData/States/{id}";
-            return await bvw.AtUrl(uri, "ReferenceData/States/{id}").Put<State,State>(data);
+            return await client.AtUrl(uri, "ReferenceData/States/{id}").Put<State,State>(data);
         }
 
         public async Task<IRestResponse<NoResponse>> Delete(int id)
         {
             var uri = $"ReferenceData/States/{id}";
-            return await bvw.AtUrl(uri, "ReferenceData/States/{id}").Delete();
+            return await client.AtUrl(uri, "ReferenceData/States/{id}").Delete();
         }
     }
 }

@@ -24,13 +24,13 @@ namespace Ralnetor.Service.Facades.ReferenceData
             var uri = $"ReferenceData/StepTypes/{QueryStringHelper.BuildQueryStrings(parameters)}";
             // The collection route ends in a slash, so the query string follows it directly, as in
             // "StepTypes/?filter=…".
-            return await bvw.AtUrl(uri, "ReferenceData/StepTypes/").Get<StepTypes>();
+            return await client.AtUrl(uri, "ReferenceData/StepTypes/").Get<StepTypes>();
         }
 
         public async Task<IRestResponse<StepTypeSummaries>> GetSummaries()
         {
             var uri = $"ReferenceData/StepTypes/Summary";
-            return await bvw.AtUrl(uri, "ReferenceData/StepTypes/Summary").Get<StepTypeSummaries>();
+            return await client.AtUrl(uri, "ReferenceData/StepTypes/Summary").Get<StepTypeSummaries>();
         }
 
         public async Task<IRestResponse<StepType>> Get(int id, string filter = "readwrite", bool? maintenanceMode = false, Dictionary<string, object> queryParameters = null)
@@ -39,25 +39,25 @@ namespace Ralnetor.Service.Facades.ReferenceData
             if (queryParameters != null) parameters = parameters.Concat(queryParameters).ToDictionary(e => e.Key, e => e.Value);
             var uri = $"ReferenceData/StepTypes/{id}{QueryStringHelper.BuildQueryStrings(parameters)}";
             // The template argument stays constant for every id, while uri changes with it.
-            return await bvw.AtUrl(uri, "ReferenceData/StepTypes/{id}").Get<StepType>();
+            return await client.AtUrl(uri, "ReferenceData/StepTypes/{id}").Get<StepType>();
         }
 
         public async Task<IRestResponse<StepType>> Create(StepType data)
         {
             var uri = $"ReferenceData/StepTypes/";
-            return await bvw.AtUrl(uri, "ReferenceData/StepTypes/").Post<StepType,StepType>(data);
+            return await client.AtUrl(uri, "ReferenceData/StepTypes/").Post<StepType,StepType>(data);
         }
 
         public async Task<IRestResponse<StepType>> Update(int id, StepType data)
         {
             var uri = $"ReferenceData/StepTypes/{id}";
-            return await bvw.AtUrl(uri, "ReferenceData/StepTypes/{id}").Put<StepType,StepType>(data);
+            return await client.AtUrl(uri, "ReferenceData/StepTypes/{id}").Put<StepType,StepType>(data);
         }
 
         public async Task<IRestResponse<NoResponse>> Delete(int id)
         {
             var uri = $"ReferenceData/StepTypes/{id}";
-            return await bvw.AtUrl(uri, "ReferenceData/StepTypes/{id}").Delete();
+            return await client.AtUrl(uri, "ReferenceData/StepTypes/{id}").Delete();
         }
     }
 }

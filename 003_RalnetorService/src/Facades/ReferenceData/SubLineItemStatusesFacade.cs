@@ -25,13 +25,13 @@ namespace Ralnetor.Service.Facades.ReferenceData
             var uri = $"ReferenceData/SubLineItemStatuses/{QueryStringHelper.BuildQueryStrings(parameters)}";
             // The URI shape is "SubLineItemStatuses/" followed by the built query string; the
             // template omits the query.
-            return await bvw.AtUrl(uri, "ReferenceData/SubLineItemStatuses/").Get<SubLineItemStatuses>();
+            return await client.AtUrl(uri, "ReferenceData/SubLineItemStatuses/").Get<SubLineItemStatuses>();
         }
 
         public async Task<IRestResponse<SubLineItemStatusSummaries>> GetSummaries()
         {
             var uri = $"ReferenceData/SubLineItemStatuses/Summary";
-            return await bvw.AtUrl(uri, "ReferenceData/SubLineItemStatuses/Summary").Get<SubLineItemStatusSummaries>();
+            return await client.AtUrl(uri, "ReferenceData/SubLineItemStatuses/Summary").Get<SubLineItemStatusSummaries>();
         }
 
         public async Task<IRestResponse<SubLineItemStatus>> Get(int id, bool? maintenanceMode = false, Dictionary<string, object> queryParameters = null)
@@ -40,13 +40,13 @@ namespace Ralnetor.Service.Facades.ReferenceData
             if (queryParameters != null) parameters = parameters.Concat(queryParameters).ToDictionary(e => e.Key, e => e.Value);
             // The id is placed directly before the query string, with no slash between them.
             var uri = $"ReferenceData/SubLineItemStatuses/{id}{QueryStringHelper.BuildQueryStrings(parameters)}";
-            return await bvw.AtUrl(uri, "ReferenceData/SubLineItemStatuses/{id}").Get<SubLineItemStatus>();
+            return await client.AtUrl(uri, "ReferenceData/SubLineItemStatuses/{id}").Get<SubLineItemStatus>();
         }
 
         public async Task<IRestResponse<SubLineItemStatus>> Create(SubLineItemStatus data)
         {
             var uri = $"ReferenceData/SubLineItemStatuses/";
-            return await bvw.AtUrl(uri, "ReferenceData/SubLineItemStatuses/").Post<SubLineItemStatus,SubLineItemStatus>(data);
+            return await client.AtUrl(uri, "ReferenceData/SubLineItemStatuses/").Post<SubLineItemStatus,SubLineItemStatus>(data);
         }
 
         public async Task<IRestResponse<SubLineItemStatus>> Update(int id, SubLineItemStatus data)
@@ -54,13 +54,13 @@ namespace Ralnetor.Service.Facades.ReferenceData
             var uri = $"ReferenceData/SubLineItemStatuses/{id}";
             // Update sends the id in the path and the body as data; the service's reply is typed
             // as SubLineItemStatus.
-            return await bvw.AtUrl(uri, "ReferenceData/SubLineItemStatuses/{id}").Put<SubLineItemStatus,SubLineItemStatus>(data);
+            return await client.AtUrl(uri, "ReferenceData/SubLineItemStatuses/{id}").Put<SubLineItemStatus,SubLineItemStatus>(data);
         }
 
         public async Task<IRestResponse<NoResponse>> Delete(int id)
         {
             var uri = $"ReferenceData/SubLineItemStatuses/{id}";
-            return await bvw.AtUrl(uri, "ReferenceData/SubLineItemStatuses/{id}").Delete();
+            return await client.AtUrl(uri, "ReferenceData/SubLineItemStatuses/{id}").Delete();
         }
     }
 }

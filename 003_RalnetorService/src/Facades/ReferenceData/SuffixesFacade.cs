@@ -21,14 +21,14 @@ namespace Ralnetor.Service.Facades.ReferenceData
             // ArgumentException.
             if (queryParameters != null) parameters = parameters.Concat(queryParameters).ToDictionary(e => e.Key, e => e.Value);
             var uri = $"ReferenceData/Suffixes/{QueryStringHelper.BuildQueryStrings(parameters)}";
-            return await bvw.AtUrl(uri, "ReferenceData/Suffixes/").Get<Suffixes>();
+            return await client.AtUrl(uri, "ReferenceData/Suffixes/").Get<Suffixes>();
         }
 
         public async Task<IRestResponse<SuffixSummaries>> GetSummaries()
         {
             var uri = $"ReferenceData/Suffixes/Summary";
             // The fixed Summary route sends no query string at all.
-            return await bvw.AtUrl(uri, "ReferenceData/Suffixes/Summary").Get<SuffixSummaries>();
+            return await client.AtUrl(uri, "ReferenceData/Suffixes/Summary").Get<SuffixSummaries>();
         }
 
         public async Task<IRestResponse<Suffix>> Get(int id, bool? maintenanceMode = false, Dictionary<string, object> queryParameters = null)
@@ -37,25 +37,25 @@ namespace Ralnetor.Service.Facades.ReferenceData
             if (queryParameters != null) parameters = parameters.Concat(queryParameters).ToDictionary(e => e.Key, e => e.Value);
             var uri = $"ReferenceData/Suffixes/{id}{QueryStringHelper.BuildQueryStrings(parameters)}";
             // uri carries the numeric id, while the template keeps the "{id}" placeholder.
-            return await bvw.AtUrl(uri, "ReferenceData/Suffixes/{id}").Get<Suffix>();
+            return await client.AtUrl(uri, "ReferenceData/Suffixes/{id}").Get<Suffix>();
         }
 
         public async Task<IRestResponse<Suffix>> Create(Suffix data)
         {
             var uri = $"ReferenceData/Suffixes/";
-            return await bvw.AtUrl(uri, "ReferenceData/Suffixes/").Post<Suffix,Suffix>(data);
+            return await client.AtUrl(uri, "ReferenceData/Suffixes/").Post<Suffix,Suffix>(data);
         }
 
         public async Task<IRestResponse<Suffix>> Update(int id, Suffix data)
         {
             var uri = $"ReferenceData/Suffixes/{id}";
-            return await bvw.AtUrl(uri, "ReferenceData/Suffixes/{id}").Put<Suffix,Suffix>(data);
+            return await client.AtUrl(uri, "ReferenceData/Suffixes/{id}").Put<Suffix,Suffix>(data);
         }
 
         public async Task<IRestResponse<NoResponse>> Delete(int id)
         {
             var uri = $"ReferenceData/Suffixes/{id}";
-            return await bvw.AtUrl(uri, "ReferenceData/Suffixes/{id}").Delete();
+            return await client.AtUrl(uri, "ReferenceData/Suffixes/{id}").Delete();
         }
     }
 }

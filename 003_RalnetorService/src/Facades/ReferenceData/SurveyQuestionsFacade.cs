@@ -26,13 +26,13 @@ namespace Ralnetor.Service.Facades.ReferenceData
             // Repeating any of the three fixed keys in queryParameters throws from ToDictionary.
             if (queryParameters != null) parameters = parameters.Concat(queryParameters).ToDictionary(e => e.Key, e => e.Value);
             var uri = $"ReferenceData/SurveyQuestions/{QueryStringHelper.BuildQueryStrings(parameters)}";
-            return await bvw.AtUrl(uri, "ReferenceData/SurveyQuestions/").Get<SurveyQuestions>();
+            return await client.AtUrl(uri, "ReferenceData/SurveyQuestions/").Get<SurveyQuestions>();
         }
 
         public async Task<IRestResponse<SurveyQuestionSummaries>> GetSummaries()
         {
             var uri = $"ReferenceData/SurveyQuestions/Summary";
-            return await bvw.AtUrl(uri, "ReferenceData/SurveyQuestions/Summary").Get<SurveyQuestionSummaries>();
+            return await client.AtUrl(uri, "ReferenceData/SurveyQuestions/Summary").Get<SurveyQuestionSummaries>();
         }
 
         public async Task<IRestResponse<SurveyQuestion>> Get(int id, string filter = "readwrite", bool? maintenanceMode = false, Dictionary<string, object> queryParameters = null)
@@ -40,25 +40,25 @@ namespace Ralnetor.Service.Facades.ReferenceData
             var parameters = new Dictionary<string, object>{{ "filter", filter }, { "maintenanceMode", maintenanceMode }};
             if (queryParameters != null) parameters = parameters.Concat(queryParameters).ToDictionary(e => e.Key, e => e.Value);
             var uri = $"ReferenceData/SurveyQuestions/{id}{QueryStringHelper.BuildQueryStrings(parameters)}";
-            return await bvw.AtUrl(uri, "ReferenceData/SurveyQuestions/{id}").Get<SurveyQuestion>();
+            return await client.AtUrl(uri, "ReferenceData/SurveyQuestions/{id}").Get<SurveyQuestion>();
         }
 
         public async Task<IRestResponse<SurveyQuestion>> Create(SurveyQuestion data)
         {
             var uri = $"ReferenceData/SurveyQuestions/";
-            return await bvw.AtUrl(uri, "ReferenceData/SurveyQuestions/").Post<SurveyQuestion,SurveyQuestion>(data);
+            return await client.AtUrl(uri, "ReferenceData/SurveyQuestions/").Post<SurveyQuestion,SurveyQuestion>(data);
         }
 
         public async Task<IRestResponse<SurveyQuestion>> Update(int id, SurveyQuestion data)
         {
             var uri = $"ReferenceData/SurveyQuestions/{id}";
-            return await bvw.AtUrl(uri, "ReferenceData/SurveyQuestions/{id}").Put<SurveyQuestion,SurveyQuestion>(data);
+            return await client.AtUrl(uri, "ReferenceData/SurveyQuestions/{id}").Put<SurveyQuestion,SurveyQuestion>(data);
         }
 
         public async Task<IRestResponse<NoResponse>> Delete(int id)
         {
             var uri = $"ReferenceData/SurveyQuestions/{id}";
-            return await bvw.AtUrl(uri, "ReferenceData/SurveyQuestions/{id}").Delete();
+            return await client.AtUrl(uri, "ReferenceData/SurveyQuestions/{id}").Delete();
         }
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             // The URI has the form "SurveyQuestions/Data/" followed by the query string, and the
             // template drops the query.
             var uri = $"ReferenceData/SurveyQuestions/Data/{QueryStringHelper.BuildQueryStrings(parameters)}";
-            return await bvw.AtUrl(uri, "ReferenceData/SurveyQuestions/Data/").Get<SurveyQuestionDataItems>();
+            return await client.AtUrl(uri, "ReferenceData/SurveyQuestions/Data/").Get<SurveyQuestionDataItems>();
         }
     }
 }

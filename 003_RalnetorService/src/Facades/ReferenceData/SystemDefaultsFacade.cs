@@ -19,7 +19,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
             // A key in queryParameters that repeats "maintenanceMode" makes ToDictionary throw.
             if (queryParameters != null) parameters = parameters.Concat(queryParameters).ToDictionary(e => e.Key, e => e.Value);
             var uri = $"ReferenceData/SystemDefaults/{QueryStringHelper.BuildQueryStrings(parameters)}";
-            return await bvw.AtUrl(uri, "ReferenceData/SystemDefaults/").Get<SystemDefaults>();
+            return await client.AtUrl(uri, "ReferenceData/SystemDefaults/").Get<SystemDefaults>();
         }
 
         /// <summary>
@@ -30,13 +30,13 @@ namespace Ralnetor.Service.Facades.ReferenceData
             var parameters = new Dictionary<string, object>{{ "keys", keys }};
             // "Defaults" is not followed by a slash, so the query string attaches directly to it.
             var uri = $"ReferenceData/SystemDefaults/Defaults{QueryStringHelper.BuildQueryStrings(parameters)}";
-            return await bvw.AtUrl(uri, "ReferenceData/SystemDefaults/Defaults").Get<SystemDefaultSummaries>();
+            return await client.AtUrl(uri, "ReferenceData/SystemDefaults/Defaults").Get<SystemDefaultSummaries>();
         }
 
         public async Task<IRestResponse<SystemDefaultSummaries>> GetSummaries()
         {
             var uri = $"ReferenceData/SystemDefaults/Summary";
-            return await bvw.AtUrl(uri, "ReferenceData/SystemDefaults/Summary").Get<SystemDefaultSummaries>();
+            return await client.AtUrl(uri, "ReferenceData/SystemDefaults/Summary").Get<SystemDefaultSummaries>();
         }
     }
 }

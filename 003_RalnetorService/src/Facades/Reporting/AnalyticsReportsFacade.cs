@@ -23,7 +23,7 @@ namespace Ralnetor.Service.Facades.Reporting
         {
             var uri = "Reporting/AnalyticsReports/";
 
-            return await UrlBuilder.AtUrl(uri, "Reporting/AnalyticsReports/").Get<Contract.AnalyticsReports>();
+            return await client.AtUrl(uri, "Reporting/AnalyticsReports/").Get<Contract.AnalyticsReports>();
         }
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace Ralnetor.Service.Facades.Reporting
         {
             var uri = $"Reporting/AnalyticsReports/{analyticsReportId}";
 
-            return await UrlBuilder.AtUrl(uri, "Reporting/AnalyticsReports/{analyticsReportId}").Get<Contract.AnalyticsReport>();
+            return await client.AtUrl(uri, "Reporting/AnalyticsReports/{analyticsReportId}").Get<Contract.AnalyticsReport>();
         }
 
         /// <summary>
@@ -43,7 +43,7 @@ namespace Ralnetor.Service.Facades.Reporting
         {
             var uri = "Reporting/AnalyticsReports/";
 
-            return await UrlBuilder.AtUrl(uri, "Reporting/AnalyticsReports/").Post<Contract.AnalyticsReport, Contract.AnalyticsReport>(analyticsReport);
+            return await client.AtUrl(uri, "Reporting/AnalyticsReports/").Post<Contract.AnalyticsReport, Contract.AnalyticsReport>(analyticsReport);
         }
 
         /// <summary>
@@ -53,7 +53,7 @@ namespace Ralnetor.Service.Facades.Reporting
         {
             var uri = $"Reporting/AnalyticsReports/{analyticsReportId}";
 
-            return await UrlBuilder.AtUrl(uri, "Reporting/AnalyticsReports/{analyticsReportId}").Put<Contract.AnalyticsReport, Contract.AnalyticsReport>(analyticsReport);
+            return await client.AtUrl(uri, "Reporting/AnalyticsReports/{analyticsReportId}").Put<Contract.AnalyticsReport, Contract.AnalyticsReport>(analyticsReport);
         }
 
         /// <summary>
@@ -63,7 +63,7 @@ namespace Ralnetor.Service.Facades.Reporting
         {
             var uri = $"Reporting/AnalyticsReports/{analyticsReportId}";
 
-            return await UrlBuilder.AtUrl(uri, "Reporting/AnalyticsReports/{analyticsReportId}").Delete();
+            return await client.AtUrl(uri, "Reporting/AnalyticsReports/{analyticsReportId}").Delete();
         }
     }
 }

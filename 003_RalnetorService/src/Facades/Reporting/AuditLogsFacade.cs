@@ -48,7 +48,7 @@ namespace Ralnetor.Service.Facades.Reporting
 
             var uri = "Reporting/AuditLogs/" + QueryStringHelper.BuildQueryStrings(parameters);
 
-            return await UrlBuilder.AtUrl(uri, "Reporting/AuditLogs/").Get<Contract.AuditLogResponse>();
+            return await client.AtUrl(uri, "Reporting/AuditLogs/").Get<Contract.AuditLogResponse>();
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace Ralnetor.Service.Facades.Reporting
             // This path has a trailing slash before the query string, just as GetAll does.
             var uri = "Reporting/AuditLogs/Details/" + QueryStringHelper.BuildQueryStrings(parameters);
 
-            return await UrlBuilder.AtUrl(uri, "Reporting/AuditLogs/Details/").Get<Contract.AuditEntryDetails>();
+            return await client.AtUrl(uri, "Reporting/AuditLogs/Details/").Get<Contract.AuditEntryDetails>();
         }
 
         /// <summary>
@@ -89,7 +89,7 @@ namespace Ralnetor.Service.Facades.Reporting
         {
             var uri = $"Reporting/AuditLogs/{auditLog}";
 
-            return await UrlBuilder.AtUrl(uri, "Reporting/AuditLogs/{auditLog}").Get<Contract.AuditLog>();
+            return await client.AtUrl(uri, "Reporting/AuditLogs/{auditLog}").Get<Contract.AuditLog>();
         }
     }
 }

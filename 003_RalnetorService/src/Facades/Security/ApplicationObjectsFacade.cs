@@ -24,7 +24,7 @@ namespace Ralnetor.Service.Facades.Security
         {
             var uri = "Security/ApplicationObjects/";
 
-            return await UrlBuilder.AtUrl(uri, "Security/ApplicationObjects/").Get<Contract.ApplicationObjects>();
+            return await client.AtUrl(uri, "Security/ApplicationObjects/").Get<Contract.ApplicationObjects>();
         }
     }
 }

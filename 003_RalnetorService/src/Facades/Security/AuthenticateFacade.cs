@@ -21,7 +21,7 @@ namespace Ralnetor.Service.Facades.Security
         public async Task<IRestResponse<Contract.AuthenticationResponse>> Authenticate(Contract.AuthenticationRequest authenticationRequest)
         {
             var uri = "Security/Authenticate/";
-            return await UrlBuilder.AtUrl(uri, "Security/Authenticate/").Post<Contract.AuthenticationRequest, Contract.AuthenticationResponse>(authenticationRequest);
+            return await client.AtUrl(uri, "Security/Authenticate/").Post<Contract.AuthenticationRequest, Contract.AuthenticationResponse>(authenticationRequest);
         }
 
         /// <summary>
@@ -31,7 +31,7 @@ namespace Ralnetor.Service.Facades.Security
         public async Task<IRestResponse<string>> WindowsAuthentication()
         {
             var uri = "Security/Authenticate/Windows";
-            return await UrlBuilder.AtUrl(uri, "Security/Authenticate/Windows").Get<string>();
+            return await client.AtUrl(uri, "Security/Authenticate/Windows").Get<string>();
         }
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace Ralnetor.Service.Facades.Security
         public async Task<IRestResponse<Contract.AuthenticationResponse>> AuthenticateWindows(Contract.WindowsAuthenticationRequest authenticationRequest)
         {
             var uri = "Security/Authenticate/Windows";
-            return await UrlBuilder.AtUrl(uri, "Security/Authenticate/Windows").Post<Contract.WindowsAuthenticationRequest, Contract.AuthenticationResponse>(authenticationRequest);
+            return await client.AtUrl(uri, "Security/Authenticate/Windows").Post<Contract.WindowsAuthenticationRequest, Contract.AuthenticationResponse>(authenticationRequest);
         }
 
         /// <summary>
@@ -50,7 +50,7 @@ namespace Ralnetor.Service.Facades.Security
         public async Task<IRestResponse<Contract.AuthenticationResponse>> ValidateToken(Contract.AuthenticationTokenRequest request)
         {
             var uri = $"Security/Authenticate/Token/Validate";
-            return await UrlBuilder.AtUrl(uri, "Security/Authenticate/Token/Validate").Post<Contract.AuthenticationTokenRequest, Contract.AuthenticationResponse>(request);
+            return await client.AtUrl(uri, "Security/Authenticate/Token/Validate").Post<Contract.AuthenticationTokenRequest, Contract.AuthenticationResponse>(request);
         }
 
         /// <summary>
@@ -59,13 +59,13 @@ namespace Ralnetor.Service.Facades.Security
         public async Task<IRestResponse<Contract.AuthenticationTokenResponse>> GenerateToken(Contract.AuthenticationRequest authenticationRequest)
         {
             var uri = $"Security/Authenticate/Token/Generate";
-            return await UrlBuilder.AtUrl(uri, "Security/Authenticate/Token/Generate").Post<Contract.AuthenticationRequest, Contract.AuthenticationTokenResponse>(authenticationRequest);
+            return await client.AtUrl(uri, "Security/Authenticate/Token/Generate").Post<Contract.AuthenticationRequest, Contract.AuthenticationTokenResponse>(authenticationRequest);
         }
 
         public async Task<IRestResponse<Contract.AuthenticationTokenResponse>> GenerateTokenWindows(Contract.WindowsAuthenticationRequest authenticationRequest)
         {
             var uri = "Security/Authenticate/Token/Generate/Windows";
-            return await UrlBuilder.AtUrl(uri, "Security/Authenticate/Token/Generate/Windows").Post<Contract.WindowsAuthenticationRequest, Contract.AuthenticationTokenResponse>(authenticationRequest);
+            return await client.AtUrl(uri, "Security/Authenticate/Token/Generate/Windows").Post<Contract.WindowsAuthenticationRequest, Contract.AuthenticationTokenResponse>(authenticationRequest);
         }
 
         /// <summary>
@@ -85,7 +85,7 @@ namespace Ralnetor.Service.Facades.Security
 
             // The route template leaves out the query string, so it stays the same for every
             // filter combination.
-            return await UrlBuilder.AtUrl(uri, "Security/Authenticate/Token").Delete();
+            return await client.AtUrl(uri, "Security/Authenticate/Token").Delete();
         }
     }
 }

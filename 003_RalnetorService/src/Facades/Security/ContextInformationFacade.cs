@@ -23,7 +23,7 @@ namespace Ralnetor.Service.Facades.Security
         {
             var uri = "Security/ContextInformation/";
 
-            return await UrlBuilder.AtUrl(uri, "Security/ContextInformation/").Get<Contract.ContextInformation>();
+            return await client.AtUrl(uri, "Security/ContextInformation/").Get<Contract.ContextInformation>();
         }
     }
 }

@@ -23,7 +23,7 @@ namespace Ralnetor.Service.Facades.Security
         public async Task<IRestResponse<Contract.CoreIdentityTokenResponse>> Token()
         {
             var uri = $"Security/CoreIdentity/Token";
-            return await UrlBuilder.AtUrl(uri, "Security/CoreIdentity/Token").Get<Contract.CoreIdentityTokenResponse>();
+            return await client.AtUrl(uri, "Security/CoreIdentity/Token").Get<Contract.CoreIdentityTokenResponse>();
         }
 
         /// <summary>
@@ -32,7 +32,7 @@ namespace Ralnetor.Service.Facades.Security
         public async Task<IRestResponse<Contract.CoreIdentitySignResponse>> Sign(Contract.CoreIdentitySignRequest coreIdentitySignRequest)
         {
             var uri = $"Security/CoreIdentity/Sign";
-            return await UrlBuilder.AtUrl(uri, "Security/CoreIdentity/Sign").Post<Contract.CoreIdentitySignRequest, Contract.CoreIdentitySignResponse>(coreIdentitySignRequest);
+            return await client.AtUrl(uri, "Security/CoreIdentity/Sign").Post<Contract.CoreIdentitySignRequest, Contract.CoreIdentitySignResponse>(coreIdentitySignRequest);
         }
     }
 }

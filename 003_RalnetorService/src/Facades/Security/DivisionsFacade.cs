@@ -23,7 +23,7 @@ namespace Ralnetor.Service.Facades.Security
         {
             var uri = $"Security/Divisions/{divisionId}/ControlGroups";
 
-            return await UrlBuilder.AtUrl(uri, "Security/Divisions/{divisionId}/ControlGroups").Get<Contract.ControlGroupDivisions>();
+            return await client.AtUrl(uri, "Security/Divisions/{divisionId}/ControlGroups").Get<Contract.ControlGroupDivisions>();
         }
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace Ralnetor.Service.Facades.Security
         {
             var uri = "Security/Divisions/ControlGroups";
 
-            return await UrlBuilder.AtUrl(uri, "Security/Divisions/ControlGroups").Get<Contract.ControlGroupDivisions>();
+            return await client.AtUrl(uri, "Security/Divisions/ControlGroups").Get<Contract.ControlGroupDivisions>();
         }
     }
 }

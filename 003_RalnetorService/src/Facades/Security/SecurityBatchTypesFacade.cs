@@ -23,7 +23,7 @@ namespace Ralnetor.Service.Facades.Security
         {
             var uri = "Security/BatchTypes/";
 
-            return await UrlBuilder.AtUrl(uri, "Security/BatchTypes/").Get<Contract.BatchTypeUserGroups>();
+            return await client.AtUrl(uri, "Security/BatchTypes/").Get<Contract.BatchTypeUserGroups>();
         }
     }
 }

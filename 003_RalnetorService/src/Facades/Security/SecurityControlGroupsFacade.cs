@@ -23,7 +23,7 @@ namespace Ralnetor.Service.Facades.Security
         {
             var uri = "Security/ControlGroups/";
 
-            return await UrlBuilder.AtUrl(uri, "Security/ControlGroups/").Get<Contract.ControlGroupUserGroups>();
+            return await client.AtUrl(uri, "Security/ControlGroups/").Get<Contract.ControlGroupUserGroups>();
         }
     }
 }

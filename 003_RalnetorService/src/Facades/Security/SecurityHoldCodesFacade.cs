@@ -23,7 +23,7 @@ namespace Ralnetor.Service.Facades.Security
         {
             var uri = "Security/HoldCodes/";
 
-            return await UrlBuilder.AtUrl(uri, "Security/HoldCodes/").Get<Contract.HoldCodeUserGroups>();
+            return await client.AtUrl(uri, "Security/HoldCodes/").Get<Contract.HoldCodeUserGroups>();
         }
     }
 }

@@ -23,7 +23,7 @@ namespace Ralnetor.Service.Facades.Security
         {
             var uri = "Security/ModesOfSale/";
 
-            return await UrlBuilder.AtUrl(uri, "Security/ModesOfSale/").Get<Contract.ModeOfSaleUserGroups>();
+            return await client.AtUrl(uri, "Security/ModesOfSale/").Get<Contract.ModeOfSaleUserGroups>();
         }
     }
 }

@@ -34,7 +34,7 @@ namespace Ralnetor.Service.Facades.Security
             // them out.
             var uri = "Security/ObjectPermissions/" + QueryStringHelper.BuildQueryStrings(parameters);
 
-            return await UrlBuilder.AtUrl(uri, "Security/ObjectPermissions/").Get<Contract.ObjectPermissions>();
+            return await client.AtUrl(uri, "Security/ObjectPermissions/").Get<Contract.ObjectPermissions>();
         }
     }
 }

@@ -31,7 +31,7 @@ namespace Ralnetor.Service.Facades.Security
             // How the decimal is formatted in the query string is up to QueryStringHelper.
             var uri = "Security/PaymentMethods/" + QueryStringHelper.BuildQueryStrings(parameters);
 
-            return await UrlBuilder.AtUrl(uri, "Security/PaymentMethods/").Get<Contract.PaymentMethodUserGroups>();
+            return await client.AtUrl(uri, "Security/PaymentMethods/").Get<Contract.PaymentMethodUserGroups>();
         }
     }
 }

@@ -23,7 +23,7 @@ namespace Ralnetor.Service.Facades.Security
         {
             var uri = "Security/PriceTypes/";
 
-            return await UrlBuilder.AtUrl(uri, "Security/PriceTypes/").Get<Contract.PriceTypeUserGroups>();
+            return await client.AtUrl(uri, "Security/PriceTypes/").Get<Contract.PriceTypeUserGroups>();
         }
     }
 }

@@ -23,7 +23,7 @@ namespace Ralnetor.Service.Facades.Security
         {
             var uri = "Security/ReferenceTables/";
 
-            return await UrlBuilder.AtUrl(uri, "Security/ReferenceTables/").Get<Contract.ReferenceTableUserGroups>();
+            return await client.AtUrl(uri, "Security/ReferenceTables/").Get<Contract.ReferenceTableUserGroups>();
         }
     }
 }

@@ -23,7 +23,7 @@ namespace Ralnetor.Service.Facades.Security
         {
             var uri = "Security/Reports/";
 
-            return await UrlBuilder.AtUrl(uri, "Security/Reports/").Get<Contract.ReportUserGroups>();
+            return await client.AtUrl(uri, "Security/Reports/").Get<Contract.ReportUserGroups>();
         }
     }
 }

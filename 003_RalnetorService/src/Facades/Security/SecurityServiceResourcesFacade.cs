@@ -23,7 +23,7 @@ namespace Ralnetor.Service.Facades.Security
         {
             var uri = "Security/ServiceResources/";
 
-            return await UrlBuilder.AtUrl(uri, "Security/ServiceResources/").Get<Contract.ServiceResourceUserGroups>();
+            return await client.AtUrl(uri, "Security/ServiceResources/").Get<Contract.ServiceResourceUserGroups>();
         }
     }
 }

@@ -30,7 +30,7 @@ namespace Ralnetor.Service.Facades.Security
 
             var uri = "Security/UserGroups/" + QueryStringHelper.BuildQueryStrings(parameters);
 
-            return await UrlBuilder.AtUrl(uri, "Security/UserGroups/").Get<Contract.UserGroups>();
+            return await client.AtUrl(uri, "Security/UserGroups/").Get<Contract.UserGroups>();
         }
 
         /// <summary>
@@ -46,7 +46,7 @@ namespace Ralnetor.Service.Facades.Security
             // The query string is appended directly after "Default", with no slash in between.
             var uri = "Security/UserGroups/Default" + QueryStringHelper.BuildQueryStrings(parameters);
 
-            return await UrlBuilder.AtUrl(uri, "Security/UserGroups/Default").Get<Contract.DefaultUserGroup>();
+            return await client.AtUrl(uri, "Security/UserGroups/Default").Get<Contract.DefaultUserGroup>();
         }
 
         /// <summary>
@@ -61,7 +61,7 @@ namespace Ralnetor.Service.Facades.Security
 
             var uri = "Security/UserGroups/ManagedGroups" + QueryStringHelper.BuildQueryStrings(parameters);
 
-            return await UrlBuilder.AtUrl(uri, "Security/UserGroups/ManagedGroups").Get<Contract.UserGroups>();
+            return await client.AtUrl(uri, "Security/UserGroups/ManagedGroups").Get<Contract.UserGroups>();
         }
     }
 }

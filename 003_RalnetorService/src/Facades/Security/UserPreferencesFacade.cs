@@ -26,7 +26,7 @@ namespace Ralnetor.Service.Facades.Security
         {
             var uri = "Security/UserPreferences/" + key;
 
-            return await UrlBuilder.AtUrl(uri, "Security/UserPreferences/{key}").Get<Contract.UserPreference>();
+            return await client.AtUrl(uri, "Security/UserPreferences/{key}").Get<Contract.UserPreference>();
         }
 
         /// <summary>
@@ -42,14 +42,14 @@ namespace Ralnetor.Service.Facades.Security
 
             var uri = "Security/UserPreferences/" + QueryStringHelper.BuildQueryStrings(parameters);
 
-            return await UrlBuilder.AtUrl(uri, "Security/UserPreferences/").Get<Contract.UserPreferences>();
+            return await client.AtUrl(uri, "Security/UserPreferences/").Get<Contract.UserPreferences>();
         }
 
         public async Task<IRestResponse<Contract.UserPreference>> Create(Contract.UserPreference userPreference)
         {
             var uri = $"Security/UserPreferences/";
 
-            return await UrlBuilder.AtUrl(uri, "Security/UserPreferences/").Post<Contract.UserPreference, Contract.UserPreference>(userPreference);
+            return await client.AtUrl(uri, "Security/UserPreferences/").Post<Contract.UserPreference, Contract.UserPreference>(userPreference);
         }
 
         /// <summary>
@@ -59,7 +59,7 @@ namespace Ralnetor.Service.Facades.Security
         {
             var uri = $"Security/UserPreferences/Batch";
 
-            return await UrlBuilder.AtUrl(uri, "Security/UserPreferences/Batch").Post<Contract.UserPreferences, Contract.UserPreferences>(userPreferences);
+            return await client.AtUrl(uri, "Security/UserPreferences/Batch").Post<Contract.UserPreferences, Contract.UserPreferences>(userPreferences);
         }
 
         /// <summary>
@@ -69,7 +69,7 @@ namespace Ralnetor.Service.Facades.Security
         {
             var uri = $"Security/UserPreferences/{id}";
 
-            return await UrlBuilder.AtUrl(uri, "Security/UserPreferences/{id}").Put<Contract.UserPreference, Contract.UserPreference>(userPreference);
+            return await client.AtUrl(uri, "Security/UserPreferences/{id}").Put<Contract.UserPreference, Contract.UserPreference>(userPreference);
         }
     }
 }

@@ -27,7 +27,7 @@ namespace Ralnetor.Service.Facades.Security
             var uri = "Security/Users/" + QueryStringHelper.BuildQueryStrings(parameters);
 
 
-            return await UrlBuilder.AtUrl(uri, "Security/Users/").Get<Contract.User>();
+            return await client.AtUrl(uri, "Security/Users/").Get<Contract.User>();
 
         }
 
@@ -44,7 +44,7 @@ namespace Ralnetor.Service.Facades.Security
 
             var uri = "Security/Users/ForGroup" + QueryStringHelper.BuildQueryStrings(parameters);
 
-            return await UrlBuilder.AtUrl(uri, "Security/Users/ForGroup").Get<Contract.Users>();
+            return await client.AtUrl(uri, "Security/Users/ForGroup").Get<Contract.Users>();
 
         }
 
@@ -57,7 +57,7 @@ namespace Ralnetor.Service.Facades.Security
 
             var uri = "Security/Users/Info" + QueryStringHelper.BuildQueryStrings(parameters);
 
-            return await UrlBuilder.AtUrl(uri, "Security/Users/Info").Get<Contract.UserInformation>();
+            return await client.AtUrl(uri, "Security/Users/Info").Get<Contract.UserInformation>();
         }
 
         /// <summary>
@@ -68,7 +68,7 @@ namespace Ralnetor.Service.Facades.Security
         {
             var uri = "Security/Users/" + userName;
 
-            return await UrlBuilder.AtUrl(uri, "Security/Users/{userName}").Get<Contract.User>();
+            return await client.AtUrl(uri, "Security/Users/{userName}").Get<Contract.User>();
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace Ralnetor.Service.Facades.Security
             // userName is not encoded here either, so a '/' in it would change the route.
             var uri = "Security/Users/" + userName + "/Password";
 
-            return await UrlBuilder.AtUrl(uri, "Security/Users/{userName}/Password").Post<Contract.PasswordChangeRequest, Contract.User>(passwordChangeRequest);
+            return await client.AtUrl(uri, "Security/Users/{userName}/Password").Post<Contract.PasswordChangeRequest, Contract.User>(passwordChangeRequest);
         }
     }
 }

@@ -24,7 +24,7 @@ namespace Ralnetor.Service.Facades.Security
         public async Task<IRestResponse<Contract.WebLoginValidationResponse>> Create(Contract.WebLoginValidationRequest validationRequest)
 		{
             var uri = $"Security/ValidateWebLogin/";
-            return await UrlBuilder.AtUrl(uri, "Security/ValidateWebLogin/").Post<Contract.WebLoginValidationRequest, Contract.WebLoginValidationResponse>(validationRequest);
+            return await client.AtUrl(uri, "Security/ValidateWebLogin/").Post<Contract.WebLoginValidationRequest, Contract.WebLoginValidationResponse>(validationRequest);
 
         }
     }

@@ -13,7 +13,7 @@ namespace Ralnetor.Service.Facades.TXN
 {
     /// <summary>
     /// Thin client over the TXN/Zones endpoints; every call goes through the base class's
-    /// UrlBuilder with a concrete URI plus its route template.
+    /// client with a concrete URI plus its route template.
     /// </summary>
     public class ZonesFacade : BaseFacade, IZonesFacade
     {
@@ -35,7 +35,7 @@ namespace Ralnetor.Service.Facades.TXN
             var uri = "TXN/Zones/" + QueryStringHelper.BuildQueryStrings(parameters);
 
             // The second argument is the route template, kept separate from the built URI.
-            return await UrlBuilder.AtUrl(uri, "TXN/Zones/").Get<Contract.Zones>();
+            return await client.AtUrl(uri, "TXN/Zones/").Get<Contract.Zones>();
         }
 
         public async Task<IRestResponse<Contract.ZoneSummaries>> GetSummaries(string zoneMapIds = "")
@@ -47,7 +47,7 @@ namespace Ralnetor.Service.Facades.TXN
 
             var uri = "TXN/Zones/Summary" + QueryStringHelper.BuildQueryStrings(parameters);
 
-            return await UrlBuilder.AtUrl(uri, "TXN/Zones/Summary").Get<Contract.ZoneSummaries>();
+            return await client.AtUrl(uri, "TXN/Zones/Summary").Get<Contract.ZoneSummaries>();
         }
 
         /// <summary>
@@ -58,28 +58,28 @@ namespace Ralnetor.Service.Facades.TXN
         {
             var uri = $"TXN/Zones/{zoneMapId},{zoneId}";
 
-            return await UrlBuilder.AtUrl(uri, "TXN/Zones/{zoneMapId},{zoneId}").Get<Contract.Zone>();
+            return await client.AtUrl(uri, "TXN/Zones/{zoneMapId},{zoneId}").Get<Contract.Zone>();
         }
 
         public async Task<IRestResponse<Contract.Zone>> Create(Contract.Zone data)
         {
             var uri = $"TXN/Zones/";
 
-            return await UrlBuilder.AtUrl(uri, "TXN/Zones/").Post<Contract.Zone, Contract.Zone>(data);
+            return await client.AtUrl(uri, "TXN/Zones/").Post<Contract.Zone, Contract.Zone>(data);
         }
 
         public async Task<IRestResponse<Contract.Zone>> Update(int zoneMapId, int zoneId, Contract.Zone zone)
         {
             var uri = $"TXN/Zones/{zoneMapId},{zoneId}";
             
-            return await UrlBuilder.AtUrl(uri, "TXN/Zones/{zoneMapId},{zoneId}").Put<Contract.Zone, Contract.Zone>(zone);
+            return await client.AtUrl(uri, "TXN/Zones/{zoneMapId},{zoneId}").Put<Contract.Zone, Contract.Zone>(zone);
         }
 
         public async Task<IRestResponse<Contract.NoResponse>> Delete(int zoneMapId, int zoneId)
         {
             var uri = $"TXN/Zones/{zoneMapId},{zoneId}";
 
-            return await UrlBuilder.AtUrl(uri, "TXN/Zones/{zoneMapId},{zoneId}").Delete();
+            return await client.AtUrl(uri, "TXN/Zones/{zoneMapId},{zoneId}").Delete();
         }
 
         /// <summary>
@@ -90,7 +90,7 @@ namespace Ralnetor.Service.Facades.TXN
         {
             var uri = $"TXN/Zones/Search";
 
-            return await UrlBuilder.AtUrl(uri, "TXN/Zones/Search").Post<Contract.ZoneSearchRequest, Contract.ZoneSearchResponses>(request);
+            return await client.AtUrl(uri, "TXN/Zones/Search").Post<Contract.ZoneSearchRequest, Contract.ZoneSearchResponses>(request);
         }
     }
 }
