@@ -1,61 +1,120 @@
 using System;
-using System.Collections.Generic;
-using System.Globalization;
 using System.Runtime.Serialization;
 using Ralnetor.Service.Client.Attributes;
-using Ralnetor.Service.Client.Common;
-using Ralnetor.Service.Client.ReferenceData;
 
 namespace Ralnetor.Service.Client.Txn
 {
-    [CollectionDataContract(Name = "PerformancePrices", Namespace = "")]
-    public partial class PerformancePrices : List<PerformancePrice>
+    /// <summary>
+    /// Represents an override price for an <see cref="Performance"/>/<see cref="PriceZone"/>/<see cref="PerformancePriceType"/> combination.
+    /// </summary>
+    [DataContract(Name = "PerformancePrice", Namespace = "")]
+    public class PerformancePrice
     {
-    }
-
-    [CollectionDataContract(Name = "PerformancePriceStrings", Namespace = "", ItemName = "PerformancePrice")]
-    public partial class PerformancePriceStrings : List<string>
-    {
-    }
-
-    public partial class PerformancePriceSummaries : List<PerformancePriceSummary>
-    {
-    }
-
-    public partial class PerformancePriceSummary
-    {
+        /// <summary>
+        /// Gets or sets the identifier.
+        /// </summary>
+        /// <value>
+        /// The identifier.
+        /// </value>
         [DataMember]
+        [Documentation(RequiredForPost = false, RequiredForPut = true, NotesForPost = "Auto-assigned", NotesForPut = "Non-updatable")]
         public int? Id { get; set; }
-        [DataMember]
-        public DateTime? EffectiveDateTime { get; set; }
-        [DataMember]
-        public bool EditIndicator { get; set; }
-        [DataMember]
-        public decimal MinPrice { get; set; }
-        [DataMember]
-        public int? PerformanceId { get; set; }
-        [DataMember]
-        public int? PerformancePriceTypeId { get; set; }
-        [DataMember]
-        public decimal Price { get; set; }
-        [DataMember]
-        public bool Enabled { get; set; }
-        [DataMember]
-        public bool HasEvents { get; set; }
-        [DataMember]
-        public bool IsPriceBasedOnCurrentEvent { get; set; }
-        [DataMember]
-        public int? ZoneId { get; set; }
 
         /// <summary>
-        /// Pipe-delimited, in the field order that GetPerformancePrice expects by position. Null
-        /// nullable fields become empty parts. A change to the order here breaks parsing unless
-        /// that parser changes too.
+        /// Gets or sets the effective date.
         /// </summary>
-        public override string ToString()
-        {
-            return string.Format(CultureInfo.InvariantCulture, "{0}|{1}|{2}|{3}|{4}|{5}|{6}|{7}|{8}|{9}|{10}",
-                Id, EffectiveDateTime, EditIndicator, MinPrice, PerformanceId, PerformancePriceTypeId, Price, Enabled, HasEvents, IsPriceBasedOnCurrentEvent, ZoneId);
-        }
+        /// <value>
+        /// The effective date.
+        /// </value>
+        [DataMember]
+        public DateTime? EffectiveDateTime { get; set; }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether [edit indicator].
+        /// </summary>
+        /// <value>
+        /// <c>true</c> if [edit indicator]; otherwise, <c>false</c>.
+        /// </value>
+        [DataMember]
+        [Documentation(Required = true)]
+        public bool EditIndicator { get; set; }
+
+        /// <summary>
+        /// Gets or sets the minimum price.
+        /// </summary>
+        /// <value>
+        /// The minimum price.
+        /// </value>
+        [DataMember]
+        [Documentation(Required = true)]
+        public decimal MinPrice { get; set; }
+
+        /// <summary>
+        /// Gets or sets the performance identifier.
+        /// </summary>
+        /// <value>
+        /// The performance identifier.
+        /// </value>
+        [DataMember]
+        [Documentation(Required = true, FKTable = "T_PERF", FKColumn = "perf_no", FKResourceName = "LineItemPerformances")]
+        public int? PerformanceId { get; set; }
+
+        /// <summary>
+        /// Gets or sets the performance price type identifier.
+        /// </summary>
+        /// <value>
+        /// The performance price type identifier.
+        /// </value>
+        [DataMember]
+        [Documentation(Required = true, FKTable = "T_PERF_PRICE_TYPE", FKColumn = "id", FKResourceName = "PerformancePriceTypes")]
+        public int? PerformancePriceTypeId { get; set; }
+
+        /// <summary>
+        /// Gets or sets the price.
+        /// </summary>
+        /// <value>
+        /// The price.
+        /// </value>
+        [DataMember]
+        [Documentation(Required = true)]
+        public decimal Price { get; set; }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether this <see cref="PerformancePrice" /> is enabled.
+        /// </summary>
+        /// <value>
+        ///   <c>true</c> if enabled; otherwise, <c>false</c>.
+        /// </value>
+        [DataMember]
+        [Documentation(Required = true)]
+        public bool Enabled { get; set; }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether this instance has events.
+        /// </summary>
+        /// <value>
+        ///   <c>true</c> if this instance has events; otherwise, <c>false</c>.
+        /// </value>
+        [DataMember]
+        public bool HasEvents { get; set; }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether this instance is price based on current event.
+        /// </summary>
+        /// <value>
+        ///   <c>true</c> if this instance is price based on current event; otherwise, <c>false</c>.
+        /// </value>
+        [DataMember]
+        public bool IsPriceBasedOnCurrentEvent { get; set; }
+
+        /// <summary>
+        /// Gets or sets the zone identifier.
+        /// </summary>
+        /// <value>
+        /// The zone identifier.
+        /// </value>
+        [DataMember]
+        [Documentation(Required = true)]
+        public int? ZoneId { get; set; }
     }
 }

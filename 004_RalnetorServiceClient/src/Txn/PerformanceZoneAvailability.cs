@@ -1,41 +1,46 @@
-using System.Collections.Generic;
+using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using Ralnetor.Service.Client.ReferenceData;
 
-
 namespace Ralnetor.Service.Client.Txn
 {
-    [CollectionDataContract(Name = "PerformanceZoneAvailabilitiesWithConstituent", Namespace = "", ItemName = "PerformanceZoneAvailabilityWithConstituent")]
-    public partial class PerformanceZoneAvailabilitiesWithConstituent : List<PerformanceZoneAvailabilityWithConstituent>
-    {
-    }
-
-    [CollectionDataContract(Name = "PerformanceZoneAvailabilities", Namespace = "", ItemName = "PerformanceZoneAvailability")]
-    public partial class PerformanceZoneAvailabilities : List<PerformanceZoneAvailability>
-    {
-    }
-    [DataContract(Name = "PerformanceZoneAvailabilityForConstituent", Namespace = "")]
-    public partial class PerformanceZoneAvailabilityWithConstituent
-    {
-        [DataMember]
-        public int Id { get; set; }
-
-        [DataMember]
-        public ZoneSummary Zone { get; set; }
-
-        [DataMember]
-        public SectionSummaries SectionSummaries { get; set; }
-        
-        [DataMember]
-        public int PerformanceId { get; set; }
-        
-        [DataMember]
-        public int AvailableCount { get; set; }
-
-        /// <summary>
-        /// Kept beside AvailableCount. Nothing here relates the two counts.
-        /// </summary>
-        [DataMember]
-        public int ConstituentAvailableCount { get; set; }
-    }
+	/// <summary>
+	/// Represents a PerformanceZoneAvailability
+	/// </summary>
+	[DataContract(Name="PerformanceZoneAvailability", Namespace="")]
+	public class PerformanceZoneAvailability
+	{
+		/// <summary>
+			/// Required. Zone to check availability for
+			/// </summary>
+			[DataMember]
+			[Attributes.Documentation(Required = true)]
+				public ZoneSummary Zone {get; set;}
+			
+			/// <summary>
+			/// Required if this is not an LZ performance.
+			/// </summary>
+			[DataMember]
+				public SectionSummaries SectionSummaries {get; set;}
+			
+			/// <summary>
+			/// Required. Identifier for the performance to look at
+			/// </summary>
+			[DataMember]
+			[Attributes.Documentation(Required = true)]
+				public int PerformanceId {get; set;}
+			
+			/// <summary>
+			/// Required. Returns the number of available seats
+			/// </summary>
+			[DataMember]
+			[Attributes.Documentation(Required = true)]
+				public int AvailableCount {get; set;}
+			
+			/// <summary>
+			/// 
+			/// </summary>
+			[DataMember]
+				public bool Inactive {get; set;}
+	}
 }

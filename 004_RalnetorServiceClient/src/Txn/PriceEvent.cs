@@ -1,32 +1,54 @@
-using System;
-using System.Collections.Generic;
-using System.Runtime.Serialization;
 using Ralnetor.Service.Client.Attributes;
-using Ralnetor.Service.Client.Common;
+using System;
+using System.Net.Http;
+using System.Runtime.Serialization;
 
 namespace Ralnetor.Service.Client.Txn
 {
+  /// <summary>
+  /// Data contract for one scheduled price change on a performance price.
+  /// </summary>
+  [DataContract(Name = "PriceEvent", Namespace = "")]
+  public class PriceEvent
+  {
+    [DataMember]
+    [Documentation(RequiredForPost = false, RequiredForPut = true, NotesForPost = "Auto-assigned", NotesForPut = "Non-updatable")]
+    public int? Id { get; set; }
 
-    [CollectionDataContract(Name = "PriceEventDates", Namespace = "", ItemName = "PriceEventDate")]
-    public partial class PriceEventDates : List<DateTime>
-    {
-    }
+    /// <summary>
+    /// ChangeId, Price, MinPrice and Enabled are not nullable. If left unset they serialize as 0,
+    /// 0, 0 and false, not as missing.
+    /// </summary>
+    [DataMember]
+    [Documentation(Required = true)]
+    public int ChangeId { get; set; }
 
-    [DataContract(Name = "PriceEventMoveRequest", Namespace = "")]
-    public partial class PriceEventMoveRequest
-    {
-        /// <summary>
-        /// Several event ids travel as one string, all moved to the single EventDateTime.
-        /// </summary>
-        [DataMember]
-        public string EventIds { get; set; }
+    [DataMember]
+    [Documentation(Required = true, FKTable = "T_PERF", FKColumn = "perf_no", FKResourceName = "LineItemPerformances")]
+    public int? PerformanceId { get; set; }
 
-        [DataMember]
-        public DateTime EventDateTime { get; set; }
-    }
+    [DataMember]
+    [Documentation(Required = true, FKTable = "T_PERF_PRICE", FKColumn = "id", FKResourceName = "PerformancePrices")]
+    public int? PerformancePriceId { get; set; }
 
-    [CollectionDataContract(Name = "PriceEvents", Namespace = "")]
-    public partial class PriceEvents : List<PriceEvent>
-    {
-    }
+    [DataMember]
+    [Documentation(Required = true)]
+    public decimal Price { get; set; }
+
+    [DataMember]
+    [Documentation(Required = true)]
+    public decimal MinPrice { get; set; }
+
+    [DataMember]
+    [Documentation(Required = true)]
+    public bool Enabled { get; set; }
+
+    /// <summary>
+    /// Nullable but documented as required, so a null here fails the documentation's rule even
+    /// though it serializes.
+    /// </summary>
+    [DataMember]
+    [Documentation(Required = true)]
+    public DateTime? StartDateTime { get; set; }
+  }
 }
