@@ -29,15 +29,13 @@ namespace Ralnetor.Encryption.Util
                 InitVector = EncryptionKeys.InitVector
             };
             byte[] encryptedData = encryptor.Encrypt(bytesData, EncryptionKeys.Key);
-            string encryptedStr = Convert.ToBase64String(encryptedData);
-            return encryptedStr;
+            return Convert.ToBase64String(encryptedData);
         }
 
         public string EncryptAndEncode(string strToEncrypt)
         {
             string encryptedStr = Encrypt(strToEncrypt);
-            string encodedStr = HttpUtility.UrlEncode(encryptedStr);
-            return encodedStr;
+            return HttpUtility.UrlEncode(encryptedStr);
         }
 
         public string DecodeAndDecrypt(string encryptedStr)

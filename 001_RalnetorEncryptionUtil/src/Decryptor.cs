@@ -35,8 +35,7 @@ namespace Ralnetor.Encryption.Util
             }
             cryptoStream.FlushFinalBlock();
             cryptoStream.Close();
-            byte[] bytesResult = memStrRecord.ToArray();
-            return bytesResult;
+            return memStrRecord.ToArray();
         }
     }
 }

@@ -40,8 +40,7 @@ namespace Ralnetor.Encryption.Util
             initVec = transformer.IV;
             cryptoStream.FlushFinalBlock();
             cryptoStream.Close();
-            byte[] bytesResult = memStrRecord.ToArray();
-            return bytesResult;
+            return memStrRecord.ToArray();
         } 
     }
 }

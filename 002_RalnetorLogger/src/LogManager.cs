@@ -106,9 +106,7 @@ namespace Ralnetor.Logger
                 {
                     // The layout's text form is wrapped in single quotes, which are trimmed to get
                     // a plain path.
-                    var targetFilename = fileTarget.FileName.ToString().Trim('\'');
-
-                    return targetFilename;
+                    return fileTarget.FileName.ToString().Trim('\'');
                 }
             }
 

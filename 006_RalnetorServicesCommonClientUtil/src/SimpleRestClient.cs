@@ -307,8 +307,7 @@ namespace Ralnetor.Services.Common.Client.Utils
             }
             using (StreamReader sr = new StreamReader(body))
             {
-                string localResponse = sr.ReadToEnd();
-                return localResponse;
+                return sr.ReadToEnd();
             }
         }
 

@@ -39,8 +39,7 @@ namespace Ralnetor.Services.Common.Util.Helpers
             // The XML is re-encoded as UTF-8 bytes, so the document's text must match that
             // encoding for ReadObject.
             var ms = new MemoryStream(StringToUtf8ByteArray(xml.ToString()));
-            var obj = serializer.ReadObject(ms);
-            return obj;
+            return serializer.ReadObject(ms);
         }
 
         /// <summary>
@@ -59,8 +58,7 @@ namespace Ralnetor.Services.Common.Util.Helpers
         private static byte[] StringToUtf8ByteArray(string pXmlString)
         {
             var encoding = new UTF8Encoding();
-            var bytes = encoding.GetBytes(pXmlString);
-            return bytes;
+            return encoding.GetBytes(pXmlString);
         }
 
         private static object SerializeFromStringXml(string xml, System.Type objectType)
