@@ -67,7 +67,7 @@ namespace Ralnetor.Logger
             // stops the recursion.
             ignoredTypes.Add(type);
 
-            var accessors2 = new List<ValueAccessor>();
+            var nestedAccessors = new List<ValueAccessor>();
 
             foreach (var accessor in accessors)
             {
@@ -81,17 +81,17 @@ namespace Ralnetor.Logger
                 {
                     continue;
                 }
-                accessors2.AddRange(this.ListPropertiesRecusively(mi.FieldType, typePredicate, ignoredTypes));
+                nestedAccessors.AddRange(this.ListPropertiesRecusively(mi.FieldType, typePredicate, ignoredTypes));
                 // Array element types are walked too, so fields of items inside arrays are listed.
                 if (mi.FieldType.IsArray)
                 {
-                    accessors2.AddRange(this.ListPropertiesRecusively(mi.FieldType.GetElementType(), typePredicate, ignoredTypes));
+                    nestedAccessors.AddRange(this.ListPropertiesRecusively(mi.FieldType.GetElementType(), typePredicate, ignoredTypes));
                 }
             }
 
             // Union drops accessors that compare equal, so nested types reached twice contribute
             // once.
-            return accessors.Union(accessors2);
+            return accessors.Union(nestedAccessors);
         }
     }
 }

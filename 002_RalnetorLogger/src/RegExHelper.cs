@@ -21,7 +21,7 @@ namespace Ralnetor.Logger
             regexClientKey,
             regexShopperReference,
             regexJsonCvv,
-            regexJsonExpiryDate,
+            regexJsonExpirationDate,
             regexJsonTrack1Data,
             regexJsonTrack2Data,
             regexJsonToken,
@@ -64,7 +64,7 @@ namespace Ralnetor.Logger
         /// containing an escaped quote is cut short.
         /// </summary>
         public static Regex SanitizeJsonExpirationDate =>
-            regexJsonExpiryDate ??=
+            regexJsonExpirationDate ??=
                 new Regex(@"""ExpirationDate"":"".*?""", RegexOptions.Compiled);
 
         public static Regex SanitizeTrack1Data =>

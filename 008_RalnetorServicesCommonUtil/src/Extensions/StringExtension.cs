@@ -103,11 +103,10 @@ namespace Ralnetor.Services.Common.Util.Extensions
                 return string.Empty;
             }
 
-            // Six leading and four trailing characters stay visible, ten in all. The names say
-            // "masked" but these counts are what is kept.
+            // Six leading and four trailing characters stay visible, ten in all.
             const int numUnmasked = 10;
-            const int numMaskedLeft = 6;
-            const int numMaskedRight = 4;
+            const int numUnmaskedLeft = 6;
+            const int numUnmaskedRight = 4;
             var len = value.Length;
             // Values of ten characters or fewer are returned as given, with nothing masked.
             if (len > numUnmasked)
@@ -120,7 +119,7 @@ namespace Ralnetor.Services.Common.Util.Extensions
                     sb.Append("X");
                 }
 
-                return value.Substring(0, numMaskedLeft) + sb + value.Substring(len - numMaskedRight, numMaskedRight);
+                return value.Substring(0, numUnmaskedLeft) + sb + value.Substring(len - numUnmaskedRight, numUnmaskedRight);
             }
 
             return value;
