@@ -39,11 +39,11 @@ namespace Ralnetor.Service.Plugin.Samples
 
             // category is set only from enum casts and otherwise stays 0, so the insert runs only
             // when one of those casts is negative.
-            if (!string.IsNullOrWhiteSpace(itemId) && int.TryParse(itemId, out int defaultTypeint) && category < 0)
+            if (!string.IsNullOrWhiteSpace(itemId) && int.TryParse(itemId, out int itemNo) && category < 0)
             {
-                AddPurpose(defaultTypeint, (int)Service.Client.CRM.EContactPointPurpose.Subscription, category);
+                AddPurpose(itemNo, (int)Service.Client.CRM.EContactPointPurpose.Subscription, category);
 
-                input.Logger.Info("Contact Point Purpose created for Item: " + defaultTypeint.ToString(CultureInfo.InvariantCulture));
+                input.Logger.Info("Contact Point Purpose created for Item: " + itemNo.ToString(CultureInfo.InvariantCulture));
             }
 
             return input;

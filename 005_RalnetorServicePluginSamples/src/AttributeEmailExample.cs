@@ -61,11 +61,11 @@ namespace Ralnetor.Service.Plugin.Samples
                 return input;
             }
 
-            string displayName = GetDisplayName(constituentNo);
+            string salutation = GetSalutation(constituentNo);
             var emailValues = new Dictionary<string, string>();
             // The default salutation may be null if the customer has none, and it is passed on as
             // is.
-            emailValues.Add("Salutation", displayName);
+            emailValues.Add("Salutation", salutation);
 
             // Get the Attribute Value.  If this Create Interceptor is for multiple keyword types, this can be used 
             // to indicate the email that needs to go out.
@@ -108,7 +108,7 @@ namespace Ralnetor.Service.Plugin.Samples
             return cmdHelper.ExecuteSqlStatementReturnString(sql);
         }
 
-        private static string GetDisplayName(int constituentId)
+        private static string GetSalutation(int constituentId)
         {
             SqlCommandHelper cmdHelper = new SqlCommandHelper();
             string sql = $"select esal1_desc from dbo.TX_CUST_SAL where customer_no = {constituentId} and default_ind = 'Y'";
