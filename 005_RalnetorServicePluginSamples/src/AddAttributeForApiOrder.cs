@@ -81,8 +81,7 @@ namespace Ralnetor.Service.Plugin.Samples
         {
             var cmdHelper = new SqlCommandHelper();
             string sql = $"select customer_no from t_order where order_no = {orderId}";
-            int customerNo = cmdHelper.ExecuteSqlStatementReturnInt(sql);
-            return customerNo;
+            return cmdHelper.ExecuteSqlStatementReturnInt(sql);
         }
 
         /// <summary>

@@ -246,8 +246,7 @@ namespace Ralnetor.Service.Plugin.Samples
             string result = helper.ExecuteSqlStatementReturnString(sql, parameters);
 
             // An absent row or blank value means correct; "No", "n" or "never" all opt out.
-            bool doIt = (string.IsNullOrWhiteSpace(result) || !result.ToLower().StartsWith("n"));
-            return doIt;
+            return (string.IsNullOrWhiteSpace(result) || !result.ToLower().StartsWith("n"));
         }
     }
 }
