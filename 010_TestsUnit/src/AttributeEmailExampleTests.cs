@@ -76,9 +76,9 @@ namespace Tests.Unit
             AttributeEmailExample.Operation(pluginData.Object);
         }
 
-        private string AttributeXml(int keywordId, int constituentId, string dateString)
+        private string AttributeXml(int keywordId, int constituentId, string attributeValue)
         {
-            return $"<Attribute><Keyword><Id>{keywordId}</Id></Keyword><Constituent><Id>{constituentId}</Id></Constituent><Value>{dateString}</Value></Attribute>";
+            return $"<Attribute><Keyword><Id>{keywordId}</Id></Keyword><Constituent><Id>{constituentId}</Id></Constituent><Value>{attributeValue}</Value></Attribute>";
         }
 
         private string GetEmailTemplateFile(string fileName)

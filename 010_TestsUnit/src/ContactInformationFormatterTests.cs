@@ -21,9 +21,7 @@ namespace Tests.Unit
         public void TestFixtureSetUp()
         {
             var logger = new Mock<IRalnetorLogger>();
-            // The casts select the eleven-argument constructor overload. Without them, the null
-            // arguments would be ambiguous between overloads.
-            pluginData = new PluginData("", (XElement)null, logger.Object, (string)null, (string)null, (string)null, (string)null, (string)null, (string)null, (string)null, "");
+            pluginData = new PluginData("", null, logger.Object, null, null, null, null, null, null, null, "");
         }
 
 

@@ -8,7 +8,7 @@ using Ralnetor.Service.Facades;
 namespace Tests.Integration
 {
     /// <summary>
-    /// One call per area facade of RalnetorServiceFacade (jobs S1-S16), against the REST stand-in
+    /// One call per area facade of RalnetorServiceFacade, against the REST stand-in
     /// at the restBaseUri app setting.
     /// </summary>
     [TestFixture]
