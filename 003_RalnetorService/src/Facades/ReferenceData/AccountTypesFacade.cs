@@ -37,8 +37,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
 
             // The merged options are appended after the trailing slash.
             var uri = $"ReferenceData/AccountTypes/{QueryStringHelper.BuildQueryStrings(parameters)}";
-            var response = await RestClient.AtUrl(uri, "ReferenceData/AccountTypes/").Get<AccountTypes>();
-            return response;
+            return await RestClient.AtUrl(uri, "ReferenceData/AccountTypes/").Get<AccountTypes>();
         }
 
         /// <summary>
@@ -48,9 +47,8 @@ namespace Ralnetor.Service.Facades.ReferenceData
         public async Task<IRestResponse<AccountTypeSummaries>> GetSummaries()
         {
             var uri = "ReferenceData/AccountTypes/Summary";
-            var response = await RestClient.AtUrl(uri, "ReferenceData/AccountTypes/Summary")
+            return await RestClient.AtUrl(uri, "ReferenceData/AccountTypes/Summary")
                 .Get<AccountTypeSummaries>();
-            return response;
         }
 
         /// <summary>
@@ -75,8 +73,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
                     .ToDictionary(e => e.Key, e => e.Value);
 
             var uri = $"ReferenceData/AccountTypes/{id}{QueryStringHelper.BuildQueryStrings(parameters)}";
-            var response = await RestClient.AtUrl(uri, "ReferenceData/AccountTypes/{id}").Get<AccountType>();
-            return response;
+            return await RestClient.AtUrl(uri, "ReferenceData/AccountTypes/{id}").Get<AccountType>();
         }
 
         /// <summary>
@@ -87,9 +84,8 @@ namespace Ralnetor.Service.Facades.ReferenceData
         public async Task<IRestResponse<AccountType>> Create(AccountType data)
         {
             var uri = "ReferenceData/AccountTypes/";
-            var response = await RestClient.AtUrl(uri, "ReferenceData/AccountTypes/")
+            return await RestClient.AtUrl(uri, "ReferenceData/AccountTypes/")
                 .Post<AccountType, AccountType>(data);
-            return response;
         }
 
         /// <summary>
@@ -101,9 +97,8 @@ namespace Ralnetor.Service.Facades.ReferenceData
         public async Task<IRestResponse<AccountType>> Update(int id, AccountType data)
         {
             var uri = $"ReferenceData/AccountTypes/{id}";
-            var response = await RestClient.AtUrl(uri, "ReferenceData/AccountTypes/{id}")
+            return await RestClient.AtUrl(uri, "ReferenceData/AccountTypes/{id}")
                 .Put<AccountType, AccountType>(data);
-            return response;
         }
 
         /// <summary>
@@ -114,8 +109,7 @@ namespace Ralnetor.Service.Facades.ReferenceData
         public async Task<IRestResponse<NoResponse>> Delete(int id)
         {
             var uri = $"ReferenceData/AccountTypes/{id}";
-            var response = await RestClient.AtUrl(uri, "ReferenceData/AccountTypes/{id}").Delete();
-            return response;
+            return await RestClient.AtUrl(uri, "ReferenceData/AccountTypes/{id}").Delete();
         }
     }
 }

@@ -34,8 +34,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
         
             // The second argument is the route template, kept fixed so every call maps to the same
             // template whatever the query string holds.
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PhoneIndicators/").Get<PhoneIndicators>();
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PhoneIndicators/").Get<PhoneIndicators>();
         }
         /// <summary>
         /// Returns all phone indicators including id, description, and whether it is available for viewing or assignment.
@@ -46,8 +45,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
             // bare.
             var uri = "ReferenceData/PhoneIndicators/Summary";
         
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PhoneIndicators/Summary").Get<PhoneIndicatorSummaries>();
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PhoneIndicators/Summary").Get<PhoneIndicatorSummaries>();
         }
         /// <summary>
         /// Gets phone indicator by id.
@@ -67,8 +65,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
         
             // The template keeps the literal "{id}" placeholder instead of the real id, so calls
             // for different ids share one template.
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PhoneIndicators/{id}").Get<PhoneIndicator>();
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PhoneIndicators/{id}").Get<PhoneIndicator>();
         }
         /// <summary>
         /// Create phone indicator.
@@ -78,8 +75,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
             var uri = "ReferenceData/PhoneIndicators/";
             // The same type serves as request body and response, so the server reply comes back as
             // a PhoneIndicator.
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PhoneIndicators/").Post<PhoneIndicator, PhoneIndicator>(data);
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PhoneIndicators/").Post<PhoneIndicator, PhoneIndicator>(data);
         }
         /// <summary>
         /// Update phone indicator.
@@ -89,8 +85,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
             var uri = $"ReferenceData/PhoneIndicators/{id}";
             // The id travels only in the path; any id set inside data is not checked against it
             // here.
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PhoneIndicators/{id}").Put<PhoneIndicator, PhoneIndicator>(data);
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PhoneIndicators/{id}").Put<PhoneIndicator, PhoneIndicator>(data);
         }
         /// <summary>
         /// Deactivate phone indicator.
@@ -99,8 +94,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
         
             var uri = $"ReferenceData/PhoneIndicators/{id}";
             // The response type is NoResponse, so a successful delete carries no body.
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PhoneIndicators/{id}").Delete();
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PhoneIndicators/{id}").Delete();
         }
     }
 }

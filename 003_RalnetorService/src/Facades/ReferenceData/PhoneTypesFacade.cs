@@ -33,8 +33,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
             var uri = "ReferenceData/PhoneTypes/"  + Ralnetor.Service.Facades.QueryStringHelper.BuildQueryStrings(parameters);
         
             // The fixed route template keeps one template for all filter and flag values.
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PhoneTypes/").Get<PhoneTypes>();
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PhoneTypes/").Get<PhoneTypes>();
         }
         /// <summary>
         /// Returns all phone types including id, description, and whether it is available for viewing or assignment.
@@ -44,8 +43,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
             // The summary path takes no filter or flag, unlike GetAll.
             var uri = "ReferenceData/PhoneTypes/Summary";
         
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PhoneTypes/Summary").Get<PhoneTypeSummaries>();
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PhoneTypes/Summary").Get<PhoneTypeSummaries>();
         }
         /// <summary>
         /// Gets phone type by id.
@@ -64,8 +62,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
             var uri = $"ReferenceData/PhoneTypes/{id}"  + Ralnetor.Service.Facades.QueryStringHelper.BuildQueryStrings(parameters);
         
             // The literal "{id}" template groups all ids under one route.
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PhoneTypes/{id}").Get<PhoneType>();
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PhoneTypes/{id}").Get<PhoneType>();
         }
         /// <summary>
         /// Create phone type.
@@ -73,8 +70,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
         public async Task<IRestResponse<PhoneType>> Create(PhoneType data) {
         
             var uri = "ReferenceData/PhoneTypes/";
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PhoneTypes/").Post<PhoneType, PhoneType>(data);
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PhoneTypes/").Post<PhoneType, PhoneType>(data);
         }
         /// <summary>
         /// Update phone type.
@@ -84,8 +80,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
             var uri = $"ReferenceData/PhoneTypes/{id}";
             // The path id decides which record is replaced; the body's own id is not compared to
             // it here.
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PhoneTypes/{id}").Put<PhoneType, PhoneType>(data);
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PhoneTypes/{id}").Put<PhoneType, PhoneType>(data);
         }
         /// <summary>
         /// Deactivate phone type.
@@ -94,8 +89,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
         
             var uri = $"ReferenceData/PhoneTypes/{id}";
             // Delete returns NoResponse, so only status information is available to the caller.
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PhoneTypes/{id}").Delete();
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PhoneTypes/{id}").Delete();
         }
     }
 }

@@ -33,8 +33,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
             var uri = "ReferenceData/PlanPriorities/"  + Ralnetor.Service.Facades.QueryStringHelper.BuildQueryStrings(parameters);
         
             // The template argument stays fixed, independent of the query string.
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PlanPriorities/").Get<PlanPriorities>();
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PlanPriorities/").Get<PlanPriorities>();
         }
         /// <summary>
         /// Returns all plan priorities including id, description, and whether it is available for viewing or assignment.
@@ -44,8 +43,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
             // Summaries take no filter or flag, so the path is sent without a query string.
             var uri = "ReferenceData/PlanPriorities/Summary";
         
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PlanPriorities/Summary").Get<PlanPrioritySummaries>();
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PlanPriorities/Summary").Get<PlanPrioritySummaries>();
         }
         /// <summary>
         /// Gets plan priority by id.
@@ -64,8 +62,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
             var uri = $"ReferenceData/PlanPriorities/{id}"  + Ralnetor.Service.Facades.QueryStringHelper.BuildQueryStrings(parameters);
         
             // The literal "{id}" placeholder keeps all ids under one template.
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PlanPriorities/{id}").Get<PlanPriority>();
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PlanPriorities/{id}").Get<PlanPriority>();
         }
         /// <summary>
         /// Create plan priority.
@@ -73,8 +70,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
         public async Task<IRestResponse<PlanPriority>> Create(PlanPriority data) {
         
             var uri = "ReferenceData/PlanPriorities/";
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PlanPriorities/").Post<PlanPriority, PlanPriority>(data);
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PlanPriorities/").Post<PlanPriority, PlanPriority>(data);
         }
         /// <summary>
         /// Update plan priority.
@@ -83,8 +79,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
         
             var uri = $"ReferenceData/PlanPriorities/{id}";
             // Only the path id picks the record; an id inside data is not checked against it here.
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PlanPriorities/{id}").Put<PlanPriority, PlanPriority>(data);
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PlanPriorities/{id}").Put<PlanPriority, PlanPriority>(data);
         }
         /// <summary>
         /// Deactivate plan priority.
@@ -93,8 +88,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
         
             var uri = $"ReferenceData/PlanPriorities/{id}";
             // NoResponse means a successful delete yields no body to read.
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PlanPriorities/{id}").Delete();
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PlanPriorities/{id}").Delete();
         }
     }
 }

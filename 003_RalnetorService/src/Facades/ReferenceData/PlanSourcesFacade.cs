@@ -32,8 +32,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
             var uri = "ReferenceData/PlanSources/"  + Ralnetor.Service.Facades.QueryStringHelper.BuildQueryStrings(parameters);
         
             // The fixed template keeps every filter and flag combination under one route.
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PlanSources/").Get<PlanSources>();
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PlanSources/").Get<PlanSources>();
         }
         /// <summary>
         /// Returns all plan sources including id, description, and whether it is available for viewing or assignment.
@@ -43,8 +42,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
             // The summary call sends no filter or flag.
             var uri = "ReferenceData/PlanSources/Summary";
         
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PlanSources/Summary").Get<PlanSourceSummaries>();
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PlanSources/Summary").Get<PlanSourceSummaries>();
         }
         /// <summary>
         /// Gets plan source by id.
@@ -62,8 +60,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
             var uri = $"ReferenceData/PlanSources/{id}"  + Ralnetor.Service.Facades.QueryStringHelper.BuildQueryStrings(parameters);
         
             // The literal "{id}" template is shared by every id.
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PlanSources/{id}").Get<PlanSource>();
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PlanSources/{id}").Get<PlanSource>();
         }
         /// <summary>
         /// Create plan source.
@@ -71,8 +68,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
         public async Task<IRestResponse<PlanSource>> Create(PlanSource data) {
         
             var uri = "ReferenceData/PlanSources/";
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PlanSources/").Post<PlanSource, PlanSource>(data);
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PlanSources/").Post<PlanSource, PlanSource>(data);
         }
         /// <summary>
         /// Update plan source.
@@ -81,8 +77,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
         
             var uri = $"ReferenceData/PlanSources/{id}";
             // The record is chosen by the path id; any id in data is not compared with it here.
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PlanSources/{id}").Put<PlanSource, PlanSource>(data);
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PlanSources/{id}").Put<PlanSource, PlanSource>(data);
         }
         /// <summary>
         /// Deactivate plan source.
@@ -91,8 +86,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
         
             var uri = $"ReferenceData/PlanSources/{id}";
             // A NoResponse result carries no body on success.
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PlanSources/{id}").Delete();
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PlanSources/{id}").Delete();
         }
     }
 }

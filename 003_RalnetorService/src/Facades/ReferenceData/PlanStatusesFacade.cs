@@ -32,8 +32,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
             var uri = "ReferenceData/PlanStatuses/"  + Ralnetor.Service.Facades.QueryStringHelper.BuildQueryStrings(parameters);
         
             // The template stays constant whatever the query holds.
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PlanStatuses/").Get<PlanStatuses>();
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PlanStatuses/").Get<PlanStatuses>();
         }
         /// <summary>
         /// Returns all plan statuses including id, description, and whether it is available for viewing or assignment.
@@ -43,8 +42,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
             // The summary route has no query parameters.
             var uri = "ReferenceData/PlanStatuses/Summary";
         
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PlanStatuses/Summary").Get<PlanStatusSummaries>();
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PlanStatuses/Summary").Get<PlanStatusSummaries>();
         }
         /// <summary>
         /// Gets plan status by id.
@@ -62,8 +60,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
             var uri = $"ReferenceData/PlanStatuses/{id}"  + Ralnetor.Service.Facades.QueryStringHelper.BuildQueryStrings(parameters);
         
             // All ids share the literal "{id}" template.
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PlanStatuses/{id}").Get<PlanStatus>();
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PlanStatuses/{id}").Get<PlanStatus>();
         }
         /// <summary>
         /// Create plan status.
@@ -71,8 +68,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
         public async Task<IRestResponse<PlanStatus>> Create(PlanStatus data) {
         
             var uri = "ReferenceData/PlanStatuses/";
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PlanStatuses/").Post<PlanStatus, PlanStatus>(data);
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PlanStatuses/").Post<PlanStatus, PlanStatus>(data);
         }
         /// <summary>
         /// Update plan status.
@@ -81,8 +77,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
         
             var uri = $"ReferenceData/PlanStatuses/{id}";
             // The path id selects the record; the body's id is not checked here.
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PlanStatuses/{id}").Put<PlanStatus, PlanStatus>(data);
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PlanStatuses/{id}").Put<PlanStatus, PlanStatus>(data);
         }
         /// <summary>
         /// Deactivate plan status.
@@ -91,8 +86,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
         
             var uri = $"ReferenceData/PlanStatuses/{id}";
             // Delete yields NoResponse, so there is no body on success.
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PlanStatuses/{id}").Delete();
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PlanStatuses/{id}").Delete();
         }
     }
 }

@@ -32,8 +32,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
             var uri = "ReferenceData/PlanTypes/"  + Ralnetor.Service.Facades.QueryStringHelper.BuildQueryStrings(parameters);
         
             // The fixed template gives one route for all filter and flag values.
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PlanTypes/").Get<PlanTypes>();
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PlanTypes/").Get<PlanTypes>();
         }
         /// <summary>
         /// Returns all plan types including id, description, and whether it is available for viewing or assignment.
@@ -43,8 +42,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
             // The summary route takes no filter or flag.
             var uri = "ReferenceData/PlanTypes/Summary";
         
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PlanTypes/Summary").Get<PlanTypeSummaries>();
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PlanTypes/Summary").Get<PlanTypeSummaries>();
         }
         /// <summary>
         /// Gets plan type by id.
@@ -62,8 +60,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
             var uri = $"ReferenceData/PlanTypes/{id}"  + Ralnetor.Service.Facades.QueryStringHelper.BuildQueryStrings(parameters);
         
             // The literal "{id}" template is shared by all ids.
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PlanTypes/{id}").Get<PlanType>();
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PlanTypes/{id}").Get<PlanType>();
         }
         /// <summary>
         /// Create plan type.
@@ -71,8 +68,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
         public async Task<IRestResponse<PlanType>> Create(PlanType data) {
         
             var uri = "ReferenceData/PlanTypes/";
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PlanTypes/").Post<PlanType, PlanType>(data);
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PlanTypes/").Post<PlanType, PlanType>(data);
         }
         /// <summary>
         /// Update plan type.
@@ -82,8 +78,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
             var uri = $"ReferenceData/PlanTypes/{id}";
             // The path id decides which record is updated; an id inside data is not compared with
             // it here.
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PlanTypes/{id}").Put<PlanType, PlanType>(data);
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PlanTypes/{id}").Put<PlanType, PlanType>(data);
         }
         /// <summary>
         /// Deactivate plan type.
@@ -92,8 +87,7 @@ namespace Ralnetor.Service.Facades.ReferenceData {
         
             var uri = $"ReferenceData/PlanTypes/{id}";
             // NoResponse means no body is returned on success.
-            var service = await this.RestClient.AtUrl(uri, "ReferenceData/PlanTypes/{id}").Delete();
-            return service;
+            return await this.RestClient.AtUrl(uri, "ReferenceData/PlanTypes/{id}").Delete();
         }
     }
 }

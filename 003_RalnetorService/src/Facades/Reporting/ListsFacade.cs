@@ -23,8 +23,7 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<List>> Get(int listId)
         {
             var uri = $"Reporting/Lists/{listId}";
-            var response = await RestClient.AtUrl(uri, "Reporting/Lists/{listId}").Get<List>();
-            return response;
+            return await RestClient.AtUrl(uri, "Reporting/Lists/{listId}").Get<List>();
         }
 
 
@@ -45,8 +44,7 @@ namespace Ralnetor.Service.Facades.Reporting
             // The built query string is appended straight after "Summary", with no slash between
             // them.
             var uri = $"Reporting/Lists/Summary{QueryStringHelper.BuildQueryStrings(parameters)}";
-            var response = await RestClient.AtUrl(uri, "Reporting/Lists/Summary").Get<ListSummaries>();
-            return response;
+            return await RestClient.AtUrl(uri, "Reporting/Lists/Summary").Get<ListSummaries>();
         }
 
         /// <summary>
@@ -57,8 +55,7 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<ListContents>> GetContents(int listId)
         {
             var uri = $"Reporting/Lists/{listId}/Contents";
-            var response = await RestClient.AtUrl(uri, "Reporting/Lists/{listId}/Contents").Get<ListContents>();
-            return response;
+            return await RestClient.AtUrl(uri, "Reporting/Lists/{listId}/Contents").Get<ListContents>();
         }
 
         /// <summary>
@@ -69,9 +66,7 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<ListContentsDetails>> GetContentsDetail(int listId)
         {
             var uri = $"Reporting/Lists/{listId}/Contents/Details";
-            var response =
-                await RestClient.AtUrl(uri, "Reporting/Lists/{listId}/Contents/Details").Get<ListContentsDetails>();
-            return response;
+            return await RestClient.AtUrl(uri, "Reporting/Lists/{listId}/Contents/Details").Get<ListContentsDetails>();
         }
 
         /// <summary>
@@ -82,8 +77,7 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<List>> Generate(int listId)
         {
             var uri = $"Reporting/Lists/{listId}/Generate";
-            var response = await RestClient.AtUrl(uri, "Reporting/Lists/{listId}/Generate").Post<int, List>(listId);
-            return response;
+            return await RestClient.AtUrl(uri, "Reporting/Lists/{listId}/Generate").Post<int, List>(listId);
         }
 
         /// <summary>
@@ -94,8 +88,7 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<List>> Create(List list)
         {
             var uri = "Reporting/Lists/";
-            var response = await RestClient.AtUrl(uri, "Reporting/Lists/").Post<List, List>(list);
-            return response;
+            return await RestClient.AtUrl(uri, "Reporting/Lists/").Post<List, List>(list);
         }
 
         /// <summary>
@@ -107,8 +100,7 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<List>> Update(int listId, List list)
         {
             var uri = $"Reporting/Lists/{listId}";
-            var response = await RestClient.AtUrl(uri, "Reporting/Lists/{listId}").Put<List, List>(list);
-            return response;
+            return await RestClient.AtUrl(uri, "Reporting/Lists/{listId}").Put<List, List>(list);
         }
 
         /// <summary>
@@ -119,8 +111,7 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<NoResponse>> Delete(int listId)
         {
             var uri = $"Reporting/Lists/{listId}";
-            var response = await RestClient.AtUrl(uri, "Reporting/Lists/{listId}").Delete();
-            return response;
+            return await RestClient.AtUrl(uri, "Reporting/Lists/{listId}").Delete();
         }
 
         /// <summary>
@@ -134,9 +125,8 @@ namespace Ralnetor.Service.Facades.Reporting
             ListImportRequest listImportRequest)
         {
             var uri = $"Reporting/Lists/{listId}/Contents";
-            var response = await RestClient.AtUrl(uri, "Reporting/Lists/{listId}/Contents")
+            return await RestClient.AtUrl(uri, "Reporting/Lists/{listId}/Contents")
                 .Put<ListImportRequest, ListImportResponse>(listImportRequest);
-            return response;
         }
 
         /// <summary>
@@ -148,9 +138,8 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<string>> Results(int listId, OutputResultRequest outputResultRequest)
         {
             var uri = $"Reporting/Lists/{listId}/Results";
-            var response = await RestClient.AtUrl(uri, "Reporting/Lists/{listId}/Results")
+            return await RestClient.AtUrl(uri, "Reporting/Lists/{listId}/Results")
                 .Post<OutputResultRequest, string>(outputResultRequest);
-            return response;
         }
 
         /// <summary>
@@ -161,9 +150,8 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<ListSummaries>> Search(ListSearchRequest listSearchRequest)
         {
             var uri = "Reporting/Lists/Search";
-            var response = await RestClient.AtUrl(uri, "Reporting/Lists/Search")
+            return await RestClient.AtUrl(uri, "Reporting/Lists/Search")
                 .Post<ListSearchRequest, ListSummaries>(listSearchRequest);
-            return response;
         }
 
         /// <summary>
@@ -175,9 +163,8 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<string>> GetListCriterionMatchReasons(int listId, int constituentId)
         {
             var uri = $"Reporting/Lists/{listId}/Contents/{constituentId}/MatchReasons";
-            var response = await RestClient.AtUrl(uri, "Reporting/Lists/{listId}/Contents/{constituentId}/MatchReasons")
+            return await RestClient.AtUrl(uri, "Reporting/Lists/{listId}/Contents/{constituentId}/MatchReasons")
                 .Get<string>();
-            return response;
         }
     }
 }

@@ -30,8 +30,7 @@ namespace Ralnetor.Service.Facades.Reporting
             };
             // The query string is appended directly after "Summary".
             var uri = $"Reporting/OutputSets/Summary{QueryStringHelper.BuildQueryStrings(parameters)}";
-            var response = await RestClient.AtUrl(uri, "Reporting/OutputSets/Summary").Get<OutputSetSummaries>();
-            return response;
+            return await RestClient.AtUrl(uri, "Reporting/OutputSets/Summary").Get<OutputSetSummaries>();
         }
 
         /// <summary>
@@ -42,8 +41,7 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<OutputSet>> Get(int outputSetId)
         {
             var uri = $"Reporting/OutputSets/{outputSetId}";
-            var response = await RestClient.AtUrl(uri, "Reporting/OutputSets/{outputSetId}").Get<OutputSet>();
-            return response;
+            return await RestClient.AtUrl(uri, "Reporting/OutputSets/{outputSetId}").Get<OutputSet>();
         }
 
         /// <summary>
@@ -54,9 +52,8 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<OutputSet>> Create(OutputSet outputSet)
         {
             var uri = "Reporting/OutputSets/";
-            var response = await RestClient.AtUrl(uri, "Reporting/OutputSets/")
+            return await RestClient.AtUrl(uri, "Reporting/OutputSets/")
                 .Post<OutputSet, OutputSet>(outputSet);
-            return response;
         }
 
         /// <summary>
@@ -68,10 +65,8 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<OutputSet>> Update(int outputSetId, OutputSet outputSet)
         {
             var uri = $"Reporting/OutputSets/{outputSetId}";
-            var response =
-                await RestClient.AtUrl(uri, "Reporting/OutputSets/{outputSetId}")
+            return await RestClient.AtUrl(uri, "Reporting/OutputSets/{outputSetId}")
                     .Put<OutputSet, OutputSet>(outputSet);
-            return response;
         }
 
         /// <summary>
@@ -82,8 +77,7 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<NoResponse>> Delete(int outputSetId)
         {
             var uri = $"Reporting/OutputSets/{outputSetId}";
-            var response = await RestClient.AtUrl(uri, "Reporting/OutputSets/{outputSetId}").Delete();
-            return response;
+            return await RestClient.AtUrl(uri, "Reporting/OutputSets/{outputSetId}").Delete();
         }
     }
 }

@@ -31,8 +31,7 @@ namespace Ralnetor.Service.Facades.Reporting
             var uri = $"Reporting/QueryElementFilters/{QueryStringHelper.BuildQueryStrings(parameters)}";
             // The route template drops the query string, so the template stays the same whatever
             // filters are passed.
-            var response = await RestClient.AtUrl(uri, "Reporting/QueryElementFilters/").Get<QueryElementFilters>();
-            return response;
+            return await RestClient.AtUrl(uri, "Reporting/QueryElementFilters/").Get<QueryElementFilters>();
         }
 
 
@@ -51,10 +50,8 @@ namespace Ralnetor.Service.Facades.Reporting
             // Summary uses the same groupIds key as GetAll, so both calls take the same filter
             // string.
             var uri = $"Reporting/QueryElementFilters/Summary{QueryStringHelper.BuildQueryStrings(parameters)}";
-            var response =
-                await RestClient.AtUrl(uri, "Reporting/QueryElementFilters/Summary")
+            return await RestClient.AtUrl(uri, "Reporting/QueryElementFilters/Summary")
                     .Get<QueryElementFilterSummaries>();
-            return response;
         }
 
         /// <summary>
@@ -65,10 +62,8 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<QueryElementFilter>> Get(int queryElementFilterId)
         {
             var uri = $"Reporting/QueryElementFilters/{queryElementFilterId}";
-            var response =
-                await RestClient.AtUrl(uri, "Reporting/QueryElementFilters/{queryElementFilterId}").
+            return await RestClient.AtUrl(uri, "Reporting/QueryElementFilters/{queryElementFilterId}").
                     Get<QueryElementFilter>();
-            return response;
         }
 
         /// <summary>
@@ -79,10 +74,9 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<QueryElementFilter>> Create(QueryElementFilter queryElementFilter)
         {
             var uri = "Reporting/QueryElementFilters/";
-            var response = await RestClient.AtUrl(uri, "Reporting/QueryElementFilters/").Post<
+            return await RestClient.AtUrl(uri, "Reporting/QueryElementFilters/").Post<
                 QueryElementFilter,
                 QueryElementFilter>(queryElementFilter);
-            return response;
         }
 
         /// <summary>
@@ -95,11 +89,9 @@ namespace Ralnetor.Service.Facades.Reporting
             QueryElementFilter queryElementFilter)
         {
             var uri = $"Reporting/QueryElementFilters/{queryElementFilterId}";
-            var response =
-                await RestClient.AtUrl(uri, "Reporting/QueryElementFilters/{queryElementFilterId}")
+            return await RestClient.AtUrl(uri, "Reporting/QueryElementFilters/{queryElementFilterId}")
                     .Put<QueryElementFilter,
                         QueryElementFilter>(queryElementFilter);
-            return response;
         }
 
         /// <summary>
@@ -110,9 +102,7 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<NoResponse>> Delete(int queryElementFilterId)
         {
             var uri = $"Reporting/QueryElementFilters/{queryElementFilterId}";
-            var response =
-                await RestClient.AtUrl(uri, "Reporting/QueryElementFilters/{queryElementFilterId}").Delete();
-            return response;
+            return await RestClient.AtUrl(uri, "Reporting/QueryElementFilters/{queryElementFilterId}").Delete();
         }
 
         /// <summary>
@@ -129,8 +119,7 @@ namespace Ralnetor.Service.Facades.Reporting
                 { "queryElementFilterId", queryElementFilterId }
             };
             var uri = $"Reporting/QueryElementFilters/Data{QueryStringHelper.BuildQueryStrings(parameters)}";
-            var response = await RestClient.AtUrl(uri, "Reporting/QueryElementFilters/Data").Get<FilterDataItems>();
-            return response;
+            return await RestClient.AtUrl(uri, "Reporting/QueryElementFilters/Data").Get<FilterDataItems>();
         }
     }
 }

@@ -21,8 +21,7 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<QueryElementGroups>> GetAll()
         {
             var uri = "Reporting/QueryElementGroups/";
-            var response = await RestClient.AtUrl(uri, "Reporting/QueryElementGroups/").Get<QueryElementGroups>();
-            return response;
+            return await RestClient.AtUrl(uri, "Reporting/QueryElementGroups/").Get<QueryElementGroups>();
         }
 
         /// <summary>
@@ -33,10 +32,8 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<QueryElementGroup>> Get(int queryElementGroupId)
         {
             var uri = $"Reporting/QueryElementGroups/{queryElementGroupId}";
-            var response =
-                await RestClient.AtUrl(uri, "Reporting/QueryElementGroups/{queryElementGroupId}").
+            return await RestClient.AtUrl(uri, "Reporting/QueryElementGroups/{queryElementGroupId}").
                     Get<QueryElementGroup>();
-            return response;
         }
 
 
@@ -48,10 +45,9 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<QueryElementGroup>> Create(QueryElementGroup queryElementGroup)
         {
             var uri = "Reporting/QueryElementGroups/";
-            var response = await RestClient.AtUrl(uri, "Reporting/QueryElementGroups/").Post<
+            return await RestClient.AtUrl(uri, "Reporting/QueryElementGroups/").Post<
                 QueryElementGroup,
                 QueryElementGroup>(queryElementGroup);
-            return response;
         }
 
         /// <summary>
@@ -64,11 +60,9 @@ namespace Ralnetor.Service.Facades.Reporting
             QueryElementGroup queryElementGroup)
         {
             var uri = $"Reporting/QueryElementGroups/{queryElementGroupId}";
-            var response =
-                await RestClient.AtUrl(uri, "Reporting/QueryElementGroups/{queryElementGroupId}")
+            return await RestClient.AtUrl(uri, "Reporting/QueryElementGroups/{queryElementGroupId}")
                     .Put<QueryElementGroup,
                         QueryElementGroup>(queryElementGroup);
-            return response;
         }
 
         /// <summary>
@@ -79,9 +73,7 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<NoResponse>> Delete(int queryElementGroupId)
         {
             var uri = $"Reporting/QueryElementGroups/{queryElementGroupId}";
-            var response =
-                await RestClient.AtUrl(uri, "Reporting/QueryElementGroups/{queryElementGroupId}").Delete();
-            return response;
+            return await RestClient.AtUrl(uri, "Reporting/QueryElementGroups/{queryElementGroupId}").Delete();
         }
     }
 }

@@ -32,8 +32,7 @@ namespace Ralnetor.Service.Facades.Reporting
                 { "activeOnly", activeOnly }
             };
             var uri = $"Reporting/QueryElements/{QueryStringHelper.BuildQueryStrings(parameters)}";
-            var response = await RestClient.AtUrl(uri, "Reporting/QueryElements/").Get<QueryElements>();
-            return response;
+            return await RestClient.AtUrl(uri, "Reporting/QueryElements/").Get<QueryElements>();
         }
 
 
@@ -54,10 +53,8 @@ namespace Ralnetor.Service.Facades.Reporting
             };
             // The query string goes right after "Summary".
             var uri = $"Reporting/QueryElements/Summary{QueryStringHelper.BuildQueryStrings(parameters)}";
-            var response =
-                await RestClient.AtUrl(uri, "Reporting/QueryElements/Summary")
+            return await RestClient.AtUrl(uri, "Reporting/QueryElements/Summary")
                     .Get<QueryElementSummaries>();
-            return response;
         }
 
         /// <summary>
@@ -68,10 +65,8 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<QueryElement>> Get(int id)
         {
             var uri = $"Reporting/QueryElements/{id}";
-            var response =
-                await RestClient.AtUrl(uri, "Reporting/QueryElements/{id}").
+            return await RestClient.AtUrl(uri, "Reporting/QueryElements/{id}").
                     Get<QueryElement>();
-            return response;
         }
 
         /// <summary>
@@ -82,10 +77,9 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<QueryElement>> Create(QueryElement queryElement)
         {
             var uri = "Reporting/QueryElements/";
-            var response = await RestClient.AtUrl(uri, "Reporting/QueryElements/").Post<
+            return await RestClient.AtUrl(uri, "Reporting/QueryElements/").Post<
                 QueryElement,
                 QueryElement>(queryElement);
-            return response;
         }
 
         /// <summary>
@@ -98,11 +92,9 @@ namespace Ralnetor.Service.Facades.Reporting
             QueryElement queryElement)
         {
             var uri = $"Reporting/QueryElements/{id}";
-            var response =
-                await RestClient.AtUrl(uri, "Reporting/QueryElements/{id}")
+            return await RestClient.AtUrl(uri, "Reporting/QueryElements/{id}")
                     .Put<QueryElement,
                         QueryElement>(queryElement);
-            return response;
         }
 
         /// <summary>
@@ -113,9 +105,7 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<NoResponse>> Delete(int id)
         {
             var uri = $"Reporting/QueryElements/{id}";
-            var response =
-                await RestClient.AtUrl(uri, "Reporting/QueryElements/{id}").Delete();
-            return response;
+            return await RestClient.AtUrl(uri, "Reporting/QueryElements/{id}").Delete();
         }
     }
 }

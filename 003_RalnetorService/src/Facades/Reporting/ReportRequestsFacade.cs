@@ -24,9 +24,7 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<ReportRequest>> Get(int id)
         {
             var uri = $"Reporting/ReportRequests/{id}";
-            var response =
-                await RestClient.AtUrl(uri, "Reporting/ReportRequests/{id}").Get<ReportRequest>();
-            return response;
+            return await RestClient.AtUrl(uri, "Reporting/ReportRequests/{id}").Get<ReportRequest>();
         }
 
         /// <summary>
@@ -41,8 +39,7 @@ namespace Ralnetor.Service.Facades.Reporting
                 { "activeOnly", activeOnly }
             };
             var uri = $"Reporting/ReportRequests/{QueryStringHelper.BuildQueryStrings(parameters)}";
-            var response = await RestClient.AtUrl(uri, "Reporting/ReportRequests/").Get<ReportRequests>();
-            return response;
+            return await RestClient.AtUrl(uri, "Reporting/ReportRequests/").Get<ReportRequests>();
         }
 
         /// <summary>
@@ -63,8 +60,7 @@ namespace Ralnetor.Service.Facades.Reporting
             // GetAllExpired and DeleteAllExpired share this address and differ only by the HTTP
             // method.
             var uri = $"Reporting/ReportRequests/Expired{QueryStringHelper.BuildQueryStrings(parameters)}";
-            var response = await RestClient.AtUrl(uri, "Reporting/ReportRequests/Expired").Get<ExpiredReportRequests>();
-            return response;
+            return await RestClient.AtUrl(uri, "Reporting/ReportRequests/Expired").Get<ExpiredReportRequests>();
         }
 
         /// <summary>
@@ -74,8 +70,7 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<ReportRequests>> GetQueued()
         {
             var uri = "Reporting/ReportRequests/Queued";
-            var response = await RestClient.AtUrl(uri, "Reporting/ReportRequests/Queued").Get<ReportRequests>();
-            return response;
+            return await RestClient.AtUrl(uri, "Reporting/ReportRequests/Queued").Get<ReportRequests>();
         }
 
         /// <summary>
@@ -86,9 +81,8 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<ReportRequest>> Create(ReportRequest reportRequest)
         {
             var uri = "Reporting/ReportRequests/";
-            var response = await RestClient.AtUrl(uri, "Reporting/ReportRequests/")
+            return await RestClient.AtUrl(uri, "Reporting/ReportRequests/")
                 .Post<ReportRequest, ReportRequest>(reportRequest);
-            return response;
         }
 
         /// <summary>
@@ -100,9 +94,8 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<ReportRequest>> Update(int id, ReportRequest reportRequest)
         {
             var uri = $"Reporting/ReportRequests/{id}";
-            var response = await RestClient.AtUrl(uri, "Reporting/ReportRequests/{id}")
+            return await RestClient.AtUrl(uri, "Reporting/ReportRequests/{id}")
                 .Put<ReportRequest, ReportRequest>(reportRequest);
-            return response;
         }
 
         /// <summary>
@@ -111,8 +104,7 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<NoResponse>> FlushIncomplete()
         {
             var uri = "Reporting/ReportRequests/FlushIncomplete";
-            var response = await RestClient.AtUrl(uri, "Reporting/ReportRequests/FlushIncomplete").Put<NoResponse>();
-            return response;
+            return await RestClient.AtUrl(uri, "Reporting/ReportRequests/FlushIncomplete").Put<NoResponse>();
         }
 
         /// <summary>
@@ -129,8 +121,7 @@ namespace Ralnetor.Service.Facades.Reporting
             var uri = $"Reporting/ReportRequests/Expired{QueryStringHelper.BuildQueryStrings(parameters)}";
             // This DELETE goes to the shared Expired address, so it removes many requests at once,
             // not a single one.
-            var response = await RestClient.AtUrl(uri, "Reporting/ReportRequests/Expired").Delete();
-            return response;
+            return await RestClient.AtUrl(uri, "Reporting/ReportRequests/Expired").Delete();
         }
 
         /// <summary>
@@ -142,9 +133,8 @@ namespace Ralnetor.Service.Facades.Reporting
             GenerateScheduledRequest generateScheduledRequest)
         {
             var uri = "Reporting/ReportRequests/GenerateScheduled";
-            var response = await RestClient.AtUrl(uri, "Reporting/ReportRequests/GenerateScheduled")
+            return await RestClient.AtUrl(uri, "Reporting/ReportRequests/GenerateScheduled")
                 .Post<GenerateScheduledRequest, GenerateScheduledResponse>(generateScheduledRequest);
-            return response;
         }
     }
 }

@@ -22,9 +22,7 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<ReportSchedule>> Get(int id)
         {
             var uri = $"Reporting/ReportSchedules/{id}";
-            var response =
-                await RestClient.AtUrl(uri, "Reporting/ReportSchedules/{id}").Get<ReportSchedule>();
-            return response;
+            return await RestClient.AtUrl(uri, "Reporting/ReportSchedules/{id}").Get<ReportSchedule>();
         }
 
         /// <summary>
@@ -40,8 +38,7 @@ namespace Ralnetor.Service.Facades.Reporting
             };
             // The query string is appended after the trailing slash.
             var uri = $"Reporting/ReportSchedules/{QueryStringHelper.BuildQueryStrings(parameters)}";
-            var response = await RestClient.AtUrl(uri, "Reporting/ReportSchedules/").Get<ReportSchedules>();
-            return response;
+            return await RestClient.AtUrl(uri, "Reporting/ReportSchedules/").Get<ReportSchedules>();
         }
 
         /// <summary>
@@ -53,10 +50,8 @@ namespace Ralnetor.Service.Facades.Reporting
             ReportScheduleNextRequest reportScheduleNextRequest)
         {
             var uri = "Reporting/ReportSchedules/CalculateNextRun";
-            var response =
-                await RestClient.AtUrl(uri, "Reporting/ReportSchedules/CalculateNextRun")
+            return await RestClient.AtUrl(uri, "Reporting/ReportSchedules/CalculateNextRun")
                     .Post<ReportScheduleNextRequest, ReportScheduleNextRun>(reportScheduleNextRequest);
-            return response;
         }
 
         /// <summary>
@@ -67,9 +62,8 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<ReportSchedule>> Save(ReportSchedule reportSchedule)
         {
             var uri = "Reporting/ReportSchedules/";
-            var response = await RestClient.AtUrl(uri, "Reporting/ReportSchedules/")
+            return await RestClient.AtUrl(uri, "Reporting/ReportSchedules/")
                 .Post<ReportSchedule, ReportSchedule>(reportSchedule);
-            return response;
         }
 
         /// <summary>
@@ -81,9 +75,8 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<ReportSchedule>> Update(int id, ReportSchedule reportSchedule)
         {
             var uri = $"Reporting/ReportSchedules/{id}";
-            var response = await RestClient.AtUrl(uri, "Reporting/ReportSchedules/{id}")
+            return await RestClient.AtUrl(uri, "Reporting/ReportSchedules/{id}")
                 .Put<ReportSchedule, ReportSchedule>(reportSchedule);
-            return response;
         }
     }
 }

@@ -22,8 +22,7 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<Report>> Get(string reportId)
         {
             var uri = $"Reporting/Reports/{reportId}";
-            var response = await RestClient.AtUrl(uri, "Reporting/Reports/{reportId}").Get<Report>();
-            return response;
+            return await RestClient.AtUrl(uri, "Reporting/Reports/{reportId}").Get<Report>();
         }
 
         /// <summary>
@@ -43,9 +42,8 @@ namespace Ralnetor.Service.Facades.Reporting
                 { "parameterId", parameterId }
             };
             var uri = $"Reporting/Reports/CustomData{QueryStringHelper.BuildQueryStrings(parameters)}";
-            var response = await RestClient.AtUrl(uri, "Reporting/Reports/CustomData")
+            return await RestClient.AtUrl(uri, "Reporting/Reports/CustomData")
                 .Get<ReportCustomDataCollection>();
-            return response;
         }
 
         /// <summary>
@@ -57,10 +55,8 @@ namespace Ralnetor.Service.Facades.Reporting
             ParameterValuesRequest request)
         {
             var uri = "Reporting/Reports/ParameterValues";
-            var response =
-                await RestClient.AtUrl(uri, "Reporting/Reports/ParameterValues")
+            return await RestClient.AtUrl(uri, "Reporting/Reports/ParameterValues")
                     .Post<ParameterValuesRequest, ParameterOptions>(request);
-            return response;
         }
 
         /// <summary>
@@ -75,8 +71,7 @@ namespace Ralnetor.Service.Facades.Reporting
                 { "type", type }
             };
             var uri = $"Reporting/Reports/{QueryStringHelper.BuildQueryStrings(parameters)}";
-            var response = await RestClient.AtUrl(uri, "Reporting/Reports/").Get<Reports>();
-            return response;
+            return await RestClient.AtUrl(uri, "Reporting/Reports/").Get<Reports>();
         }
 
         /// <summary>
@@ -86,8 +81,7 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<ReportCategories>> GetReportCategories()
         {
             var uri = "Reporting/Reports/Categories";
-            var response = await RestClient.AtUrl(uri, "Reporting/Reports/Categories").Get<ReportCategories>();
-            return response;
+            return await RestClient.AtUrl(uri, "Reporting/Reports/Categories").Get<ReportCategories>();
         }
 
         /// <summary>
@@ -98,8 +92,7 @@ namespace Ralnetor.Service.Facades.Reporting
         public async Task<IRestResponse<ReportDefaults>> GetReportDefaults(string userGroup)
         {
             var uri = "Reporting/Reports/Defaults/" + userGroup;
-            var response = await RestClient.AtUrl(uri, "Reporting/Reports/Defaults/{userGroup}").Get<ReportDefaults>();
-            return response;
+            return await RestClient.AtUrl(uri, "Reporting/Reports/Defaults/{userGroup}").Get<ReportDefaults>();
         }
 
         /// <summary>
@@ -115,8 +108,7 @@ namespace Ralnetor.Service.Facades.Reporting
                 { "reportId", reportId }
             };
             var uri = $"Reporting/Reports/Parameters{QueryStringHelper.BuildQueryStrings(parameters)}";
-            var response = await RestClient.AtUrl(uri, "Reporting/Reports/Parameters").Get<ReportParameters>();
-            return response;
+            return await RestClient.AtUrl(uri, "Reporting/Reports/Parameters").Get<ReportParameters>();
         }
     }
 }
