@@ -353,6 +353,21 @@ namespace Tests.Unit
         }
 
         /// <summary>
+        /// An ordinal suffix stays in lower case, "1st", and the letter after a later number is
+        /// still upper-cased.
+        /// </summary>
+        [Test]
+        public void ShouldKeepOrdinalSuffixLowerCase()
+        {
+            // Arrange
+            const string address = "1st ave apt 2b";
+            // Act
+            var output = new TextFormatter(address, TextType.PhysicalAddress).Format();
+            // Assert
+            Assert.That(output, Is.EqualTo("1st Avenue, Apt 2B"));
+        }
+
+        /// <summary>
         /// The number "123" and the word "main" are split apart; per the test name, this split
         /// needs a run of at least three characters.
         /// </summary>

@@ -525,8 +525,9 @@ namespace Ralnetor.Service.Plugin.Samples.Helpers
 
         /// <summary>
         /// Uppercases a letter that follows a digit, e.g. "12-b" becomes "12-B" and "12b" becomes
-        /// "12B". The regex runs on a lower-case copy, while the Replace is case-insensitive, so
-        /// the match is still found in the original value.
+        /// "12B", while an ordinal suffix, which ToTitleCase has made "49St", goes back to "49st".
+        /// The regex runs on a lower-case copy, while the Replace is case-insensitive, so the
+        /// match is still found in the original value.
         /// </summary>
         private void StreetNumberCheck()
         {
@@ -537,6 +538,7 @@ namespace Ralnetor.Service.Plugin.Samples.Helpers
             m = Regex.Match(value.ToLower(), "[0-9][a-z]");
             if (m.Success)
                 value = Strings.Replace(value, m.Value, m.Value.Substring(0, 1) + m.Value.Substring(1, 1).ToUpper(), 1, -1, CompareMethod.Text);
+            value = Regex.Replace(value, @"(?<=[0-9])(st|nd|rd|th)\b", ordinal => ordinal.Value.ToLower(), RegexOptions.IgnoreCase);
 
             // A digit followed by three letters is treated as a number run into a word and is
             // split, e.g. "12Main" becomes "12 Main".

@@ -102,7 +102,7 @@ namespace Tests.Integration
             messageHelper.Verify(x => x.SendAsync("dana@mail.example", "Thank you for your interest in our Education Programs", It.Is<string>(b => b.Contains("Dear Ms. Dana Example,"))), Times.Exactly(mails));
         }
 
-        [TestCase(false, "Jack", "Smith", "800 NW 49St")]
+        [TestCase(false, "Jack", "Smith", "800 NW 49st")]
         [TestCase(true, "jack", "SMiTH", "800 nw 49st")]
         public void ShouldFormatUnlessOptedOutThroughContactInformationFormatter(bool optedOut, string firstName, string lastName, string street)
         {
